@@ -1,0 +1,12 @@
+internal static class InfoConstants
+{
+    /// <summary>
+    /// Suffix for display names; the other constants are product names, kept verbatim.
+    /// </summary>
+    public const string DESC_SUFFIX = " (32-bit)";
+    public const string CAPTURE_ASST = "Matrox® Capture Assistant";
+    public const string PROFILER = "Matrox® Profiler";
+    public const string COPILOT = "MIL CoPilot";
+    public const string PERFVIEW = "Matrox® Performance Monitor";
+    public const string MIL_PRODUCT = "Matrox® Imaging Library (MIL)";
+}

@@ -1,0 +1,13 @@
+/// <summary>
+/// Display strings for the product and its tools; DESC_SUFFIX is a suffix to append to a
+/// description.
+/// </summary>
+internal static class InfoConstants
+{
+    public const string DESC_SUFFIX = " (32-bit)";
+    public const string CAPTURE_ASST = "Matrox® Capture Assistant";
+    public const string PROFILER = "Matrox® Profiler";
+    public const string COPILOT = "MIL CoPilot";
+    public const string PERFVIEW = "Matrox® Performance Monitor";
+    public const string MIL_PRODUCT = "Matrox® Imaging Library (MIL)";
+}

@@ -1,0 +1,12 @@
+/// <summary>
+/// Product display names shared across projects; DESC_SUFFIX is text appended to a description.
+/// </summary>
+internal static class InfoConstants
+{
+    public const string DESC_SUFFIX = " (64-bit)";
+    public const string CAPTURE_ASST = "Matrox® Capture Assistant";
+    public const string PROFILER = "Matrox® Profiler";
+    public const string COPILOT = "MIL CoPilot";
+    public const string PERFVIEW = "Matrox® Performance Monitor";
+    public const string MIL_PRODUCT = "Matrox® Imaging Library (MIL)";
+}

@@ -1,0 +1,126 @@
+namespace Matrox.MilDictionary.Interfaces
+{
+    public enum AssociationType
+    {
+        no,
+        independent,
+        dependent
+    }
+
+    /// <summary>
+    /// Order decides the integer values; UndefinedBoard is 0 and is the default value.
+    /// </summary>
+    public enum Board
+    {
+      UndefinedBoard,
+      Host,
+      CronosPlus,
+      Gige, 
+      GPU,
+      IEEE1394,       
+      IrisGt,
+      Morphis,
+      MorphisQxt,
+      OrionHD,
+      RadientECL,    
+      RadientEvCxp,
+      RadientPro,
+      RadientProCl,  
+      RadientEvClhs,
+      RadientEvCl,   
+      SoliosXa,      
+      SoliosXclEvCl,
+      Vio,
+      USB3Vision,  
+      GigeVisionU25,
+      IrisGtrU28,    
+      ClarityUHDU36,
+      GentlU34,      
+      IndioU42,
+      IndioU53,      
+      RadientEvCxpU29,
+      RapixoCxp,
+      ConcordPoe,    
+      RapixoClPro,
+      GevIQ
+   }
+  /// <summary>
+  /// The ALL_CAPS members mark ranges, so a category check can compare with them, for example
+  /// ComboList lies between COMBOS_START and COMBOS_END. A new member must go inside the right
+  /// markers, and reordering changes which range a member falls in.
+  /// </summary>
+  public  enum ClassType
+    {
+        COMBOS_START,
+        COMBOCONSTANT_START,
+        ComboConstant,
+        ComboConstantRange,
+        COMBOCONSTANT_END,
+        ComboList,
+        ComboMacro,
+        ComboMilID,
+        ComboRange,
+        ComboRangeAndList,
+        ComboString,
+        ComboStringConstant,
+        ComboText,
+        ComboValue,
+        COMBOS_END,
+        FuncComponent,
+        GROUPS_START,
+        GroupComboAssoc,
+        GroupComboNonAssoc,
+        GroupValAssoc,
+        GroupValNonAssoc,
+        GroupDependentValues,
+        GROUPS_END,
+        MilFunction,
+        ParamAssoc,
+        ParamNonAssoc,
+        ParamMacro,
+        VALUES_START,
+        VALCONSTANT_START,
+        ValConstant,
+        ValConstantRange,
+        VALCONSTANT_END,
+        ValList,
+        ValMacro,
+        ValMilID,
+        ValRange,
+        ValRangeAndList,
+        ValString,
+        ValStringConstant,
+        ValText,
+        ValValue,
+        VALUES_END,
+        DependentValuesIndep,
+        DependentValuesDep,
+        DependentCombosIndep,
+        DependentCombosDep,
+        AssociationValue,
+        AssociationCombo,
+        MilObject,
+        MilObjectProperty,
+        VerificationCall,
+        MacroFunction,
+        RangeObject,
+        CategoryDefinition,
+        FilterDefinition,
+        ParameterRestriction,
+        TypeSpecificFunctionGroup,
+        TypeSpecificFunction,
+        TypeSpecificParameter,
+        Dimension,
+        ArrayVariable,
+        ZFormula,
+        ZFormulaConstant,
+        ZFormulaNumber,
+        ZFormulaOperator,
+        ZFormulaString,
+        ZFormulaVariable,
+        ParameterMapping,
+        PossibleValue,
+        WhereInfoReturned,
+        SourceFunctionParameter
+    }
+}

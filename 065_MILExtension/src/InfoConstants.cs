@@ -1,0 +1,19 @@
+using Matrox.MilDictionary.Interfaces;
+
+static class InfoConstants
+{
+    /// <summary>
+    /// Appended to descriptions of 32-bit tools.
+    /// </summary>
+    public const string DESC_SUFFIX = " (32-bit)";
+
+    public const string CAPTURE_ASST = "Matrox® Capture Assistant";
+
+    public const string PROFILER = "Matrox® Profiler";
+
+    public const string COPILOT = "MIL CoPilot";
+
+    public const string PERFVIEW = "Matrox® Performance Monitor";
+
+    public const string MIL_PRODUCT="Matrox® Imaging Library (MIL)";
+}

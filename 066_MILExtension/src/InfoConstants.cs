@@ -1,0 +1,15 @@
+/// <summary>
+/// Display names; the ® sign is part of the text, so any exact comparison must include it.
+/// </summary>
+internal static class InfoConstants
+{
+    public const string DESC_SUFFIX = " (64-bit)";
+    public const string CAPTURE_ASST = "Matrox® Capture Assistant";
+    public const string PROFILER = "Matrox® Profiler";
+    public const string COPILOT = "MIL CoPilot";
+    public const string PERFVIEW = "Matrox® Performance Monitor";
+    public const string MIL_PRODUCT = "Matrox® Imaging Library (MIL)";
+
+
+
+}

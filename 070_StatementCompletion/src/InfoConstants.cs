@@ -1,0 +1,12 @@
+/// <summary>
+/// Display names and a suffix for 32-bit descriptions; the strings include the ® character.
+/// </summary>
+internal static class InfoConstants
+{
+    public const string DESC_SUFFIX = " (32-bit)";
+    public const string CAPTURE_ASST = "Matrox® Capture Assistant";
+    public const string PROFILER = "Matrox® Profiler";
+    public const string COPILOT = "MIL CoPilot";
+    public const string PERFVIEW = "Matrox® Performance Monitor";
+    public const string MIL_PRODUCT = "Matrox® Imaging Library (MIL)";
+}
