@@ -14,7 +14,7 @@ namespace Matrox.ActiveMIL
     [global::System.Runtime.InteropServices.Guid("6D9F7F74-9658-11D0-BDB5-00608CC9F9FB")]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(38)))]
     [global::System.Runtime.InteropServices.ComSourceInterfaces("Matrox.ActiveMIL.ISystemEvents\0\0")]
-    public class MSystemClass : Matrox.ActiveMIL.ISystemControl, Matrox.ActiveMIL.MSystem, Matrox.ActiveMIL.ISystemEvents_Event, Matrox.ActiveMIL.ISystem
+    public partial class MSystemClass : Matrox.ActiveMIL.ISystemControl, Matrox.ActiveMIL.MSystem, Matrox.ActiveMIL.ISystemEvents_Event, Matrox.ActiveMIL.ISystem
     {
         
         /// <summary>

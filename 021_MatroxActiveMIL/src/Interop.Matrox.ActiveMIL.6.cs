@@ -216,7 +216,7 @@ namespace Matrox.ActiveMIL {
     [ComImport]
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("Matrox.ActiveMIL.IApplicationEvents\0\0")]
-    public class MApplicationClass : IApplicationControl, MApplication, IApplicationEvents_Event, IApplication {
+    public partial class MApplicationClass : IApplicationControl, MApplication, IApplicationEvents_Event, IApplication {
         
         [DispId(3)]
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -14,7 +14,7 @@ namespace Matrox.ActiveMIL
     /// interface is not found and the IDigitizerEvents_Event events cannot be hooked up.
     /// </summary>
     [ClassInterface(ClassInterfaceType.None), Guid("B9475B93-8F25-11D0-914B-00A024D24992"), TypeLibType((short) 0x26), ComImport, ComSourceInterfaces("Matrox.ActiveMIL.IDigitizerEvents\0\0")]
-    public class MDigitizerClass : IDigitizerControl, MDigitizer, IDigitizerEvents_Event, IDigitizer
+    public partial class MDigitizerClass : IDigitizerControl, MDigitizer, IDigitizerEvents_Event, IDigitizer
     {
         /// <summary>
         /// DispId 80 is shared by this setter-shaped overload and the getter-shaped one below. They

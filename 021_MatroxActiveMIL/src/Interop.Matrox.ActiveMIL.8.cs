@@ -11,7 +11,7 @@ namespace Matrox.ActiveMIL
     /// which is what lets IDisplayEvents_Event expose .NET events.
     /// </summary>
     [ComImport, ClassInterface((short) 0), ComSourceInterfaces("Matrox.ActiveMIL.IDisplayEvents\0\0"), Guid("E9502373-9624-11D0-BDB4-00608CC9F9FB"), TypeLibType((short) 0x26)]
-    public class MDisplayClass : IDisplayControl, MDisplay, IDisplayEvents_Event, IDisplay
+    public partial class MDisplayClass : IDisplayControl, MDisplay, IDisplayEvents_Event, IDisplay
     {
         /// <summary>
         /// Name_Deprecated appears twice with the same DispId 0x30: the overload taking a string is
@@ -75,8 +75,9 @@ namespace Matrox.ActiveMIL
         /// When Incremental is false the factors replace the current zoom; when true they are
         /// applied relative to it, so Zoom(2, 2, true) twice from 1.0 gives 4.0 on each axis.
         /// </summary>
+        // Implemented for IDisplayControl only: on the class the name Zoom is the event of IDisplayEvents_Event.
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3e)]
-        public virtual extern void Zoom([In] double XFactor, [In] double YFactor, [In] bool Incremental = false);
+        extern void IDisplayControl.Zoom([In] double XFactor, [In] double YFactor, [In] bool Incremental = false);
         [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440), DispId(0x43)]
         public virtual extern void OverlayLUTEnabled_Deprecated([In] bool retval);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x43), TypeLibFunc((short) 0x440)]

@@ -12,7 +12,7 @@ namespace Matrox.ActiveMIL
     /// requires. Removing the trailing nulls or renaming the interface breaks event sink hookup.
     /// </summary>
     [ComImport, ComSourceInterfaces("Matrox.ActiveMIL.IImageEvents\0\0"), Guid("03985968-6B33-11D0-AB4A-00608CC9CA57"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FControl)]
-    public class MImageClass : IImageControl, MImage, IImageEvents_Event, IImage
+    public partial class MImageClass : IImageControl, MImage, IImageEvents_Event, IImage
     {
         /// <summary>
         /// Every extern member here has no managed body. InternalCall with MethodCodeType.Runtime
