@@ -128,7 +128,7 @@ namespace Matrox.ActiveMIL.CodeReader
         //     Cleans up the ICodeReaderEvents_EventProvider instance.
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             GC.SuppressFinalize(this);
         }
     }

@@ -16,7 +16,7 @@ namespace Matrox.ActiveMIL.CodeReader {
     [TypeLibType(((short)(38)))]
     [ClassInterface(((short)(0)))]
     [ComSourceInterfaces("Matrox.ActiveMIL.CodeReader.ICodeReaderEvents\0\0")]
-    public class MCodeReaderClass : ICodeReaderControl, MCodeReader, ICodeReaderEvents_Event, ICodeReader {
+    public partial class MCodeReaderClass : ICodeReaderControl, MCodeReader, ICodeReaderEvents_Event, ICodeReader {
         
         /// <summary>
         /// This and the next overload share DispId 2, so they must stay the put and get halves of

@@ -166,7 +166,6 @@ namespace Matrox.ActiveMIL.StringReader
 	/// Handler type for the ResultsModified event; it takes no arguments, so handlers must query
 	/// the results objects themselves to see what changed.
 	/// </summary>
-	[TypeLibType((short)16)]
 	[ComVisible(false)]
 	public delegate void IStringReaderEvents_ResultsModifiedEventHandler();
 

@@ -18,7 +18,7 @@ namespace Matrox.ActiveMIL.StringReader
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(38)))]
     [System.Runtime.InteropServices.GuidAttribute("9411783A-E2A4-46E3-82D2-C84AC83472AE")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    public class MStringReaderClass : Matrox.ActiveMIL.StringReader.IStringReaderControl, MStringReader, Matrox.ActiveMIL.StringReader.IStringReaderEvents_Event, IStringReader
+    public partial class MStringReaderClass : Matrox.ActiveMIL.StringReader.IStringReaderControl, MStringReader, Matrox.ActiveMIL.StringReader.IStringReaderEvents_Event, IStringReader
     {
 
         /// <summary>

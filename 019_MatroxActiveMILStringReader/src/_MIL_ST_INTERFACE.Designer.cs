@@ -19,12 +19,12 @@ namespace Matrox.ActiveMIL.StringReader
             "PublicKeyToken=b03f5f7f11d50a3a")]
         [TypeLibFuncAttribute(((Int16)(64)))]
         [DispId(-4)]
-        [MethodImplAttribute(MethodCodeType=MethodCodeType.Runtime, MethodImplOptions=MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         new IEnumerator GetEnumerator ();
         
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(2)]
-        [MethodImplAttribute(MethodCodeType=MethodCodeType.Runtime, MethodImplOptions=MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         StringReaderStringExpertResultWarning Item ([In()] Int32 Index);
     }
     [
@@ -36,11 +36,11 @@ namespace Matrox.ActiveMIL.StringReader
     {
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(13)]
-        [MethodImplAttribute(MethodCodeType=MethodCodeType.Runtime, MethodImplOptions=MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         object Inquire ([In()] StrStringModelInquireAndControlConstants ParamToInquire);
         
         [DispId(14)]
-        [MethodImplAttribute(MethodCodeType=MethodCodeType.Runtime, MethodImplOptions=MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void Control ([In()] StrStringModelInquireAndControlConstants ControlType, 
             [In(), MarshalAs(UnmanagedType.Struct)] object ControlValue);
     }
@@ -58,20 +58,20 @@ namespace Matrox.ActiveMIL.StringReader
             "PublicKeyToken=b03f5f7f11d50a3a")]
         [TypeLibFuncAttribute(((Int16)(64)))]
         [DispId(-4)]
-        [MethodImplAttribute(MethodCodeType=MethodCodeType.Runtime, MethodImplOptions=MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         new IEnumerator GetEnumerator ();
         
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(0)]
-        [MethodImplAttribute(MethodCodeType=MethodCodeType.Runtime, MethodImplOptions=MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         StringReaderStringModelConstraint Item ([In()] Int32 Index);
         
         [DispId(3)]
-        [MethodImplAttribute(MethodCodeType=MethodCodeType.Runtime, MethodImplOptions=MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         int Add ([In()] Int32 CharacterPosition);
         
         [DispId(4)]
-        [MethodImplAttribute(MethodCodeType=MethodCodeType.Runtime, MethodImplOptions=MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void Remove ([In()] Int32 Index);
     }
     [
@@ -88,29 +88,29 @@ namespace Matrox.ActiveMIL.StringReader
             "PublicKeyToken=b03f5f7f11d50a3a")]
         [TypeLibFuncAttribute(((Int16)(64)))]
         [DispId(-4)]
-        [MethodImplAttribute(MethodCodeType=MethodCodeType.Runtime, MethodImplOptions=MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         new IEnumerator GetEnumerator ();
         
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(0)]
-        [MethodImplAttribute(MethodCodeType=MethodCodeType.Runtime, MethodImplOptions=MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         StringReaderStringModel Item ([In()] Int32 Index);
         
         [DispId(2)]
-        [MethodImplAttribute(MethodCodeType=MethodCodeType.Runtime, MethodImplOptions=MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         Int32 Add ([In()] StrStringModelTypeConstants StringModelType);
         
         [DispId(3)]
-        [MethodImplAttribute(MethodCodeType=MethodCodeType.Runtime, MethodImplOptions=MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void Remove ([In()] Int32 Index);
 
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(8)]
-        [MethodImplAttribute(MethodCodeType=MethodCodeType.Runtime, MethodImplOptions=MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         StringReaderStringModel ItemAtLabel ([In()] Int32 UserLabel);
         
         [DispId(9)]
-        [MethodImplAttribute(MethodCodeType=MethodCodeType.Runtime, MethodImplOptions=MethodImplOptions.InternalCall)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void RemoveItemAtLabel ([In()] Int32 UserLabel);
     }
 }
