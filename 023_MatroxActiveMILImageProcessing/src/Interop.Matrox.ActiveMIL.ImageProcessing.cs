@@ -19,7 +19,7 @@ namespace Matrox.ActiveMIL.ImageProcessing
         /// attribute above to agree with it.
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(0)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern global::Matrox.ActiveMIL.ImageProcessing.StructuringElement Item([global::System.Runtime.InteropServices.InAttribute()] int Index);
 
@@ -28,18 +28,18 @@ namespace Matrox.ActiveMIL.ImageProcessing
         /// int comes from the COM side.
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(2)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern int Add([global::System.Runtime.InteropServices.InAttribute()] global::Matrox.ActiveMIL.ImageProcessing.ImpDataTypeConstants DataType = global::Matrox.ActiveMIL.ImageProcessing.ImpDataTypeConstants.impSigned, [global::System.Runtime.InteropServices.InAttribute()] int SizeX = 3, [global::System.Runtime.InteropServices.InAttribute()] int SizeY = 3);
 
         [global::System.Runtime.InteropServices.DispIdAttribute(3)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Remove([global::System.Runtime.InteropServices.InAttribute()] int Index);
 
         /// <summary>
         /// The file name crosses as a BSTR. The int result is whatever the COM side returns.
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(4)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern int Load([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
 
         /// <summary>
@@ -48,7 +48,7 @@ namespace Matrox.ActiveMIL.ImageProcessing
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(-4)]
         [global::System.Runtime.InteropServices.TypeLibFuncAttribute((short)64)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, " +
             "CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11" +
             "d50a3a")]
@@ -68,7 +68,7 @@ namespace Matrox.ActiveMIL.ImageProcessing
     public class MatricesClass : global::Matrox.ActiveMIL.ImageProcessing.IMatrices, global::Matrox.ActiveMIL.ImageProcessing.Matrices, System.Collections.IEnumerable
     {
         [global::System.Runtime.InteropServices.DispIdAttribute(0)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern global::Matrox.ActiveMIL.ImageProcessing.Matrix Item([global::System.Runtime.InteropServices.InAttribute()] int Index);
 
@@ -76,15 +76,15 @@ namespace Matrox.ActiveMIL.ImageProcessing
         /// Only a size is taken here, with no data type. The defaults give a 3 by 3 matrix.
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(2)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern int Add([global::System.Runtime.InteropServices.InAttribute()] int SizeX = 3, [global::System.Runtime.InteropServices.InAttribute()] int SizeY = 3);
 
         [global::System.Runtime.InteropServices.DispIdAttribute(3)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern int Load([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
 
         [global::System.Runtime.InteropServices.DispIdAttribute(4)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Remove([global::System.Runtime.InteropServices.InAttribute()] int Index);
 
         /// <summary>
@@ -93,7 +93,7 @@ namespace Matrox.ActiveMIL.ImageProcessing
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(-4)]
         [global::System.Runtime.InteropServices.TypeLibFuncAttribute((short)64)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, " +
             "CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11" +
             "d50a3a")]
@@ -115,7 +115,7 @@ namespace Matrox.ActiveMIL.ImageProcessing
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(1)]
         [global::System.Runtime.InteropServices.TypeLibFuncAttribute((short)4)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern double Data([global::System.Runtime.InteropServices.InAttribute()] int X, [global::System.Runtime.InteropServices.InAttribute()] int Y);
 
         /// <summary>
@@ -124,7 +124,7 @@ namespace Matrox.ActiveMIL.ImageProcessing
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(1)]
         [global::System.Runtime.InteropServices.TypeLibFuncAttribute((short)4)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Data([global::System.Runtime.InteropServices.InAttribute()] int X, [global::System.Runtime.InteropServices.InAttribute()] int Y, [global::System.Runtime.InteropServices.InAttribute()] double retval);
 
         /// <summary>
@@ -132,7 +132,7 @@ namespace Matrox.ActiveMIL.ImageProcessing
         /// ref argument, which may hold a different object afterwards.
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(5)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Get([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] ref object UserArray);
 
         /// <summary>
@@ -140,11 +140,11 @@ namespace Matrox.ActiveMIL.ImageProcessing
         /// accepts.
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(6)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Put([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object UserArray);
 
         [global::System.Runtime.InteropServices.DispIdAttribute(7)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Save([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
     }
 
@@ -164,7 +164,7 @@ namespace Matrox.ActiveMIL.ImageProcessing
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(9)]
         [global::System.Runtime.InteropServices.TypeLibFuncAttribute((short)4)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern double Data([global::System.Runtime.InteropServices.InAttribute()] int X, [global::System.Runtime.InteropServices.InAttribute()] int Y);
 
         /// <summary>
@@ -172,22 +172,22 @@ namespace Matrox.ActiveMIL.ImageProcessing
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(9)]
         [global::System.Runtime.InteropServices.TypeLibFuncAttribute((short)4)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Data([global::System.Runtime.InteropServices.InAttribute()] int X, [global::System.Runtime.InteropServices.InAttribute()] int Y, [global::System.Runtime.InteropServices.InAttribute()] double retval);
 
         /// <summary>
         /// The data comes back through the ref VARIANT argument.
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(10)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Get([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] ref object UserArray);
 
         [global::System.Runtime.InteropServices.DispIdAttribute(11)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Put([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object UserArray);
 
         [global::System.Runtime.InteropServices.DispIdAttribute(12)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Save([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
     }
 
@@ -207,7 +207,7 @@ namespace Matrox.ActiveMIL.ImageProcessing
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(6)]
         [global::System.Runtime.InteropServices.TypeLibFuncAttribute((short)4)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern int Datax([global::System.Runtime.InteropServices.InAttribute()] int X, [global::System.Runtime.InteropServices.InAttribute()] int Y);
 
         /// <summary>
@@ -215,12 +215,12 @@ namespace Matrox.ActiveMIL.ImageProcessing
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(6)]
         [global::System.Runtime.InteropServices.TypeLibFuncAttribute((short)4)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Datax([global::System.Runtime.InteropServices.InAttribute()] int X, [global::System.Runtime.InteropServices.InAttribute()] int Y, [global::System.Runtime.InteropServices.InAttribute()] int retval);
 
         [global::System.Runtime.InteropServices.DispIdAttribute(7)]
         [global::System.Runtime.InteropServices.TypeLibFuncAttribute((short)4)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern int DataY([global::System.Runtime.InteropServices.InAttribute()] int X, [global::System.Runtime.InteropServices.InAttribute()] int Y);
 
         /// <summary>
@@ -228,7 +228,7 @@ namespace Matrox.ActiveMIL.ImageProcessing
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(7)]
         [global::System.Runtime.InteropServices.TypeLibFuncAttribute((short)4)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void DataY([global::System.Runtime.InteropServices.InAttribute()] int X, [global::System.Runtime.InteropServices.InAttribute()] int Y, [global::System.Runtime.InteropServices.InAttribute()] int retval);
 
         /// <summary>
@@ -236,7 +236,7 @@ namespace Matrox.ActiveMIL.ImageProcessing
         /// bands are read.
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(8)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Get([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] ref object UserArrayX, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] ref object UserArrayY, [global::System.Runtime.InteropServices.InAttribute()] global::Matrox.ActiveMIL.ImageProcessing.ImpFormatConstants Format = global::Matrox.ActiveMIL.ImageProcessing.ImpFormatConstants.impPlanar, [global::System.Runtime.InteropServices.InAttribute()] global::Matrox.ActiveMIL.ImageProcessing.ImpBandConstants Band = global::Matrox.ActiveMIL.ImageProcessing.ImpBandConstants.impAllBands);
 
         /// <summary>
@@ -244,7 +244,7 @@ namespace Matrox.ActiveMIL.ImageProcessing
         /// by the COM side.
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(9)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Put([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object UserArrayX, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object UserArrayY);
 
         /// <summary>
@@ -253,7 +253,7 @@ namespace Matrox.ActiveMIL.ImageProcessing
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(10)]
         [global::System.Runtime.InteropServices.TypeLibFuncAttribute((short)4)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern int MilID([global::System.Runtime.InteropServices.InAttribute()] int WhichLUT);
 
         /// <summary>
@@ -261,11 +261,11 @@ namespace Matrox.ActiveMIL.ImageProcessing
         /// order, X first, or the tables are swapped.
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(11)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Load([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string DataXFileName, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string DataYFileName);
 
         [global::System.Runtime.InteropServices.DispIdAttribute(12)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Save([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string DataXFileName, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string DataYFileName);
     }
 
@@ -280,31 +280,31 @@ namespace Matrox.ActiveMIL.ImageProcessing
     public class WarpParametersClass : global::Matrox.ActiveMIL.ImageProcessing.IWarpParameters, global::Matrox.ActiveMIL.ImageProcessing.WarpParameters
     {
         [global::System.Runtime.InteropServices.DispIdAttribute(4)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void RotateCoefficients([global::System.Runtime.InteropServices.InAttribute()] double Angle);
 
         [global::System.Runtime.InteropServices.DispIdAttribute(5)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void ResetCoefficients();
 
         [global::System.Runtime.InteropServices.DispIdAttribute(6)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void ScaleCoefficients([global::System.Runtime.InteropServices.InAttribute()] double ScaleFactorX, [global::System.Runtime.InteropServices.InAttribute()] double ScaleFactorY);
 
         [global::System.Runtime.InteropServices.DispIdAttribute(7)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void ShearCoefficients([global::System.Runtime.InteropServices.InAttribute()] double ShearingFactorX, [global::System.Runtime.InteropServices.InAttribute()] double ShearingFactorY);
 
         [global::System.Runtime.InteropServices.DispIdAttribute(8)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void TranslateCoefficients([global::System.Runtime.InteropServices.InAttribute()] double DisplacementX, [global::System.Runtime.InteropServices.InAttribute()] double DisplacementY);
 
         [global::System.Runtime.InteropServices.DispIdAttribute(9)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void MapQuadrilateralToRectangle();
 
         [global::System.Runtime.InteropServices.DispIdAttribute(10)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void MapRectangleToQuadrilateral();
 
         /// <summary>
@@ -312,7 +312,7 @@ namespace Matrox.ActiveMIL.ImageProcessing
         /// changes it should reflect.
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(11)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void GenerateLUT();
 
         /// <summary>
@@ -321,7 +321,7 @@ namespace Matrox.ActiveMIL.ImageProcessing
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(12)]
         [global::System.Runtime.InteropServices.TypeLibFuncAttribute((short)4)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern float Coefficients([global::System.Runtime.InteropServices.InAttribute()] int X, [global::System.Runtime.InteropServices.InAttribute()] int Y);
 
         /// <summary>
@@ -329,7 +329,7 @@ namespace Matrox.ActiveMIL.ImageProcessing
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(12)]
         [global::System.Runtime.InteropServices.TypeLibFuncAttribute((short)4)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Coefficients([global::System.Runtime.InteropServices.InAttribute()] int X, [global::System.Runtime.InteropServices.InAttribute()] int Y, [global::System.Runtime.InteropServices.InAttribute()] float retval);
     }
 
@@ -347,7 +347,7 @@ namespace Matrox.ActiveMIL.ImageProcessing
         /// variables.
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(7)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void CalculateRectangularSize([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref double SizeX, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref double SizeY);
 
         /// <summary>
@@ -355,7 +355,7 @@ namespace Matrox.ActiveMIL.ImageProcessing
         /// rectangular size.
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(8)]
-        [global::System.Runtime.InteropServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void CalculatePolarSize([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref double AngleSize, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] ref double RadiusSize);
     }
 }

@@ -14,7 +14,7 @@ namespace Matrox.ActiveMIL.ImageProcessing
 	[TypeLibType(38)]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComSourceInterfaces("Matrox.ActiveMIL.ImageProcessing.IImageProcessingEvents\0\0")]
-	public class MImageProcessingClass : IImageProcessingControl, MImageProcessing, IImageProcessingEvents_Event, IImageProcessing
+	public partial class MImageProcessingClass : IImageProcessingControl, MImageProcessing, IImageProcessingEvents_Event, IImageProcessing
 	{
 		/// <summary>
 		/// This is the setter half of the deprecated name, written as a method because it shares

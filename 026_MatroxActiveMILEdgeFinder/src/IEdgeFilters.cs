@@ -22,7 +22,7 @@ namespace Matrox.ActiveMIL.EdgeFinder
         /// value, less-than, and zero limits.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
-        int Add([In] EdgeFilterTypeConstants FilterType = EdgeFilterTypeConstants.edgeExclude, [In] EdgeFeatureConstants Feature = EdgeFeatureConstants.edgeLabelValue, [In] EdgeFilterConditionConstants Condition = EdgeFilterConditionConstants.edgeLessThan, [In, Optional, DefaultParameterValue(0.0)] double FirstValue, [In, Optional, DefaultParameterValue(0.0)] double SecondValue);
+        int Add([In] EdgeFilterTypeConstants FilterType = EdgeFilterTypeConstants.edgeExclude, [In] EdgeFeatureConstants Feature = EdgeFeatureConstants.edgeLabelValue, [In] EdgeFilterConditionConstants Condition = EdgeFilterConditionConstants.edgeLessThan, [In] double FirstValue = 0d, [In] double SecondValue = 0d);
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
         void Remove([In] int Index);
         /// <summary>

@@ -16,7 +16,7 @@ namespace Matrox.ActiveMIL.EdgeFinder {
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FLicensed | System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     [System.Runtime.InteropServices.GuidAttribute("DDB937A1-0D5C-48E4-B798-42FC14A150A9")]
-    public class MEdgeFinderClass : IEdgeFinderControl, MEdgeFinder, IEdgeFinderEvents_Event, IEdgeFinder {
+    public partial class MEdgeFinderClass : IEdgeFinderControl, MEdgeFinder, IEdgeFinderEvents_Event, IEdgeFinder {
         
         /// <summary>
         /// Setter half of a hidden, deprecated name property, exposed as a method. It shares DispId

@@ -92,7 +92,6 @@ namespace Matrox.ActiveMIL.BlobAnalysis
         void AboutBox();
     }
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IBlobAnalysisEvents_ResultsModifiedEventHandler();
 

@@ -17,7 +17,7 @@ namespace Matrox.ActiveMIL.BlobAnalysis
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("154919D6-A7DA-11D1-9F0C-00608CC9F9FB")]
 	[TypeLibType(38)]
-	public class MBlobAnalysisClass : IBlobAnalysisControl, MBlobAnalysis, IBlobAnalysisEvents_Event, IBlobAnalysis
+	public partial class MBlobAnalysisClass : IBlobAnalysisControl, MBlobAnalysis, IBlobAnalysisEvents_Event, IBlobAnalysis
 	{
 		#region Miscellaneous methods
 

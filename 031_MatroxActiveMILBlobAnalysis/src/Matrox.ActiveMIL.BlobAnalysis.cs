@@ -135,7 +135,7 @@ namespace Matrox.ActiveMIL.BlobAnalysis
 
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             GC.SuppressFinalize(this);
         }
     }

@@ -12,7 +12,7 @@ namespace Matrox.ActiveMIL.Code
     /// .NET events.
     /// </summary>
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("DAF83296-A796-11D1-9F0C-00608CC9F9FB"), TypeLibType(TypeLibTypeFlags.FControl | TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("Matrox.ActiveMIL.Code.ICodeEvents\0\0")]
-    public class MCodeClass : ICodeControl, MCode, ICodeEvents_Event, ICode
+    public partial class MCodeClass : ICodeControl, MCode, ICodeEvents_Event, ICode
     {
         /// <summary>
         /// Setter half of a property exposed as a method pair that shares DispId 2 with the getter
