@@ -83,7 +83,7 @@ namespace Matrox.ActiveMIL.Metrology
 
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             GC.SuppressFinalize(this);
         }
 

@@ -134,7 +134,7 @@ namespace Matrox.ActiveMIL.Metrology {
     [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FControl)]
     [ComSourceInterfaces("Matrox.ActiveMIL.Metrology.IMetrologyEvents\0\0")]
     [ComImport()]
-    public class MMetrologyClass : IMetrologyControl, MMetrology, IMetrologyEvents_Event, IMetrology {
+    public partial class MMetrologyClass : IMetrologyControl, MMetrology, IMetrologyEvents_Event, IMetrology {
         
         /// <summary>
         /// Both Name_Deprecated overloads share DispId 2. The one that takes a string sets the

@@ -92,9 +92,9 @@ namespace Matrox.ActiveMIL.Registration {
             m_ConnectionPointContainer = (System.Runtime.InteropServices.UCOMIConnectionPointContainer)container;
         }
         public void Dispose() {
-            // Runs the cleanup in Finalize directly, then suppresses finalization so the garbage
+            // Runs the cleanup that the finalizer runs, then suppresses finalization so the garbage
             // collector does not run it a second time.
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

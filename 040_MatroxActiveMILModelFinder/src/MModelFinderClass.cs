@@ -12,7 +12,7 @@ namespace Matrox.ActiveMIL.ModelFinder
     /// with the type library.
     /// </summary>
     [ComImport, ClassInterface((short) 0), Guid("7991BCB1-1735-4699-A3FF-90590F019281"), TypeLibType((short) 0x26), ComSourceInterfaces("Matrox.ActiveMIL.ModelFinder.IModelFinderEvents\0\0")]
-    public class MModelFinderClass : IModelFinderControl, MModelFinder, IModelFinderEvents_Event, IModelFinder
+    public partial class MModelFinderClass : IModelFinderControl, MModelFinder, IModelFinderEvents_Event, IModelFinder
     {
         /// <summary>
         /// Setter and getter share DispId 1 as the put and get halves of one property.
@@ -44,7 +44,7 @@ namespace Matrox.ActiveMIL.ModelFinder
         /// arguments.
         /// </summary>
         [DispId(0x15), MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void ShowPropertyPages([In] ModPropertyPagesConstants Pages = ModPropertyPagesConstants.modAllPropertyPages, [In, MarshalAs(UnmanagedType.BStr), Optional, DefaultParameterValue("")] string Caption, [In, Optional, DefaultParameterValue(0)] int hWndParent, [In, Optional, DefaultParameterValue(true)] bool Reserved);
+        public virtual extern void ShowPropertyPages([In, Optional, DefaultParameterValue(ModPropertyPagesConstants.modAllPropertyPages)] ModPropertyPagesConstants Pages, [In, MarshalAs(UnmanagedType.BStr), Optional, DefaultParameterValue("")] string Caption, [In, Optional, DefaultParameterValue(0)] int hWndParent, [In, Optional, DefaultParameterValue(true)] bool Reserved);
         /// <summary>
         /// Returns a VARIANT, so the result has to be cast to the type that matches the inquired
         /// parameter.
@@ -126,7 +126,7 @@ namespace Matrox.ActiveMIL.ModelFinder
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IModelFinder.Find();
         [MethodImpl(MethodImplOptions.InternalCall)]
-        extern void IModelFinder.ShowPropertyPages([In] ModPropertyPagesConstants Pages = ModPropertyPagesConstants.modAllPropertyPages, [In, MarshalAs(UnmanagedType.BStr), Optional, DefaultParameterValue("")] string Caption, [Optional, In, DefaultParameterValue(0)] int hWndParent, [DefaultParameterValue(true), Optional, In] bool Reserved);
+        extern void IModelFinder.ShowPropertyPages([In, Optional, DefaultParameterValue(ModPropertyPagesConstants.modAllPropertyPages)] ModPropertyPagesConstants Pages, [In, MarshalAs(UnmanagedType.BStr), Optional, DefaultParameterValue("")] string Caption, [Optional, In, DefaultParameterValue(0)] int hWndParent, [DefaultParameterValue(true), Optional, In] bool Reserved);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         extern object IModelFinder.Inquire([In] ModInquireAndControlConstants ParamToInquire);

@@ -179,7 +179,6 @@ namespace Matrox.ActiveMIL.ModelFinder {
 	/// <summary>
 	/// TypeLibrary IModelFinderEvents
 	/// </summary>
-	[TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
 	[ComVisibleAttribute(false)]
 	public delegate void IModelFinderEvents_ResultsModifiedEventHandler();
 	

@@ -11,7 +11,7 @@ namespace Matrox.ActiveMIL.CharacterRecognition
     [System.Runtime.InteropServices.Guid("A0EEEC96-A7D2-11D1-9F0C-00608CC9F9FB")]
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    public class MCharacterRecognitionClass : ICharacterRecognitionControl, MCharacterRecognition, ICharacterRecognitionEvents_Event, ICharacterRecognition
+    public partial class MCharacterRecognitionClass : ICharacterRecognitionControl, MCharacterRecognition, ICharacterRecognitionEvents_Event, ICharacterRecognition
     {
         /// <summary>
         /// Every member below is an extern InternalCall with no managed body; the runtime forwards

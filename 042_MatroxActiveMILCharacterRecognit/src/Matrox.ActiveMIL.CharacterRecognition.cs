@@ -229,7 +229,7 @@ namespace Matrox.ActiveMIL.CharacterRecognition
 
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

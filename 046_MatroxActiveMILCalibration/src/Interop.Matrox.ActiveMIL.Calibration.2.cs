@@ -20,7 +20,7 @@ namespace Matrox.ActiveMIL.Calibration
     [System.Runtime.InteropServices.GuidAttribute("A1592493-137D-11D3-AEC0-006008AB3788")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("Matrox.ActiveMIL.Calibration.ICalibrationEvents\0\0")]
-    public class MCalibrationClass : Matrox.ActiveMIL.Calibration.ICalibrationControl, Matrox.ActiveMIL.Calibration.MCalibration, Matrox.ActiveMIL.Calibration.ICalibrationEvents_Event, Matrox.ActiveMIL.Calibration.ICalibration {
+    public partial class MCalibrationClass : Matrox.ActiveMIL.Calibration.ICalibrationControl, Matrox.ActiveMIL.Calibration.MCalibration, Matrox.ActiveMIL.Calibration.ICalibrationEvents_Event, Matrox.ActiveMIL.Calibration.ICalibration {
         
         /// <summary>
         /// This is the setter half of a pair that shares DispId 2 with the getter below. The

@@ -5,7 +5,6 @@ namespace Matrox.ActiveMIL.PatternMatching {
 	/// Not exposed to COM; the sink helper holds one and calls it for each ResultsModified
 	/// notification.
 	/// </summary>
-	[TypeLibType((short)16)] 
 	[ComVisible(false)] 
 	public delegate void IPatternMatchingEvents_ResultsModifiedEventHandler(); 
 } 

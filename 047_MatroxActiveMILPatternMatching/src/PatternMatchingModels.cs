@@ -308,7 +308,7 @@ namespace Matrox.ActiveMIL.PatternMatching
     /// terminator the attribute expects for its list.
     /// </summary>
     [ComImport, TypeLibType(38), Guid("B1599D66-A7CA-11D1-9F0C-00608CC9F9FB"), ClassInterface((short)0), ComSourceInterfaces("Matrox.ActiveMIL.PatternMatching.IPatternMatchingEvents\0\0")]
-    public class MPatternMatchingClass : IPatternMatchingControl, MPatternMatching, IPatternMatchingEvents_Event, IPatternMatching
+    public partial class MPatternMatchingClass : IPatternMatchingControl, MPatternMatching, IPatternMatchingEvents_Event, IPatternMatching
     {
         // definition of referenced methods
         [TypeLibFunc(0x440), DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
