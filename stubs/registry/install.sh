@@ -1,0 +1,18 @@
+#!/bin/bash
+# Stand-in for the product's installer: writes into Mono's registry (HKLM) the values that the
+# installer would, and puts the help viewer stand-in where the help library looks for it.
+# Usage: stubs/registry/install.sh <install folder>   (default: /tmp/mil-install)
+set -e
+root="$(cd "$(dirname "$0")/../.." && pwd)"
+dir="${1:-/tmp/mil-install}"
+mkdir -p "$dir/Tools"
+# The help library names its viewer with backslashes: "<INSTALLDIR>tools\HelpViewer\HelpViewer.exe".
+cp "$root/stubs/HelpViewer/bin/Debug/net48/HelpViewer.exe" "$dir/tools\\HelpViewer\\HelpViewer.exe"
+csharp -e "
+var k = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@\"Software\\Matrox\\TordeTra\");
+k.SetValue(\"Directory\", \"$dir\");
+var i = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@\"Software\\Matrox\\TordeTra\\Runtime\\Install\");
+i.SetValue(\"INSTALLDIR\", \"$dir/\");
+i.SetValue(\"DocMode\", 1);
+k.Close(); i.Close();"
+echo "installed in $dir"
