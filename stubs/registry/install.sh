@@ -7,6 +7,9 @@ root="$(cd "$(dirname "$0")/../.." && pwd)"
 dir="${1:-/tmp/mil-install}"
 mkdir -p "$dir/Tools"
 # The help library names its viewer with backslashes: "<INSTALLDIR>tools\HelpViewer\HelpViewer.exe".
+mkdir -p "$dir/tools/HelpViewer"
+# Mono finds the file through the folders, then loads it by the name with backslashes: both are there.
+cp "$root/stubs/HelpViewer/bin/Debug/net48/HelpViewer.exe" "$dir/tools/HelpViewer/HelpViewer.exe"
 cp "$root/stubs/HelpViewer/bin/Debug/net48/HelpViewer.exe" "$dir/tools\\HelpViewer\\HelpViewer.exe"
 csharp -e "
 var k = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@\"Software\\Matrox\\TordeTra\");

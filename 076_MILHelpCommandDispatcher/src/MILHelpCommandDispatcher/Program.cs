@@ -129,6 +129,7 @@ namespace MILHelpCommandDispatcher
 
         private static void logError(Exception e)
         {
+            Console.Error.WriteLine(e.Message);
         }
     }
 }

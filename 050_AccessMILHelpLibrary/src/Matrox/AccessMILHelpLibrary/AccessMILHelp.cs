@@ -323,7 +323,7 @@ namespace Matrox.AccessMILHelpLibrary
                 if (_webHelpProc == null)
                 {
                     _webHelpProc = new Process();
-                    _webHelpProc.StartInfo.FileName = helpViewerExe;
+                    _webHelpProc.StartInfo.FileName = helpViewerExe.Trim('"');
                     _webHelpProc.StartInfo.UseShellExecute = false;
                     _webHelpProc.EnableRaisingEvents = true;
                     _webHelpProc.Exited += new EventHandler(WebHelp_Exited);
