@@ -1318,7 +1318,7 @@ namespace MILPerfViewer
             // 
             //TreeListImages
             //
-            this.TreeListImages.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("TreeListImages.ImageStream")));
+            this.TreeListImages.Images.AddStrip((System.Drawing.Image)(resources.GetObject("TreeListImages.ImageStrip")));
             this.TreeListImages.TransparentColor = System.Drawing.Color.Magenta;
             this.TreeListImages.Images.SetKeyName(0, "VSFolder_closed.bmp");
             this.TreeListImages.Images.SetKeyName(1, "VSFolder_open.bmp");
