@@ -181,7 +181,8 @@ namespace MILPerfViewer
             PerfListItem Item = null;
 
             // Each listed counter is unchecked and passed to OnNodeCheck before the file is read.
-            foreach (PerfListItem Item1 in m_lCounterList.Items)
+            // A copy is walked, since OnNodeCheck removes each item from the list.
+            foreach (PerfListItem Item1 in new System.Collections.ArrayList(m_lCounterList.Items))
             {
                 Item = (PerfListItem)Item1;
                 Item.NodeItem.Checked = false;
