@@ -318,7 +318,8 @@ namespace LannoLio
             byte[] data = null;
             // The request is broadcast to every device on the port. The device is picked out by
             // the hardware address in the frame, and the reply is matched on that address.
-            EndPoint remote_end = new IPEndPoint(IPAddress.Broadcast, (int)BCStoreAPI.BC_UDP_PORT);
+            // The address is the BroadcastAddress setting (255.255.255.255 unless changed).
+            EndPoint remote_end = new IPEndPoint(IPAddress.Parse(Properties.Settings.Default.BroadcastAddress), (int)BCStoreAPI.BC_UDP_PORT);
             EndPoint from_end   = new IPEndPoint(IPAddress.Any, (int)BCStoreAPI.BC_UDP_PORT);
 
             Socket client = null;

@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.Reflection;
 using System.Windows.Forms;
+using Timer = System.Windows.Forms.Timer;
 using Xunit;
 
 namespace Tests.Network
@@ -22,6 +23,30 @@ namespace Tests.Network
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(10);
             }
+        }
+
+        // Runs body on this thread; every window it opens that matches (message boxes by default)
+        // is handed to onForm (which may set it up) and closed. Returns the captions and texts seen.
+        public static System.Collections.Generic.List<string> Dismissing(Action body, Func<Form, bool> match = null, Action<Form> onForm = null)
+        {
+            var seen = new System.Collections.Generic.List<string>();
+            match = match ?? (f => f.GetType().Name == "MessageBoxForm");
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
+                    if (f.Visible && match(f))
+                    {
+                        FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        seen.Add(f.Text + ": " + (text != null ? text.GetValue(f) : ""));
+                        onForm?.Invoke(f);
+                        if (f.Visible) f.Close();
+                    }
+            };
+            timer.Start();
+            try { body(); }
+            finally { timer.Dispose(); }
+            return seen;
         }
 
         public static T Get<T>(object o, string field)
