@@ -11,7 +11,7 @@ using VCProjectEngine = Microsoft.VisualStudio.VCProjectEngine;
 
 namespace ActiveMILAddIn90
 {
-  public class AddInUtility : AMilExtensibilityConstants
+  public partial class AddInUtility : AMilExtensibilityConstants
   {
         // local variation
         CommandBar ActiveMIL_ToolBar;

@@ -1,7 +1,7 @@
 using System.Collections;
 
 
-namespace AMilExtensibility
+namespace AMilExtensibility90
 {
 	/// <summary>
 	/// Summary description for AMILWizard.

@@ -8,7 +8,7 @@ using VSLangProj;
 using Microsoft.VisualStudio.VCProjectEngine;
 
 
-namespace AMilExtensibility
+namespace AMilExtensibility90
 {
 	/// <summary>
 	/// Holds one typed value as read from XML: its type, type name, raw text and any nested data.

@@ -12,7 +12,7 @@ using System;
 using System.Runtime.InteropServices; 
  
 
-namespace AMilExtensibility
+namespace AMilExtensibility90
 {
 	/// <summary>
 	/// The code operation classes inherit from this class so they can use these constants without

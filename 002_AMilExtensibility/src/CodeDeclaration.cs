@@ -1,7 +1,7 @@
 using System;
 using System.Collections;
 
-namespace AMilExtensibility
+namespace AMilExtensibility90
 {
 	/// <summary>
 	/// Holds the code literals of a declaration template; cloning gives a copy that shares no

@@ -7,7 +7,7 @@
 
 using System;
 
-namespace AMilExtensibility
+namespace AMilExtensibility90
 {
 	/// <summary>
 	/// Class used to describe a code literal.

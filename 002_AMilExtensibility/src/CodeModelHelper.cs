@@ -8,7 +8,7 @@ using System;
 using EnvDTE;
 using EnvDTE80;
 
-namespace AMilExtensibility
+namespace AMilExtensibility90
 {
 	/// <summary>
 	/// This class contains code that helps to manage and parse code.

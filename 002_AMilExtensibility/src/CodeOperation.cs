@@ -10,7 +10,7 @@
 using System;
 using System.Collections;
 
-namespace AMilExtensibility
+namespace AMilExtensibility90
 {
 	/// <summary>
 	/// Class contains the base class functionalities sharable by 

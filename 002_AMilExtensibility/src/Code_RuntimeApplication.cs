@@ -1,7 +1,7 @@
 using System;
 
 
-namespace AMilExtensibility
+namespace AMilExtensibility90
 {
 	/// <summary>
 	/// Summary description for Code_RuntimeApplication.

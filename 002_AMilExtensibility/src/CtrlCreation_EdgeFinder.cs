@@ -4,7 +4,7 @@ using System.ComponentModel.Design;
 using Microsoft.VisualStudio.VCProjectEngine;
 
 
-namespace AMilExtensibility
+namespace AMilExtensibility90
 {
 	/// <summary>
 	/// Summary description for CtrlCreation_EdgeFinder.

@@ -6,7 +6,7 @@ using System.CodeDom;
 using Microsoft.CSharp;
 using AxMatrox.ActiveMIL;
 
-namespace AMilExtensibility
+namespace AMilExtensibility90
 {
     /// <summary>
     /// Execute allows the copy of the control on the active projectand inserts it in the active form

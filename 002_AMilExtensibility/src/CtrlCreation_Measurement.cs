@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.ComponentModel.Design;
 using Microsoft.VisualStudio.VCProjectEngine;
 
-namespace AMilExtensibility
+namespace AMilExtensibility90
 {
 	/// <summary>
 	/// Summary description for CtrlCreation_Measurement.

@@ -3,7 +3,7 @@ using System.ComponentModel.Design;
 using System.Windows.Forms;
 using AxMatrox.ActiveMIL.ModelFinder;
 
-namespace AMilExtensibility
+namespace AMilExtensibility90
 {
     /// <summary>
     /// Places ModelFinder controls on the active form through its designer, so they are kept as

@@ -14,7 +14,7 @@ using EnvDTE80;
 using VSLangProj;
 using Microsoft.VisualStudio.VCProjectEngine;
  
-namespace AMilExtensibility
+namespace AMilExtensibility90
 {
 	/// <summary>
 	/// Handles the creation of pattern control.

@@ -4,7 +4,7 @@ using EnvDTE;
 using AxMatrox.ActiveMIL;
 using System.ComponentModel.Design;
 
-namespace AMilExtensibility
+namespace AMilExtensibility90
 {
 	/// <summary>
 	/// Places one or more system controls on the active form, optionally named and at an iconic

@@ -11,7 +11,7 @@ using System.Drawing;
 using EnvDTE;
 using EnvDTE80;
 
-namespace AMilExtensibility
+namespace AMilExtensibility90
 {
 	/// <summary>
 	/// Handles the changes to the location of a given control. 

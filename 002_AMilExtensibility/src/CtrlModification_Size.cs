@@ -4,7 +4,7 @@ using EnvDTE;
 using AxMatrox.ActiveMIL;
 using System.Drawing;
 
-namespace AMilExtensibility
+namespace AMilExtensibility90
 {
 	/// <summary>
 	/// Sets the size of a control already registered for the active form, from a name and a width

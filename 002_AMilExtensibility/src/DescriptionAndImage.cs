@@ -11,13 +11,13 @@ using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-namespace AMilExtensibility
+namespace AMilExtensibility90
 {
 	/// <summary>
 	/// UserControl used by the each wizard page that shows a text
 	/// and image.
 	/// </summary>
-	public class DescriptionAndImage : 	AMilExtensibility.WizardGUI
+	public class DescriptionAndImage : 	AMilExtensibility90.WizardGUI
 	{
 		private System.Windows.Forms.PictureBox pictureBox1;
 		private System.Windows.Forms.TextBox txt_Desc;

@@ -14,7 +14,7 @@ using System.ComponentModel.Design;
 
 
 
-namespace AMilExtensibility
+namespace AMilExtensibility90
 {
 	/// <summary>
 	/// Tool-window controller for the snippet tree. Each tree node's Tag is 0 for a directory and n

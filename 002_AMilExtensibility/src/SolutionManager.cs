@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using System.IO;
 using Microsoft.Win32;
 
-namespace AMilExtensibility
+namespace AMilExtensibility90
 {
     public partial class SolutionManager
     {

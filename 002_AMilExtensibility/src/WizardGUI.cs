@@ -12,7 +12,7 @@
  using System.ComponentModel;
  using System.Windows.Forms;
 
-namespace AMilExtensibility
+namespace AMilExtensibility90
 {
 	/// <summary>
 	/// UserControl class used as the base class for all user created UI's

@@ -1,6 +1,6 @@
 using System;
 
-namespace AMilExtensibility
+namespace AMilExtensibility90
 {
 	/// <summary>
 	/// Summary description for XmlAttribute.

@@ -1,7 +1,7 @@
 using System.Collections;
 
 
-namespace AMilExtensibility
+namespace AMilExtensibility90
 {
     /// <summary>
     /// One step of a wizard file. The manager treats ID as a number from 1 to the step count.

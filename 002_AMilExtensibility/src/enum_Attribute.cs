@@ -1,6 +1,6 @@
 using System;
 
-namespace AMilExtensibility
+namespace AMilExtensibility90
 {
     /// <summary>
     /// The setter stores the raw value. The getter returns only what Validate copied, so Value

@@ -81,7 +81,7 @@ namespace AMilExtensibility90
     /// failure is logged and reported with a message box, never thrown to the caller.
     /// </summary>
     public void Execute(Object Application,
-                        int    hwndOwner,
+                        IntPtr hwndOwner,
                         ref Object[] ContextParams,
                         ref Object[] CustomParams,
                         ref wizardResult retval)
@@ -567,7 +567,7 @@ namespace AMilExtensibility90
     private bool SetProperties(Object Application,
                                ref Object[] ContextParams,
                                ref Object[] CustomParams,
-                               int hwndOwner)
+                               IntPtr hwndOwner)
     {
       // Class Library Wizard
       if(((string)ContextParams[0]).ToUpper() == ("{0F90E1D0-4999-11D1-B6D1-00A0C90F2744}").ToUpper())

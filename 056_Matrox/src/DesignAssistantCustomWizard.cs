@@ -45,7 +45,7 @@ namespace Matrox
         {
         }
 
-        public void Execute(object Application, int hwndOwner, ref object[] ContextParams, ref object[] CustomParams, ref EnvDTE.wizardResult retval)
+        public void Execute(object Application, System.IntPtr hwndOwner, ref object[] ContextParams, ref object[] CustomParams, ref EnvDTE.wizardResult retval)
         {
             // Execute expects ContextParams to follow the wizard context layout: index 1 is the
             // project name, 2 is the project folder and 4 is a bool saying whether a new solution
