@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace Matrox.MilParameterConverter
 {
-    public class ParameterConverterWrapper : IDisposable
+    public partial class ParameterConverterWrapper : IDisposable
     {
         private unsafe MilParameterConverter.ParameterConverter* _pc;
         private unsafe MilParameterConverter.Macro2Def* _m2def;

@@ -51,13 +51,13 @@ namespace Matrox.MilDictionary
         {
             var xElemAssocations = _xmlAssociation.Associations;
             //Associations that are dependent on this independent value combo.
-            _independentValue.DependentObject = DependentValuesIndep.CreateInstance(null, _independentValue.Parameter, this, _independentValue.Group) as DependentValuesIndep;
+            _independentValue.DependentObject = DependentValuesIndep.CreateInstance(null, (MilFunctionParameter)_independentValue.Parameter, this, (Group)_independentValue.Group) as DependentValuesIndep;
             // Nested associations are always built as AssociationValue, even under a combo.
             for (int index = 0; index < xElemAssocations.Count; index++)
             {
                 AssociationValue dAssoc = AssociationValue.CreateInstance(xElemAssocations[index], _milFunction,
                                                             this, _group, index);
-                this._independentValue.DependentObject.Add(dAssoc.IndependentValue);
+                this._independentValue.DependentObject.Add((FuncComponent)dAssoc.IndependentValue);
                 this._childAssociations.Add(dAssoc);
             }
         }
@@ -66,7 +66,7 @@ namespace Matrox.MilDictionary
         {
             var xElemDependentValues = _xmlAssociation.DependentValueElements;
             //DependentValues that are dependent on this independent value combo.
-            _independentValue.DependentObject = DependentValuesDep.CreateInstance(null, _independentValue.Parameter, this, _independentValue.Group) as DependentValuesDep;
+            _independentValue.DependentObject = DependentValuesDep.CreateInstance(null, (MilFunctionParameter)_independentValue.Parameter, this, (Group)_independentValue.Group) as DependentValuesDep;
             // Unlike AssociationValue, every element here is treated as a dependent parameter,
             // with no element name check.
             for (int index = 0; index < xElemDependentValues.Count; index++)

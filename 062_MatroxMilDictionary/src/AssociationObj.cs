@@ -70,9 +70,9 @@ namespace Matrox.MilDictionary
             foreach (string board in sortedDict.Keys)
             {
                 var mboard = MilCommonHelper.Instance.GetBoardEnum(board);
-                // GENERIC entries are ignored; a "no" value restricts the board, any other value
+                // UndefinedBoard entries are ignored; a "no" value restricts the board, any other value
                 // lifts a restriction inherited from the parent.
-                if (mboard != Board.GENERIC)
+                if (mboard != Board.UndefinedBoard)
                 {
                     if (sortedDict[board].ToString() == "no")
                         BoardRestrictions.Add(mboard);
@@ -94,7 +94,7 @@ namespace Matrox.MilDictionary
             {
                 //set the data type to the data type of the parent object.
                 if (Parent != null)
-                    base.SetDataType(Parent.DependentDataType);
+                    base.SetDataType(_parent.DependentDataType);
             }
         }
 
@@ -107,7 +107,7 @@ namespace Matrox.MilDictionary
             else
             {
                 if (Parent != null)
-                    base.SetOSRestriction(Parent.OSRestriction);
+                    base.SetOSRestriction(_parent.OSRestriction);
             }
         }
 

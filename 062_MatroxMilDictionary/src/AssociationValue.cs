@@ -46,7 +46,7 @@ namespace Matrox.MilDictionary
         {
             var xElemAssocations = _xmlAssociation.Associations;
             //Associations that are dependent on this independent value combo.
-            _independentValue.DependentObject = DependentValuesIndep.CreateInstance(null, _independentValue.Parameter, this, _independentValue.Group) as DependentValuesIndep;
+            _independentValue.DependentObject = DependentValuesIndep.CreateInstance(null, (MilFunctionParameter)_independentValue.Parameter, this, (Group)_independentValue.Group) as DependentValuesIndep;
             for (int index = 0; index < xElemAssocations.Count; index++)
             {
                 // Only elements named "association" are built; other element kinds in the list are
@@ -54,7 +54,7 @@ namespace Matrox.MilDictionary
                 if (xElemAssocations[index].Name == "association")
                 {
                     AssociationValue dAssoc = CreateInstance(xElemAssocations[index], _milFunction, this, _group, index);
-                    this._independentValue.DependentObject.Add(dAssoc.IndependentValue);
+                    this._independentValue.DependentObject.Add((FuncComponent)dAssoc.IndependentValue);
                     this._childAssociations.Add(dAssoc);
                 }
             }
@@ -64,7 +64,7 @@ namespace Matrox.MilDictionary
         {
             var xElemDependentValues = _xmlAssociation.DependentValueElements;
             //DependentValues that are dependent on this independent value combo.
-            _independentValue.DependentObject = DependentValuesDep.CreateInstance(null, _independentValue.Parameter, this, _independentValue.Group) as DependentValuesDep;
+            _independentValue.DependentObject = DependentValuesDep.CreateInstance(null, (MilFunctionParameter)_independentValue.Parameter, this, (Group)_independentValue.Group) as DependentValuesDep;
             for (int index = 0; index < xElemDependentValues.Count; index++)
             {
                 // Only elements named "dependent-parameter" are read; others are skipped without

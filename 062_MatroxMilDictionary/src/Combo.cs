@@ -239,7 +239,7 @@ namespace Matrox.MilDictionary
             foreach (string strBoard in dicBoardRestrictions.Keys)
             {
                 Board board = MilCommonHelper.Instance.GetBoardEnum(strBoard);
-                if (board != Board.None)
+                if (board != Board.UndefinedBoard)
                 {
                     if (dicBoardRestrictions[strBoard] == "no")
                     {

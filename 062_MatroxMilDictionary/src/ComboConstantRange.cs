@@ -42,6 +42,11 @@ namespace Matrox.MilDictionary
                 PrintDisjoint();
         }
 
+        private void PrintDisjoint()
+        {
+            System.Diagnostics.Debug.WriteLine("Disjointed range: " + Name + " " + RangeObject.ToString());
+        }
+
         /// <summary>
         /// The match regex is built only for valid ranges; for invalid ranges IsMatch uses a null
         /// pattern.

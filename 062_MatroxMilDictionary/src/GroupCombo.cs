@@ -45,13 +45,13 @@ namespace Matrox.MilDictionary
 
         public override void Add(FuncComponent comboVal)
         {
-            // Only class types strictly between the default and ComboOffset are accepted. Anything
+            // Only class types strictly between the default and COMBOS_END are accepted. Anything
             // else is silently ignored here, whereas GroupVal throws.
-            if ((comboVal.ClassType > default(ClassType)) && ((int)comboVal.ClassType < (int)ClassType.ComboOffset))
+            if ((comboVal.ClassType > default(ClassType)) && ((int)comboVal.ClassType < (int)ClassType.COMBOS_END))
             {
                 // Both bounds are exclusive, so an object whose class type is exactly
                 // ComboConstant goes to _otherCombos.
-                if (((int)comboVal.ClassType > (int)ClassType.ComboConstant) && ((int)comboVal.ClassType < (int)ClassType.ComboInformationConstant))
+                if (((int)comboVal.ClassType > (int)ClassType.ComboConstant) && ((int)comboVal.ClassType < (int)ClassType.COMBOCONSTANT_END))
                     _constantCombos.Add((IValueExpert)comboVal);
                 else
                     _otherCombos.Add((IValueExpert)comboVal);
@@ -81,11 +81,11 @@ namespace Matrox.MilDictionary
             {
                 Board boardEnum = MilCommonHelper.Instance.GetBoardEnum(boardString);
 
-                if (boardEnum == Board.NotApplicable)
+                if (boardEnum == Board.UndefinedBoard)
                     continue;
 
                 // "no" restricts the board and any other value lifts the restriction. Board
-                // strings that map to NotApplicable are skipped.
+                // strings that map to UndefinedBoard are skipped.
                 if (boardRestrictions[boardString] == "no")
                     BoardRestrictions.Add(boardEnum);
                 else

@@ -106,7 +106,7 @@ namespace Matrox.MilDictionary
         public override void Add(FuncComponent Component)
         {
             // Components outside the value class-type range are silently ignored, not rejected.
-            if (Component.ClassType > ClassType.GroupValues && Component.ClassType < ClassType.ValueOffset )
+            if (Component.ClassType > ClassType.VALUES_START && Component.ClassType < ClassType.VALUES_END )
             {
                 Val temp = (Val)Component;
                 _dependentValues.Add(temp.Name, temp);

@@ -35,13 +35,13 @@ namespace Matrox.MilDictionary
         public override void Add(FuncComponent valueObj)
         {
             // Unlike combo groups, an out-of-range class type throws NotSupportedException.
-            if (((int)valueObj.ClassType > (int)ClassType.GroupValues ) &&
-                ((int)valueObj.ClassType < (int)ClassType.ValueOffset))
+            if (((int)valueObj.ClassType > (int)ClassType.VALUES_START ) &&
+                ((int)valueObj.ClassType < (int)ClassType.VALUES_END))
             {
-                // Exclusive bounds: a value whose class type is exactly ValueConstant goes to
+                // Exclusive bounds: a value whose class type is exactly ValConstant goes to
                 // _otherValues.
-                if (((int)valueObj.ClassType > (int)ClassType.ValueConstant) &&
-                    ((int) valueObj.ClassType < (int)ClassType.ValueInformationConstant))
+                if (((int)valueObj.ClassType > (int)ClassType.ValConstant) &&
+                    ((int) valueObj.ClassType < (int)ClassType.VALCONSTANT_END))
                 {
                     _constantValues.Add((IValueExpert)valueObj);
                 }
@@ -72,7 +72,7 @@ namespace Matrox.MilDictionary
             {
                 Board boardEnum = MilCommonHelper.Instance.GetBoardEnum(boardString);
 
-                if (boardEnum == Board.NotApplicable)
+                if (boardEnum == Board.UndefinedBoard)
                     continue;
 
                 if (boardRestrictions[boardString] == "no")

@@ -218,7 +218,7 @@ namespace Matrox.MilDictionary
         {
         }
 
-        public bool GetValueFromMacro(string macroName, ValueType macroValue, StringBuilder oBuffer, ref long remainder)
+        public bool GetValueFromMacro(string macroName, System.ValueType macroValue, StringBuilder oBuffer, ref long remainder)
         {
             return ParameterConverterWrapper.Instance.GetValueFromMacro(macroName, macroValue, oBuffer, ref remainder);
         }

@@ -279,7 +279,7 @@ namespace Matrox.MilDictionary
 
         /// <summary>
         /// Only boards marked "not-supported" and recognised by the helper are recorded. Unknown
-        /// board keys map to Board.None and are ignored.
+        /// board keys map to Board.UndefinedBoard and are ignored.
         /// </summary>
         public void SetBoardRestrictions()
         {
@@ -288,7 +288,7 @@ namespace Matrox.MilDictionary
             {
                 Board mIL_Board = MilCommonHelper.Instance.GetBoardEnum(typeKey);
 
-                if (boardRestrictions[typeKey] == "not-supported" && mIL_Board != Board.None)
+                if (boardRestrictions[typeKey] == "not-supported" && mIL_Board != Board.UndefinedBoard)
                 {
                     this.BoardRestrictions.Add(mIL_Board);
                 }

@@ -88,9 +88,9 @@ namespace Matrox.MilDictionary
                         possibleValuesAsString.Append(VerificationCall.PossibleValues[i].StringValue);
                     }
                 }
-                // Text is written only when the state is not Valid. Underscores become spaces. For
-                // example, a state named Not_In gives "Not In {a,b}".
-                string val = (VerificationCall.PossibleState != ValidState.Valid) ? VerificationCall.PossibleState.ToString().Replace("_", " ") +
+                // Text is written only when there is a state. Underscores become spaces. For
+                // example, must_not_be gives "must not be {a,b}".
+                string val = (VerificationCall.PossibleState != PossibleStateType.none) ? VerificationCall.PossibleState.ToString().Replace("_", " ") +
                     " {" + possibleValuesAsString.ToString() + "}" : string.Empty;
                 retString.Append(val);
 

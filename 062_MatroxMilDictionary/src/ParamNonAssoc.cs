@@ -120,11 +120,11 @@ namespace Matrox.MilDictionary
         {
              // "board requirements"
             Dictionary<string, string> boardRestrictions = this.XmlMilFunctionParamObject.BoardRestrictions;
-            // Board names that map to Board.NotDefined are ignored without any error.
+            // Board names that map to Board.UndefinedBoard are ignored without any error.
             foreach (String s in boardRestrictions.Keys)
             {
                 Board currentBoard = MilCommonHelper.Instance.GetBoardEnum(s);
-                if (currentBoard != Board.NotDefined)
+                if (currentBoard != Board.UndefinedBoard)
                 {
                     // Only the exact value "no" adds the board to the restricted set; any other
                     // value removes it.

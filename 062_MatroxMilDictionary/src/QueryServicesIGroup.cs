@@ -25,7 +25,7 @@ namespace Matrox.MilDictionary
 
             // Groups are looked up only on parameter-associated parameters or the root parameter;
             // others return null.
-            if (currentParam.Association == AssociationType.Parameter || currentFunction.RootParameter.Offset == currentParam.Offset)
+            if (currentParam.Association == AssociationType.dependent || currentFunction.RootParameter.Offset == currentParam.Offset)
             {
                 matchedGroup = (currentParam.ValueGroups.Where(g => g.Name == groupName).FirstOrDefault());
             }

@@ -592,7 +592,7 @@ namespace Matrox.MilDictionary
 
         public bool IsIgnoreParameterValue {
             get {
-                return UngroupedReferenceValueType == Interfaces.UngroupedReferenceValueType.DoNotCreateIParameterValueIndirectVoidingParameterForAtLeastOneFilter;
+                return UngroupedReferenceValueType == Interfaces.UngroupedReferenceValueType.IgnoreParameter;
             }
         }
 

@@ -207,7 +207,7 @@ namespace Matrox.MilDictionary
             if (!defValuesDict.IsDefineWithStringValue(valueName))
             {
                 double value = 0;
-                if (defValuesDict.GetValFromDefineConstantName(valueName, out value))
+                if (defValuesDict.GetValFromDefineConstantName(valueName, ref value))
                 {
                     _constantVal = value;
                 }

@@ -33,7 +33,7 @@ namespace Matrox.MilDictionary
         {
             get
             {
-                XmlDependentParam p = _xmlDependencyFactory.CreateInstance(this);
+                XmlBaseDependencyAlgorithms p = _xmlDependencyFactory.CreateInstance(this);
                 return p.DependentOnOffset;
             }
         }
@@ -41,7 +41,7 @@ namespace Matrox.MilDictionary
         {
             get
             {
-                XmlDependentParam p = _xmlDependencyFactory.CreateInstance(this);
+                XmlBaseDependencyAlgorithms p = _xmlDependencyFactory.CreateInstance(this);
                 return p.DependentOffsets;
             }
         }

@@ -37,6 +37,16 @@ namespace Matrox.MilDictionary
                 return _paramElem.Ancestors("function").FirstOrDefault();
             }
         }
+
+        public override XElement GetComboGroupElement(string comboGroupName)
+        {
+            return null;
+        }
+
+        public override string Description
+        {
+            get { return (string)_paramElem.Descendants("short-description").FirstOrDefault(); }
+        }
     }
 
     #endregion
@@ -371,7 +381,7 @@ namespace Matrox.MilDictionary
             XmlPropagationLimitations propLimObj = this.PropagationLimitations;
             if (HasPropagationLimitations)
             {
-                if ((propLimObj.GetPropagationBehavior == XmlPropagationLimitations.PropagationBehavior.ALLOW_BLOCKED) && propLimObj.PropagatedConstants.Contains(value))
+                if ((propLimObj.GetPropagationBehavior == PropagationBehavior.ExcludeValuesFromPropagation) && propLimObj.PropagatedConstants.Contains(value))
                 {
                     return true;
                 }

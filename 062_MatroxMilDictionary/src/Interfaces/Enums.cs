@@ -147,7 +147,9 @@ namespace Matrox.MilDictionary.Interfaces
         UnsignedLong_Pointer,
         MIL_COM_HOOK_FUNCTION_PTR,
         MIL_OBJ_HOOK_FUNCTION_PTR,
-        Void_Pointer
+        Void_Pointer,
+        MIL_TEXT_CHAR,
+        MIL_CONST_TEXT_CHAR
     };
 
     /// <summary> Possible returned PassKey types. </summary>

@@ -15,7 +15,7 @@ namespace Matrox.MilDictionary.Interfaces
 		bool GetValFromDefineConstantName(string PotentialValStr, ref double TotalDefineValue);
 		bool GetValFromSingleDefineName(string DefineName, ref Int64 DefineValue);
 		bool GetValFromSingleDefineName(string DefineName, ref double DefineValue);
-		bool GetValueFromMacro(string MacroName, ValueType MacroValue, StringBuilder oBuffer, ref Int64 remainder);
+		bool GetValueFromMacro(string MacroName, System.ValueType MacroValue, StringBuilder oBuffer, ref Int64 remainder);
 		/// <summary>
 		/// With isCombo set, the text may combine several defines into one total value.
 		/// </summary>
