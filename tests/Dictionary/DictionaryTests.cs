@@ -1,0 +1,78 @@
+using System.Linq;
+using Matrox.MilDictionary;
+using Matrox.MilParameterConverter;
+using Matrox.MilTraceManager;
+using Xunit;
+
+namespace Tests.Dictionary
+{
+    public class MilDictionaryTests
+    {
+        [Fact]
+        public void LooksUpAFunctionParameterAndItsValues()
+        {
+            var param = MilFunctionDictionary.Instance.GetParameter("MbufInquire", 1);
+
+            Assert.Equal("InquireType", param.Name);
+            Assert.Contains("M_SIZE_X", param.ValueGroups.SelectMany(g => g.Values).Select(v => v.Name));
+            Assert.Null(MilFunctionDictionary.Instance.GetFunction("MnotAFunction"));
+        }
+
+        [Fact]
+        public void ObjectDictionaryNamesTheFunctionsOfAnObject()
+        {
+            var buffer = MilObjectDictionary.Instance.GetMilObject("M_BUFFER");
+
+            Assert.Equal("MbufInquire", buffer.InquireFunction);
+        }
+    }
+
+    public class ParameterConverterTests
+    {
+        const long AsciiClientBit = 0x100000000000L, UnicodeClientBit = 0x200000000000L;
+
+        [Fact]
+        public void StripsClientBitsOnlyWhereSet()
+        {
+            var converter = ParameterConverterWrapper.Instance;
+            long flag = 0x10000000L;
+
+            Assert.Equal(flag, converter.StripASCIIOrUnicodeClientBits(flag | AsciiClientBit | UnicodeClientBit));
+            Assert.Equal(flag, converter.StripASCIIOrUnicodeClientBits(flag));
+            Assert.Equal(flag | UnicodeClientBit, converter.StripCLIENT_ASCII_MODE_BIT(flag | AsciiClientBit | UnicodeClientBit));
+        }
+
+        [Fact]
+        public void ReservedIdsReduceToTheirDefaultId()
+        {
+            var converter = ParameterConverterWrapper.Instance;
+            long reservedVariant = 0x10000000L | 0x300000000L | 5;
+
+            Assert.True(converter.isReservedID(reservedVariant));
+            Assert.False(converter.isReservedID(5));
+            Assert.False(converter.isPseudoID(reservedVariant));
+            Assert.Equal(0x10000005L, converter.MakeDefaultID(converter.GetNakedID(reservedVariant)));
+        }
+    }
+
+    public class TraceManagerTests
+    {
+        [Fact]
+        public void SetsAndUnsetsTracersAndCategories()
+        {
+            using (var manager = new TraceManager())
+            {
+                uint tracers = Defines.TracerType.TRACER_TXT_FILE | Defines.TracerType.TRACER_MEM;
+                Assert.True(manager.SetTracers(tracers));
+                Assert.True(manager.SetTraceCategories(Defines.TraceModule.TRACE_MIL, Defines.TraceCategories.TRACE_ALL_TRACE_CATEGORY));
+                Assert.Equal(tracers, NativeMilTrace.MilTraceManager.Tracers);
+                Assert.Equal(Defines.TraceCategories.TRACE_ALL_TRACE_CATEGORY, NativeMilTrace.MilTraceManager.TraceCategories[Defines.TraceModule.TRACE_MIL]);
+
+                Assert.True(manager.UnsetTracers());
+                Assert.True(manager.UnsetAllTraceCategories());
+                Assert.Null(NativeMilTrace.MilTraceManager.Tracers);
+                Assert.Empty(NativeMilTrace.MilTraceManager.TraceCategories);
+            }
+        }
+    }
+}
