@@ -7,8 +7,12 @@ using Xunit;
 
 namespace Tests.PerfViewer
 {
+    [CollectionDefinition("PerfViewerWinForms", DisableParallelization = true)]
+    public class PerfViewerWinFormsCollection { }
+
     // Runs on the performance counters Mono provides on Linux (Processor); needs an X display
     // (xvfb-run) for the form's controls, but shows no window.
+    [Collection("PerfViewerWinForms")]
     public class PerfViewerTests
     {
         const string Total = @"Processor\_Total\% Processor Time";

@@ -16,7 +16,7 @@ namespace MILPerfViewer
         {
             InitializeComponent();
             m_lProduct.Text = InfoConstants.PERFVIEW + (Environment.Is64BitProcess ? InfoConstants.DESC_SUFFIX : "");
-            m_lVersion.Text = "Version " + Application.ProductVersion + "\n" + InfoConstants.MIL_PRODUCT;
+            m_lVersion.Text = "Version " + typeof(About).Assembly.GetName().Version + "\n" + InfoConstants.MIL_PRODUCT;
         }
 
         private void InitializeComponent()

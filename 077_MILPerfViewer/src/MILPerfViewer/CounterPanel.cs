@@ -284,12 +284,12 @@ namespace MILPerfViewer
                     double Min = 0;
                     try
                     {
-                        CounterSample CS = CI.CounterObj.NextSample();
                         // Raw base counters have no computed value, so their raw count is stored
-                        // instead.
-                        if (CS.CounterType == PerformanceCounterType.RawBase)
+                        // instead. Type and raw count are read without NextSample, which on Mono
+                        // also resets the previous sample NextValue computes rates from.
+                        if (CI.CounterObj.CounterType == PerformanceCounterType.RawBase)
                         {
-                            CI.PCValues[m_CurrentDrawIndex] = CS.RawValue;
+                            CI.PCValues[m_CurrentDrawIndex] = CI.CounterObj.RawValue;
                         }
                         else
                         {
