@@ -12,7 +12,7 @@ namespace Matrox.TordeTra
         /// </summary>
         public static void ControlDotNetInfoPtr(MIL_ID displayId, nint infoPtr)
         {
-            MIL.MfuncControl(displayId, 133L, infoPtr.ToInt64());
+            MIL.MfuncControl(displayId, 133L, (long)infoPtr);
         }
 
         public static nint InquireDotNetInfoPtr(MIL_ID displayId)

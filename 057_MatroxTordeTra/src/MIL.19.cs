@@ -5,18 +5,18 @@ using Enums = Matrox.TordeTra;
 namespace Matrox.TordeTra
 {
 	/// <summary>MIL functions and defines.</summary>
-	public class MIL
+	public partial class MIL
 	{
 		/// <summary>
 		/// The value is 1048576 = 2^20 = 0x100000, a single bit. MdispAlloc compares InitFlag to it
 		/// for exact equality, not with a bit test.
 		/// </summary>
-		public const long M_FEATURE_UNIT = 1048576L;
+		// M_FEATURE_UNIT is defined in MIL.18.cs (one copy in the build)
 		/// <summary>
 		/// This field is never assigned, so it holds default(MIL_ID). Allocation results are
 		/// compared against it to detect a failed allocation.
 		/// </summary>
-		public static readonly MIL_ID M_NULL;
+		// M_NULL is defined in MIL.49.cs (one copy in the build)
 
 		/// <summary>Allocates a display (frame-grabber) buffer.</summary>
 		///<param name="SystemId">Identifier of the MIL system on which to allocate the display (frame-grabber) buffer.</param>

@@ -116,7 +116,7 @@ namespace Matrox.TordeTra
          // MIL.MblobStream is passed for both delegate slots. The first fills the stream-call role
          // and the second the size-inquiry role, so StreamMemory can size the MemoryStream before
          // it streams.
-         StreamUtilities.StreamMemory<MIL_INT>(ref MemPtrOrFileName, SysId, Operation, StreamType, Version, ControlFlag, ref ContextBlobIdPtr, ref SizeByteVarPtr, MIL.MblobStream, MIL.MblobStream, "MblobStream");
+         StreamUtilities.StreamMemory(ref MemPtrOrFileName, SysId, Operation, StreamType, Version, ControlFlag, ref ContextBlobIdPtr, ref SizeByteVarPtr, MIL.MblobStream, MIL.MblobStream, "MblobStream");
       }
 
       /// <summary>
@@ -131,7 +131,7 @@ namespace Matrox.TordeTra
       {
          // Same as the overload above, but the size goes out through a raw IntPtr rather than a
          // ref MIL_INT, so StreamMemory gets it without a write-back.
-         StreamUtilities.StreamMemory<IntPtr>(ref MemPtrOrFileName, SysId, Operation, StreamType, Version, ControlFlag, ref ContextBlobIdPtr, SizeByteVarPtr, MIL.MblobStream, MIL.MblobStream, "MblobStream");
+         StreamUtilities.StreamMemory(ref MemPtrOrFileName, SysId, Operation, StreamType, Version, ControlFlag, ref ContextBlobIdPtr, SizeByteVarPtr, MIL.MblobStream, MIL.MblobStream, "MblobStream");
       }
 
       /// <summary>

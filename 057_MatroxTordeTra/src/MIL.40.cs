@@ -133,7 +133,7 @@ namespace Matrox.TordeTra
                 // it, which reports failures under the given function name.
                 MILExceptionHandler.RegisterMILCall();
                 /* Call the interface. */
-                ReturnValue = MILRaw!.MdmrInquireStringModel(ContextDmrId.id,
+                ReturnValue = MILRaw.MdmrInquireStringModel(ContextDmrId.id,
                                                      StringModelLabelOrIndex,
                                                      ConstraintIndexOrPos,
                                                      PermittedCharEntry,
@@ -195,7 +195,7 @@ namespace Matrox.TordeTra
                 MILExceptionHandler.RegisterMILCall();
                 // The caller's ValuePtr is forwarded on this second pass only; the first pass
                 // never received it.
-                MILRaw!.MdmrName(ContextDmrId.id,
+                MILRaw.MdmrName(ContextDmrId.id,
                          Operation,
                          LabelOrIndex,
                          Name,
@@ -250,7 +250,7 @@ namespace Matrox.TordeTra
                 Name.EnsureCapacity((int) ValuePtr);
                 MILExceptionHandler.RegisterMILCall();
                 // The value argument is null on this pass, so only the name is written.
-                MILRaw!.MdmrName(ContextDmrId.id,
+                MILRaw.MdmrName(ContextDmrId.id,
                          Operation,
                          LabelOrIndex,
                          Name,
@@ -460,7 +460,7 @@ namespace Matrox.TordeTra
             MILExceptionHandler.RegisterMILCall();
             // The MIL_INT arguments are passed by their underlying value field so the native side
             // can write into them.
-            MILRaw!.MedgeGetNeighbors(EdgeResultId.id,
+            MILRaw.MedgeGetNeighbors(EdgeResultId.id,
                               SizeOfArray.value,
                               ref SrcArrayXPtr,
                               ref SrcArrayYPtr,

@@ -12,7 +12,7 @@ namespace Matrox.TordeTra
 {
 public partial class MIL
 {
-    public const int M_DEFAULT = 268435456;
+    // M_DEFAULT is defined in MIL.31.cs (one copy in the build)
 
     ///<summary>
     /// Edge accessor MedgePut functions that automatically resize the arrays to NumEdgels.

@@ -7,7 +7,6 @@ namespace Matrox.TordeTra
 	using System.Text;
 	using System.ComponentModel;
 	using Matrox.TordeTra.Attributes;
-	using Matrox.TordeTra.Internal;
 	using Matrox.TordeTra.Utilities;
 
 public partial class MIL

@@ -10,7 +10,7 @@ namespace Matrox.TordeTra
     public partial class MIL
     {
         /* Constants (should match define in MILDef.h) */
-        public const long M_FEATURE_NAME = 131072L;
+        // M_FEATURE_NAME is defined in MIL.43.cs (one copy in the build)
 
         /* Methods adding fixed sized array output parameters as resizable lists */
         #region M3dimGetListVector

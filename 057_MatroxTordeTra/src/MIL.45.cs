@@ -4,12 +4,6 @@ using System.Runtime.InteropServices;
 using System.ComponentModel;
 using System.Collections.Generic;
 using Matrox.TordeTra.Utilities;
-using PUBLIC_BOXED_MIL_ID = Matrox.TordeTra.BoxedMILId;
-using PUBLIC_BOXED_MIL_INT = Matrox.TordeTra.BoxedMILLong;
-using PUBLIC_BOXED_BUFFER_MIL_ID = Matrox.TordeTra.BoxedBufferMILId;
-using PUBLIC_BOXED_BUFFER_MIL_INT = Matrox.TordeTra.BoxedBufferMILLong;
-using PUBLIC_MIL_ID = Matrox.TordeTra.MILId;
-using PUBLIC_MIL_INT = Matrox.TordeTra.MILLong;
 
 #pragma warning disable CS0109                                          // Disable warning about redundant 'new' keyword
 #pragma warning disable CS1591                                          // Disable warning about missing XML comments
@@ -26,7 +20,7 @@ namespace Matrox.TordeTra
 		/// Used as a sentinel for ArraySize in M3dmapCalibrateMultiple, meaning "use the full list
 		/// length".
 		/// </summary>
-		public const int M_DEFAULT = 0x10000000;
+		// M_DEFAULT is defined in MIL.31.cs (one copy in the build)
 
 		/// <summary>
 		/// Calibrates several 3D map contexts in one native call. The three lists are read in

@@ -12,7 +12,7 @@ namespace Matrox.TordeTra
   /// after. Calls that create objects also record the new ID with MILAllocationVerifier, so leaks
   /// can be reported later.
   /// </summary>
-  public class MIL
+  public partial class MIL
   {
     #region McalInquireSingle
 

@@ -11,8 +11,9 @@ namespace Matrox.TordeTra
    //  ************************************************************** //
    public partial class MIL
    {
-      
       #region Graphics Functions
+#if MIL_058_REPEATS // repeats a signature that 057 has: out of the build
+      
       /// <summary>
       /// MgraHookFunction
       /// </summary>
@@ -24,6 +25,8 @@ namespace Matrox.TordeTra
          MILRaw.MgraHookFunction(GraListId.id, HookType.value, HookHandlerPtr, UserDataPtr);
          MILExceptionHandler.CheckForMILError("MgraHookFunction");
       }
+#endif
+#if MIL_058_REPEATS // repeats a signature that 057 has: out of the build
       
       /// <summary>
       /// MgraInquire
@@ -35,6 +38,8 @@ namespace Matrox.TordeTra
          MILExceptionHandler.CheckForMILError("MgraInquire");
          return retVal;
       }
+#endif
+#if MIL_058_REPEATS // repeats a signature that 057 has: out of the build
 
       /// <summary>
       /// MgraInquire
@@ -46,6 +51,8 @@ namespace Matrox.TordeTra
          MILExceptionHandler.CheckForMILError("MgraInquire");
          return retVal;
       }
+#endif
+#if MIL_058_REPEATS // repeats a signature that 057 has: out of the build
 
       /// <summary>
       /// MgraInquire
@@ -57,6 +64,8 @@ namespace Matrox.TordeTra
          MILExceptionHandler.CheckForMILError("MgraInquire");
          return retVal;
       }
+#endif
+#if MIL_058_REPEATS // repeats a signature that 057 has: out of the build
 
       /// <summary>
       /// MgraInquire
@@ -69,6 +78,8 @@ namespace Matrox.TordeTra
          MILExceptionHandler.CheckForMILError("MgraInquire");
          return retVal;
       }
+#endif
+#if MIL_058_REPEATS // repeats a signature that 057 has: out of the build
 
       /// <summary>
       /// MgraInquire
@@ -81,6 +92,8 @@ namespace Matrox.TordeTra
          MILExceptionHandler.CheckForMILError("MgraInquire");
          return retVal;
       }
+#endif
+#if MIL_058_REPEATS // repeats a signature that 057 has: out of the build
 
       /// <summary>
       /// MgraInquire
@@ -94,6 +107,8 @@ namespace Matrox.TordeTra
          MILExceptionHandler.CheckForMILError("MgraInquire");
          return retVal;
       }
+#endif
+#if MIL_058_REPEATS // repeats a signature that 057 has: out of the build
 
       /// <summary>
       /// MgraInquire
@@ -106,6 +121,8 @@ namespace Matrox.TordeTra
          MILExceptionHandler.CheckForMILError("MgraInquire");
          return retVal;
       }      
+#endif
+#if MIL_058_REPEATS // repeats a signature that 057 has: out of the build
      
       /// <summary>
       /// MgraInquireList
@@ -117,6 +134,8 @@ namespace Matrox.TordeTra
          MILExceptionHandler.CheckForMILError("MgraInquireList");
          return retVal;
       }
+#endif
+#if MIL_058_REPEATS // repeats a signature that 057 has: out of the build
 
       /// <summary>
       /// MgraInquireList
@@ -128,6 +147,8 @@ namespace Matrox.TordeTra
          MILExceptionHandler.CheckForMILError("MgraInquireList");
          return retVal;
       }
+#endif
+#if MIL_058_REPEATS // repeats a signature that 057 has: out of the build
 
       /// <summary>
       /// MgraInquireList
@@ -139,6 +160,8 @@ namespace Matrox.TordeTra
          MILExceptionHandler.CheckForMILError("MgraInquireList");
          return retVal;
       }
+#endif
+#if MIL_058_REPEATS // repeats a signature that 057 has: out of the build
 
       /// <summary>
       /// MgraInquireList
@@ -151,6 +174,8 @@ namespace Matrox.TordeTra
          MILExceptionHandler.CheckForMILError("MgraInquireList");
          return retVal;
       }
+#endif
+#if MIL_058_REPEATS // repeats a signature that 057 has: out of the build
 
       /// <summary>
       /// MgraInquireList
@@ -164,6 +189,8 @@ namespace Matrox.TordeTra
          MILExceptionHandler.CheckForMILError("MgraInquireList");
          return retVal;
       }
+#endif
+#if MIL_058_REPEATS // repeats a signature that 057 has: out of the build
 
       /// <summary>
       /// MgraInteractive
@@ -174,6 +201,8 @@ namespace Matrox.TordeTra
          MILRaw.MgraInteractive(ContextGraId.id, ListGraId.id, GraphicType, InitFlag, ControlFlag);
          MILExceptionHandler.CheckForMILError("MgraInteractive");
       }
+#endif
+#if MIL_058_REPEATS // repeats a signature that 057 has: out of the build
 
       /// <summary>
       /// MgraLine
@@ -184,6 +213,8 @@ namespace Matrox.TordeTra
          MILRaw.MgraLine(ContextGraId.id, DstImageBufOrListGraId.id, XStart, YStart, XEnd, YEnd);
          MILExceptionHandler.CheckForMILError("MgraLine");
       }
+#endif
+#if MIL_058_REPEATS // repeats a signature that 057 has: out of the build
 
       /// <summary>
       /// MgraLine
@@ -196,6 +227,7 @@ namespace Matrox.TordeTra
          MILRaw.MgraLine(ContextGraId.id, DstImageBufOrListGraId.id, XStart.value, YStart.value, XEnd.value, YEnd.value);
          MILExceptionHandler.CheckForMILError("MgraLine");
       }
+#endif
 
       /// <summary>
       /// MgraLines
@@ -210,6 +242,7 @@ namespace Matrox.TordeTra
              ref XPtr, ref YPtr, ref X2Ptr, ref Y2Ptr, ControlFlag);
          MILExceptionHandler.CheckForMILError("MgraLines");
       }
+#if MIL_058_REPEATS // repeats a signature that 057 has: out of the build
 
       /// <summary>
       /// MgraLines
@@ -224,6 +257,8 @@ namespace Matrox.TordeTra
              XPtr, YPtr, X2Ptr, Y2Ptr, ControlFlag);
          MILExceptionHandler.CheckForMILError("MgraLines");
       }
+#endif
+#if MIL_058_REPEATS // repeats a signature that 057 has: out of the build
 
       /// <summary>
       /// MgraLines
@@ -236,6 +271,7 @@ namespace Matrox.TordeTra
              XPtr, YPtr, X2Ptr, Y2Ptr, ControlFlag);
          MILExceptionHandler.CheckForMILError("MgraLines");
       }
+#endif
 
       /// <summary>
       /// MgraLines
@@ -579,6 +615,7 @@ namespace Matrox.TordeTra
          MILRaw.MimDeadPixelCorrection(DeadPixelContextImId.id, SrcImageBufId.id, DstImageBufId.id, ControlFlag);
          MILExceptionHandler.CheckForMILError("MimDeadPixelCorrection");
       }
+#if MIL_058_REPEATS // repeats a signature that 057 has: out of the build
 
       /// <summary>
       /// MimDeinterlace
@@ -591,6 +628,7 @@ namespace Matrox.TordeTra
          MILRaw.MimDeinterlace(DeinterlaceContextImId.id, ref SrcImageArrayPtr.id, ref DstImageArrayPtr.id, SrcImageCount.value, DstImageCount.value, ControlFlag);
          MILExceptionHandler.CheckForMILError("MimDeinterlace");
       }
+#endif
 
       /// <summary>
       /// MimDeinterlace
@@ -611,6 +649,7 @@ namespace Matrox.TordeTra
          thisMILArrayToIntArrayConverter_SrcImageArrayPtr.CopyBack();
          thisMILArrayToIntArrayConverter_DstImageArrayPtr.CopyBack();
       }
+#if MIL_058_REPEATS // repeats a signature that 057 has: out of the build
       
       public static void MimDeinterlace(MIL_ID DeinterlaceContextImId, MIL_ID[] SrcImageArrayPtr, ref MIL_ID DstImageArrayPtr, MIL_INT SrcImageCount, MIL_INT DstImageCount, Int64 ControlFlag)
       {
@@ -625,6 +664,7 @@ namespace Matrox.TordeTra
          // straight into the caller's id field.
          thisMILArrayToIntArrayConverter_SrcImageArrayPtr.CopyBack();
       }
+#endif
       
       /// <summary>
       /// MimDilate

@@ -182,7 +182,20 @@ namespace Matrox.TordeTra
       /// Hooks the three event types only once, guarded by _managed under the lock, so a second
       /// application id passed later is ignored until UnManage runs.
       /// </summary>
-      private static void Manage(MIL_ID applicationID)
+      /// <summary>
+      /// Number of wrapped MIL calls registered so far (read by MILBenchmarker).
+      /// </summary>
+      internal static long milCallCount;
+
+      /// <summary>
+      /// Manages the default application (older callers pass no id).
+      /// </summary>
+      internal static void Manage()
+         {
+         Manage(MIL.M_DEFAULT);
+         }
+
+      internal static void Manage(MIL_ID applicationID)
          {
          lock (_registerLock)
             {
@@ -494,6 +507,7 @@ namespace Matrox.TordeTra
       /// </summary>
       public static void RegisterMILCall()
          {
+         System.Threading.Interlocked.Increment(ref milCallCount);
          // Finds this thread's context, or else reuses a freed slot, and only otherwise appends a
          // new one, so the list grows no larger than the number of threads in MIL calls at the
          // same time.
@@ -536,7 +550,7 @@ namespace Matrox.TordeTra
       /// an internal communication from MIL.cs to the exception handler
       /// </summary>
       /// <param name="function"></param>
-      public static void CheckForMILError(string function)
+      public static void CheckForMILError(string function, bool DEPRECATED = false)
          {
          // Pops every error recorded at this call level; each later pop wraps the previous
          // exception, so the last popped one is thrown with the others as inner exceptions.

@@ -13,9 +13,9 @@ namespace Matrox.TordeTra
     internal long id;
 
     /// <summary>
-    /// Private, so every value comes through the conversion operators.
+    /// Public: the wrapper builds ids with new MIL_ID(value) as well as through the conversions.
     /// </summary>
-    private MIL_ID(Int64 id)
+    public MIL_ID(Int64 id)
       {
       this.id = id;
       }

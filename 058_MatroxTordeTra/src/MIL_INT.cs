@@ -17,7 +17,7 @@ namespace Matrox.TordeTra
     #region Predefined Source
     internal Int64 value;
 
-    private MIL_INT(Int64 mil_int)
+    public MIL_INT(Int64 mil_int)
       {
       this.value = mil_int;
       }

@@ -18,6 +18,10 @@ namespace Matrox.TordeTra.Attributes
             _versionNumber = version;
         }
 
+        public DeprecatedVersionAttribute(long version) : this((int)version)
+        {
+        }
+
         public int VersionNumber
         {
             get

@@ -281,6 +281,30 @@ namespace Matrox.TordeTra.Controls
 
         public bool IsDisposed { get; private set; }
 
+        // The other piece of this partial class is not here; written from the members above: the
+        // hooks are removed before the child and then the parent buffer are freed.
+        private void Dispose(bool disposing)
+        {
+            if (IsDisposed)
+                return;
+            RaiseDisposing();
+            IsDisposed = true;
+            if (disposing)
+            {
+                _bufferModifiedHookHandler.ModifiedBuffer -= HandleModifiedBuffer;
+                _bufferModifiedHookHandler.Dispose();
+                _displayFreedHookHandler.ObjectFreed -= HandleDisplayFree;
+                _displayFreedHookHandler.Dispose();
+                MIL.MbufFree(SurfaceId);
+                SurfaceId = MIL.M_NULL;
+                MIL.MbufFree(_parentBufferId);
+                _parentBufferId = MIL.M_NULL;
+            }
+            if (_handle.IsAllocated)
+                _handle.Free();
+            RaiseDisposed();
+        }
+
         public event EventHandler Disposing;
         protected void RaiseDisposing()
         {

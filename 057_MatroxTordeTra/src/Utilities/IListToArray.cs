@@ -9,7 +9,7 @@ namespace Matrox.TordeTra.Utilities
         /// Copies into a new array that is exactly Count long; later changes to the list do not
         /// reach the returned array.
         /// </summary>
-        internal static UserType[] IlistToArray<UserType>(IList<UserType> ilist)
+        internal static UserType[] IlistToArray<UserType>(this IList<UserType> ilist)
         {
             UserType[] userArray = new UserType[ilist.Count];
             ilist.CopyTo(userArray, 0);

@@ -106,7 +106,7 @@ namespace Matrox.TordeTra
 		/// Called by the native library at the start (1) and end (2) of each library call; any
 		/// other type is ignored.
 		/// </summary>
-		private static int BenchmarkingMILFunctions(int hookType, MIL_ID eventId, IntPtr UserDataPtr)
+		private static MIL_INT BenchmarkingMILFunctions(MIL_INT hookType, MIL_ID eventId, IntPtr UserDataPtr)
 		{
 
             // Exceptions are caught and logged so none reaches the native caller.

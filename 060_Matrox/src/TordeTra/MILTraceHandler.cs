@@ -55,7 +55,7 @@ namespace Matrox.TordeTra
 		/// <summary>
 		/// Logs one line per start or end callback; with any other hook type the line is empty.
 		/// </summary>
-		private static int MILTraceHookHandlerFunction(int HookType, MIL_ID EventId, IntPtr UserDataPtr) 
+		private static MIL_INT MILTraceHookHandlerFunction(MIL_INT HookType, MIL_ID EventId, IntPtr UserDataPtr) 
 		{			
 			try
 			{
