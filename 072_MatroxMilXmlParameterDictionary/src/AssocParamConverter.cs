@@ -73,7 +73,7 @@ namespace Matrox.MilXmlParameterDictionary
                         // Skips candidates restricted to another operating system; DONT_CARE
                         // candidates are always tried.
                         if ((FuncResults.OperatingSystem != possibleValues[i].OSRestriction) &&
-                            (possibleValues[i].OSRestriction != OS.DONT_CARE))
+                            (possibleValues[i].OSRestriction != OS.None))
                         {
                             continue;
                         }

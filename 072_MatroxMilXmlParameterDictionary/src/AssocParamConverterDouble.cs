@@ -73,7 +73,7 @@ namespace Matrox.MilXmlParameterDictionary
                     try
                     {
                         if ((FuncResults.OperatingSystem != possibleValues[i].OSRestriction) &&
-                            (possibleValues[i].OSRestriction != OS.DONT_CARE))
+                            (possibleValues[i].OSRestriction != OS.None))
                         {
                             continue;
                         }

@@ -342,13 +342,13 @@ namespace Matrox.MilXmlParameterDictionary
             public XMLParamReturnValues GetDatagramReturnValue(IValue value)
             {
                 // String, Flags and Value all count as fully resolved.
-                if (value.ClassType == ClassType.String ||
-                        value.ClassType == ClassType.Flags ||
-                            value.ClassType == ClassType.Value)
+                if (value.ClassType == ClassType.ValString ||
+                        value.ClassType == ClassType.ValConstant ||
+                            value.ClassType == ClassType.ValText)
                 {
                     return XMLParamReturnValues.Resolved;
                 }
-                else if (value.ClassType == ClassType.ForeignObject)
+                else if (value.ClassType == ClassType.ValMilID)
                 {
                     return XMLParamReturnValues.ForeignValue;
                 }

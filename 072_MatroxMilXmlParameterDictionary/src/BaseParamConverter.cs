@@ -71,11 +71,11 @@ namespace Matrox.MilXmlParameterDictionary
         /// </summary>
         public XMLParamReturnValues GetDatagramReturnValue(IValue value)
         {
-            if (value.ClassType == ClassType.Define || value.ClassType == ClassType.Enum || value.ClassType == ClassType.Int)
+            if (value.ClassType == ClassType.ValConstant || value.ClassType == ClassType.ValConstantRange || value.ClassType == ClassType.ValValue)
             {
                 return XMLParamReturnValues.FINAL_XML_VALUES;
             }
-            else if (value.ClassType == ClassType.Macro)
+            else if (value.ClassType == ClassType.ValMacro)
             {
                 return XMLParamReturnValues.MACRO;
             }
@@ -83,11 +83,11 @@ namespace Matrox.MilXmlParameterDictionary
             {
                 return XMLParamReturnValues.GUI_MASK;
             }
-            else if (value.ClassType == ClassType.Interval)
+            else if (value.ClassType == ClassType.ValRange)
             {
                 return XMLParamReturnValues.NUMERIC_PARAM;
             }
-            else if (value.ClassType == ClassType.Value)
+            else if (value.ClassType == ClassType.ValText)
             {
                 if (value.WidgetType == Widget.CheckBox)
                 {
@@ -179,7 +179,7 @@ namespace Matrox.MilXmlParameterDictionary
                     else
                     {
                         //We dont know if the value is valid or not and a non-associative parameter will generate a XMLParamReturnValues.NUMERIC_PARAM anyway
-                        if (param.Type == ParamType.Numeric
+                        if (MilFunctionDictionary.Instance.IsParameterTypeInteger(param.Type)
                             && !ParameterConverterWrapper.Instance.isPseudoID(_parameterValue) // MF_xxx
                             && !ParameterConverterWrapper.Instance.isReservedID(_parameterValue)) // M_xxx
                         {

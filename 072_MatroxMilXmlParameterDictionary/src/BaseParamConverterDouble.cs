@@ -43,20 +43,20 @@ namespace Matrox.MilXmlParameterDictionary
         {
             // Unlike the integer converter, a Mask resolves as final here and checkbox Values do
             // not become masks.
-            if (value.ClassType == ClassType.Define || value.ClassType == ClassType.Mask ||
-                value.ClassType == ClassType.Enum || value.ClassType == ClassType.Int)
+            if (value.ClassType == ClassType.ValConstant || value.ClassType == ClassType.Mask ||
+                value.ClassType == ClassType.ValConstantRange || value.ClassType == ClassType.ValValue)
             {
                 return XMLParamReturnValues.FINAL_XML_VALUES;
             }
-            else if (value.ClassType == ClassType.Macro)
+            else if (value.ClassType == ClassType.ValMacro)
             {
                 return XMLParamReturnValues.MACRO;
             }
-            else if (value.ClassType == ClassType.Interval)
+            else if (value.ClassType == ClassType.ValRange)
             {
                 return XMLParamReturnValues.NUMERIC_PARAM;
             }
-            else if (value.ClassType == ClassType.Value)
+            else if (value.ClassType == ClassType.ValText)
             {
                 return XMLParamReturnValues.BOOL_PARAM;
             }

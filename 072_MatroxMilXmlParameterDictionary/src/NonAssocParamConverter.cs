@@ -44,7 +44,7 @@ namespace Matrox.MilXmlParameterDictionary
                 // depends on whether a reference value exists.
                 if (groups.Count == 0)
                 {
-                    if (_parameterToConvert.Type == ParamType.Numeric)
+                    if (MilFunctionDictionary.Instance.IsParameterTypeInteger(_parameterToConvert.Type))
                     {
                         Results.ResolvedStatus = XMLParamReturnValues.NUMERIC_PARAM;
                     }
@@ -88,7 +88,7 @@ namespace Matrox.MilXmlParameterDictionary
                         // marked Both always apply.
                         if (((FuncResults.OperatingSystem == values[i].OSRestriction)
                             // Convert Win+Lnx value, if we use a Win or Lnx trace file respectively
-                            || values[i].OSRestriction == Matrox.MilDictionary.Interfaces.OS.Both))
+                            || values[i].OSRestriction == Matrox.MilDictionary.Interfaces.OS.None))
                         {
                             // Multiple-choice groups add up matched parts, such as OR-ed flags,
                             // across values, so their buffer and running total survive between

@@ -51,7 +51,7 @@ namespace Matrox.MilXmlParameterDictionary
             // group.
             if (groups.Count == 0)
             {
-                if (_parameterToConvert.Type == ParamType.Bitmask)
+                if (_parameterToConvert.Type == ParamType.MIL_INT64_BUFATTR)
                 {
                     Results.ResolvedStatus = XMLParamReturnValues.PARAM_BAD_VALUE;
                 }
@@ -82,7 +82,7 @@ namespace Matrox.MilXmlParameterDictionary
         {
             XMLParamReturnValues returnVal = XMLParamReturnValues.OK;
 
-            // The buffer and running total persist across values of a Multiplicity.One group so
+            // The buffer and running total persist across values of a Multiplicity.Multiple group so
             // several values can be combined; other groups reset them per value.
             Int64 CumulativeVal = 0;
             StringBuilder StringBuffer = new StringBuilder(ParameterConverterDriver.GetBufferSize());
@@ -98,14 +98,14 @@ namespace Matrox.MilXmlParameterDictionary
                 {
                     try
                     {
-                        // Values restricted to another operating system are skipped; OS.Both
+                        // Values restricted to another operating system are skipped; OS.None
                         // always applies.
-                        if (FuncResults.OperatingSystem != values[i].OSRestriction && values[i].OSRestriction != OS.Both)
+                        if (FuncResults.OperatingSystem != values[i].OSRestriction && values[i].OSRestriction != OS.None)
                         {
                             continue;
                         }
 
-                        if (group.Multiplicity != Multiplicity.One)
+                        if (group.Multiplicity != Multiplicity.Multiple)
                         {
                             StringBuffer.Clear();
                             CumulativeVal = 0;
@@ -149,7 +149,7 @@ namespace Matrox.MilXmlParameterDictionary
 
         /// <summary>
         /// Appends to the buffer and total when the value matches; on no match, the partial result
-        /// is discarded unless the value belongs to a Multiplicity.One group, whose combined parts
+        /// is discarded unless the value belongs to a Multiplicity.Multiple group, whose combined parts
         /// are kept.
         /// </summary>
         protected XMLParamReturnValues ResolveValue(IValueExpert value, ref StringBuilder StringBuffer, ref Int64 cumulativeVal)
@@ -167,7 +167,7 @@ namespace Matrox.MilXmlParameterDictionary
             {
                 if (value.Group != null)
                 {
-                    if (value.Group.Multiplicity != Multiplicity.One)
+                    if (value.Group.Multiplicity != Multiplicity.Multiple)
                     {
                         cumulativeVal = 0;
                         StringBuffer.Clear();

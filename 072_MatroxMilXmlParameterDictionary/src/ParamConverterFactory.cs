@@ -37,12 +37,12 @@ namespace Matrox.MilXmlParameterDictionary
                 return new DataFormatParamConverter(funcResult, parameter, parameterValue);
             }
 
-            else if (parameter.Association == AssociationType.Association || parameter.Association == AssociationType.Secondary)
+            else if (parameter.Association == AssociationType.independent || parameter.Association == AssociationType.dependent)
             {
                 return new AssocParamConverter(funcResult, parameter, parameterValue);
             }
 
-            else if (parameter.Association == AssociationType.None)
+            else if (parameter.Association == AssociationType.no)
             {
                 return new NonAssocParamConverter(funcResult, parameter, parameterValue);
             }
@@ -59,12 +59,12 @@ namespace Matrox.MilXmlParameterDictionary
         {
             IMilParamExpert parameter = XMLParameterDictionary._milFunctionDictionary.GetFunction_Expert(funcResult.FunctionName).Parameters_Expert[parameterOffset];
 
-            if (parameter.Association == AssociationType.Association || parameter.Association == AssociationType.Secondary)
+            if (parameter.Association == AssociationType.independent || parameter.Association == AssociationType.dependent)
             {
                 return new AssocParamConverterDouble(funcResult, parameter, parameterValue);
             }
 
-            else if (parameter.Association == AssociationType.None)
+            else if (parameter.Association == AssociationType.no)
             {
                 return new NonAssocParamConverterDouble(funcResult, parameter, parameterValue);
             }

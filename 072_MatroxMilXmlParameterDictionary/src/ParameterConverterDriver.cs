@@ -126,8 +126,8 @@ namespace Matrox.MilXmlParameterDictionary
 
             // ID filtering applies only to bitmask parameters or values traced as plain values;
             // all other parameters are translated unchanged.
-            if ((XMLParameterDictionary.getInstance().MilDictionary.GetFunction_Expert(converterFuncResult.FunctionName).Parameters_Expert[parameterOffset].Type == ParamType.Bitmask) ||
-                         (converterFuncResult.ParameterResults[parameterOffset].TraceParameterType == (uint)Parameter_Type.M_PARAMETER_TYPE_VALUE))
+            if ((XMLParameterDictionary.getInstance().MilDictionary.GetFunction_Expert(converterFuncResult.FunctionName).Parameters_Expert[parameterOffset].Type == ParamType.MIL_INT64_BUFATTR) ||
+                         (converterFuncResult.ParameterResults[parameterOffset].TraceParameterType == M_PARAM.M_PARAM_TYPE.M_PARAM_TYPE_MIL_ID))
             {
                 if (!BaseParamConverter._commonIdNames.ContainsKey(paramVal))
                 {

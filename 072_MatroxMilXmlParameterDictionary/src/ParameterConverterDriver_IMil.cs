@@ -10,7 +10,7 @@ namespace Matrox.MilXmlParameterDictionary
 {
     /// <summary>
     /// Driver for string-based callers; each call builds a fresh ConverterFuncResult with
-    /// OS.Neither.
+    /// OS.None.
     /// </summary>
     public class ParameterConverterDriver_IMil : ParameterConverterDriver, IParameterConverterDriver_IMil
     {
@@ -30,7 +30,7 @@ namespace Matrox.MilXmlParameterDictionary
                 return default(XMLParamReturnValues);
             }
 
-            ConverterFuncResult converterFuncResult = new ConverterFuncResult(stringParameters, this._profilerCompatibilityVersion, OS.Neither);
+            ConverterFuncResult converterFuncResult = new ConverterFuncResult(stringParameters, this._profilerCompatibilityVersion, OS.None);
             try
             {
                 TranslationFilter(converterFuncResult, parameterOffset, parameterValue);
@@ -84,7 +84,7 @@ namespace Matrox.MilXmlParameterDictionary
                 return default(XMLParamReturnValues);
             }
 
-            ConverterFuncResult converterFuncResult = new ConverterFuncResult(stringParameters, this._profilerCompatibilityVersion, OS.Neither);
+            ConverterFuncResult converterFuncResult = new ConverterFuncResult(stringParameters, this._profilerCompatibilityVersion, OS.None);
             TranslateNumericParameter(converterFuncResult, parameterOffset, parameterValue);
             translatedStr = converterFuncResult.ParameterResults[parameterOffset].ResolvedString;
 
@@ -115,7 +115,7 @@ namespace Matrox.MilXmlParameterDictionary
                 }
             }
 
-            BaseParamConverter paramConverter = _paramConverterFactory.createParamConverter(converterFuncResult, parameterOffset, parameterValue);
+            BaseParamConverterDouble paramConverter = _paramConverterFactory.createParamConverter(converterFuncResult, parameterOffset, parameterValue);
             XMLParamReturnValues result = paramConverter.ResolveParameterValue();
             GetCache(CacheObj).AddToCache(converterFuncResult, parameterOffset, CacheObj);
             return result;
@@ -146,7 +146,7 @@ namespace Matrox.MilXmlParameterDictionary
                 assocParam.ResolveConverterParamResult();
                 isResolved = true;
             }
-            if (param.Type == ParamType.Bitmask)
+            if (param.Type == ParamType.MIL_INT64_BUFATTR)
             {
                 // Bitmask parameters are marked PARAM_BAD_VALUE yet still count as resolved, so
                 // dependents go on to be evaluated.

@@ -121,6 +121,9 @@ namespace Matrox.MilDictionary.Interfaces
         ParameterMapping,
         PossibleValue,
         WhereInfoReturned,
-        SourceFunctionParameter
+        SourceFunctionParameter,
+        Mask,
+        RemainingFlags,
+        IgnoreFlag
     }
 }

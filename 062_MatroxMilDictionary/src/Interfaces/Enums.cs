@@ -421,6 +421,9 @@ namespace Matrox.MilDictionary.Interfaces
 
         /// <summary> Used when no control can be rendered. </summary>
         Label,
+
+        /// <summary> A check box. </summary>
+        CheckBox,
     };
 
     /// <summary>

@@ -33,6 +33,13 @@ namespace Matrox.MilDatagram
         USER_DEFINED_FUNCTION = 23,
         CONVERTER_FUNC_RESULT_ERROR = 24,
         JIRA_ISSUE = 25,
-        JIRA_REQUIRED = 26
+        JIRA_REQUIRED = 26,
+
+        // The statuses of the parameter converter (Matrox.MilXmlParameterDictionary).
+        OK, Success, Error, Unresolved, UnresolvableNoData, NotResolved, NotDefined, Resolved, Partial, Remaining,
+        EvalFromContext, XmlMultiResults, ForeignValue, Ignore, Informal, InformalSame, WarnedSame, WarnedUnknown,
+        FINAL_XML_VALUES, NO_XML_VALUES_FOUND, LARGE_XML_NUM_VALUES_FOUND, GENERIC_XML_VALUE, NO_VALUE_GROUPS,
+        NUMERIC_PARAM, TYPE_NUMERIC, BOOL_PARAM, GUI_MASK, MACRO, UNGROUPED_REFERENCE_VALUE, NOT_A_MIL_FUNCTION,
+        PARAM_BAD_VALUE, PARAM_UNGROUP_DEFAULT, PARAM_UNKNOWN_FOLLOWING, PARAM_UNKNOWN_GROUP, UNKNOWN_ERROR
     }
 }
