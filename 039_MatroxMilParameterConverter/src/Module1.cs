@@ -200,14 +200,14 @@ namespace Matrox.MilParameterConverter
         }
 
         /// <summary>
-        /// Takes the named flags whose bits are all in the value, widest first, until no bit is
+        /// Takes the named flags whose bits are all in the value, widest first (then lowest), until no bit is
         /// left; "unknown" when bits remain or none matched.
         /// </summary>
         private static string FlagsToString(long value, string[] names)
         {
             var flags = names.Where(n => Defines.ContainsKey(n)).Select(n => new { Name = n, Bits = (long)Defines[n] })
                              .Where(f => f.Bits > 0)
-                             .OrderByDescending(f => BitCount(f.Bits)).ThenByDescending(f => f.Bits);
+                             .OrderByDescending(f => BitCount(f.Bits)).ThenBy(f => f.Bits);
             var parts = new List<string>();
             long left = value;
             foreach (var flag in flags)
