@@ -228,7 +228,9 @@ namespace IrisOSDownloader
                 byte[] dataBuffer = null;
                 ushort number = 0;
 
-                int segmentCount = (int)fileStream.Length / 512;
+                // Blocks sent: one per 512 bytes plus the last short (or empty) one, so the
+                // progress ends at 100.
+                int segmentCount = (int)fileStream.Length / 512 + 1;
                 while (true)
                 {
                     if (ackData.OpCode == TFTPOpCode.ERROR)

@@ -40,7 +40,9 @@ namespace Tests.Network
                         FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                         seen.Add(f.Text + ": " + (text != null ? text.GetValue(f) : ""));
                         onForm?.Invoke(f);
-                        if (f.Visible) f.Close();
+                        // A message box shown by a worker thread belongs to that thread.
+                        if (f.InvokeRequired) f.BeginInvoke(new Action(f.Close));
+                        else if (f.Visible) f.Close();
                     }
             };
             timer.Start();
