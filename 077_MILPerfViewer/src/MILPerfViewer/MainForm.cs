@@ -181,7 +181,8 @@ namespace MILPerfViewer
             PerfListItem Item = null;
 
             // Each listed counter is unchecked and passed to OnNodeCheck before the file is read.
-            foreach (PerfListItem Item1 in m_lCounterList.Items)
+            // A copy is walked, since OnNodeCheck removes each item from the list.
+            foreach (PerfListItem Item1 in new System.Collections.ArrayList(m_lCounterList.Items))
             {
                 Item = (PerfListItem)Item1;
                 Item.NodeItem.Checked = false;
@@ -1318,7 +1319,7 @@ namespace MILPerfViewer
             // 
             //TreeListImages
             //
-            this.TreeListImages.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("TreeListImages.ImageStream")));
+            this.TreeListImages.Images.AddStrip((System.Drawing.Image)(resources.GetObject("TreeListImages.ImageStrip")));
             this.TreeListImages.TransparentColor = System.Drawing.Color.Magenta;
             this.TreeListImages.Images.SetKeyName(0, "VSFolder_closed.bmp");
             this.TreeListImages.Images.SetKeyName(1, "VSFolder_open.bmp");
