@@ -61,7 +61,7 @@ namespace MILFirmwareUpdater
         /// </summary>
         public void UpdateItems()
         {
-            foreach (var board in m_BoardList)
+            foreach (BoardInfo board in m_BoardList)
             {
                 foreach (DataGridViewRow row in BoardListDGV.Rows)
                 {
@@ -138,7 +138,7 @@ namespace MILFirmwareUpdater
         {
             UpdateItems();
             m_BoardList.GenerateBoardList(m_OutputList);
-            foreach (var item in m_BoardList)
+            foreach (BoardInfo item in m_BoardList)
             {             
                 
                 // Inserting at Rows.Count appends, so rows keep the BoardList enumeration order.

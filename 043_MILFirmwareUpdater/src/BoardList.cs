@@ -437,7 +437,7 @@ namespace MILFirmwareUpdater
         /// Opens the warning dialog for the whole run and closes it at the end; each board is
         /// handled inside its own try so one failure does not stop the rest.
         /// </summary>
-        public void UpdateSeletedBoards(bool bSilent = false)
+        public void UpdateSelectedBoards(bool bSilent = false)
         {
             Console.WriteLine("\n**********************************************************************");
             Console.WriteLine("DO NOT CLOSE THIS WINDOW");
