@@ -13,9 +13,10 @@ namespace Matrox.TordeTra
     internal long id;
 
     /// <summary>
-    /// Public: the wrapper builds ids with new MIL_ID(value) as well as through the conversions.
+    /// Internal: the wrapper builds ids with new MIL_ID(value) as well as through the conversions;
+    /// a script host finds it as the non-public constructor that takes a raw id.
     /// </summary>
-    public MIL_ID(Int64 id)
+    internal MIL_ID(Int64 id)
       {
       this.id = id;
       }

@@ -18,4 +18,10 @@ var i = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@\"Software\\Matrox\\
 i.SetValue(\"INSTALLDIR\", \"$dir/\");
 i.SetValue(\"DocMode\", 1);
 k.Close(); i.Close();"
+# The board installer's keys that the firmware updater reads: one per board model of the native
+# stand-in (stubs/native/mil.c), BoardName = the model's system descriptor.
+csharp -e "
+foreach (var b in new[] { new[] { \"Concord PoE\", \"M_SYSTEM_CONCORD_POE\" }, new[] { \"Rapixo CXP\", \"M_SYSTEM_RAPIXOCXP\" } }) {
+  var k = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@\"SOFTWARE\\Matrox\\Imaging board\\\" + b[0]);
+  k.SetValue(\"BoardName\", b[1]); k.Close(); }"
 echo "installed in $dir"
