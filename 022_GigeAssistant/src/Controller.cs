@@ -402,7 +402,7 @@ namespace GigeAssistant
                     if (bytesRead > 0)
                     {
                         // This path must match the one ParseServiceXml reads.
-                        string FileName = String.Format("{0}\\mtxgevinfo.xml", System.Environment.GetEnvironmentVariable("TEMP"));
+                        string FileName = Path.Combine(System.Environment.GetEnvironmentVariable("TEMP"), "mtxgevinfo.xml");
 
                         if (File.Exists(FileName))
                         {
@@ -435,7 +435,7 @@ namespace GigeAssistant
         /// </summary>
         public Boolean ParseServiceXml()
         {
-            string FileName = String.Format("{0}\\mtxgevinfo.xml", System.Environment.GetEnvironmentVariable("TEMP"));
+            string FileName = Path.Combine(System.Environment.GetEnvironmentVariable("TEMP"), "mtxgevinfo.xml");
 
             XmlTextReader reader = new XmlTextReader(FileName);
             // With no resolver, external entities and DTDs referenced by the file are not fetched.
