@@ -7,7 +7,7 @@ using System.Windows.Data;
 using System.Windows.Documents;
 using System.Windows.Input;
 using System.ComponentModel;
-using TraceElement;
+using static milprofiler.TraceElement;
 
 namespace milprofiler
 {

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Globalization;
 using System.Threading;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using milprofiler.TimelineElements;
 
 

@@ -1,12 +1,9 @@
-using Matrox.TordeTra;
 using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Data;
-using DisasmParserManaged;
 using Microsoft.Win32;
 using Wpf.Behaviours;
-using Wpf.Controls;
 using Microsoft.VisualBasic;
 using System.Windows.Threading;
 using System.Runtime.Serialization.Formatters.Binary;

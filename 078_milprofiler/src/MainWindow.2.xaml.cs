@@ -17,10 +17,8 @@ using Matrox.MilTraceManager;
 using Microsoft.VisualBasic.FileIO;
 using System.Windows.Documents;
 using System.Windows.Data;
-using MilActionDefines;
 using Matrox.AccessMILHelpLibrary;
 using System.Windows.Shell;
-using profiler.TimelineViewHelpers;
 
 
 

@@ -21,6 +21,11 @@ namespace milprofiler
 		protected static Dictionary<long, string> _commonIdNames = null;
 		protected static Object _parameterConverterDriver = null;
 
+        public static bool IsDriverLoaded
+        {
+            get { return _parameterConverterDriver != null; }
+        }
+
         /// <summary>
         /// Returns true only when the assembly exists and the profiler driver was constructed. Any
         /// failure returns false, and the driver may stay null, so every caller has to tolerate a
@@ -125,7 +130,7 @@ namespace milprofiler
         /// </summary>
         public override XMLParamReturnValues GetName(M_DEC_PARAM_EXPERT Datagram, Int64 theID, int paramOffset, out String idName)
         {
-            XMLParamReturnValues retVal = XMLParamReturnValues.ILKeywordNotFound;
+            XMLParamReturnValues retVal = XMLParamReturnValues.STRING_NOT_FOUND;
 
             //If the overall defines as number is enabled, we do not check/update datagram, since it's not needed/used anywhere
             if (m_KeepDefinesAsNumber)
@@ -134,7 +139,7 @@ namespace milprofiler
                 // KeepDefinesAsNumber back off later still finds the parameter marked
                 // ILValueIsNotALoaded.
                 idName = theID.ToString();
-                XMLParamReturnValues thisretVal = XMLParamReturnValues.ILValueIsNotALoaded;
+                XMLParamReturnValues thisretVal = XMLParamReturnValues.KEEP_DEFINE_AS_NUMBER_SET;
                 Datagram.Parameter[paramOffset].SetParamStringInfo(thisretVal, "");
                 return thisretVal;
             }
@@ -142,7 +147,7 @@ namespace milprofiler
 			var tempFuncName = MilFunctions.GetName(Datagram.Header.Opcode);
 
             //If the string was not translated yet
-            if (Datagram.Parameter[paramOffset].GetParamStringRetVal() == XMLParamReturnValues.ILNoValueSpecifiedForIL)
+            if (Datagram.Parameter[paramOffset].GetParamStringRetVal() == XMLParamReturnValues.GETNAME_NOT_CALLED)
             {
                 idName = "";
 
@@ -176,7 +181,7 @@ namespace milprofiler
             // Values above long.MaxValue wrap to negative numbers in the cast, so the fallback
             // prints the original unsigned value.
             XMLParamReturnValues retVal = GetName(Datagram, (long)theID, paramOffset, out idName);
-            if (retVal == XMLParamReturnValues.ILKeywordNotFound)
+            if (retVal == XMLParamReturnValues.STRING_NOT_FOUND)
                 idName = theID.ToString();
 
             return retVal;
@@ -190,7 +195,7 @@ namespace milprofiler
         /// <returns></returns>
         public override XMLParamReturnValues GetName(M_DEC_PARAM_EXPERT Datagram, double theID, int paramOffset, out String idName)
 		{
-			XMLParamReturnValues retVal = XMLParamReturnValues.ILKeywordNotFound;
+			XMLParamReturnValues retVal = XMLParamReturnValues.STRING_NOT_FOUND;
 
             idName = "";
             // Only whole values are translated, for example 3.0 but not 3.5. Fractional values
@@ -198,7 +203,7 @@ namespace milprofiler
             if ((long)theID == theID) //if the double is an integer
                 retVal = GetName(Datagram, (long)theID, paramOffset, out idName);
 
-            if (retVal == XMLParamReturnValues.ILKeywordNotFound)
+            if (retVal == XMLParamReturnValues.STRING_NOT_FOUND)
                 idName = theID.ToString();
 
             return retVal; 
@@ -274,7 +279,7 @@ namespace milprofiler
                 idName = theID.ToString();
             }
 
-            XMLParamReturnValues retVal = XMLParamReturnValues.ILKeywordNotFound;
+            XMLParamReturnValues retVal = XMLParamReturnValues.STRING_NOT_FOUND;
             return retVal;
 		}
 
@@ -305,7 +310,7 @@ namespace milprofiler
             // this is not a Mil function
             if (!String.IsNullOrEmpty(Datagram.FunctionInformation.FunctionName))
             {
-                Datagram.Parameter[ParamOffset].SetParamStringInfo(XMLParamReturnValues.ILCantValidateToken, "");
+                Datagram.Parameter[ParamOffset].SetParamStringInfo(XMLParamReturnValues.USER_DEFINED_FUNCTION, "");
 				
                 return MilIdHelperSingletonFactory.Instance.MilIdHelper_WithoutXML.PrintValueString(Datagram, ParamOffset, ShowOriginalPointer,
                     FullArrayExpension, out AnArrayWasHidden);
@@ -313,7 +318,7 @@ namespace milprofiler
 
             if (!IsMilFunction(Datagram.FunctionName))
             {
-                Datagram.Parameter[ParamOffset].SetParamStringInfo(XMLParamReturnValues.ILValueIsNotAList, "");
+                Datagram.Parameter[ParamOffset].SetParamStringInfo(XMLParamReturnValues.FUNCTION_NOT_FOUND, "");
 
                 return MilIdHelperSingletonFactory.Instance.MilIdHelper_WithoutXML.PrintValueString(Datagram, ParamOffset, ShowOriginalPointer, FullArrayExpension, out AnArrayWasHidden);
             }
@@ -322,7 +327,7 @@ namespace milprofiler
             // without XML.
             if (ParamOffset < Datagram.Header.NbPublicParams)
             {
-                if (Datagram.Parameter[ParamOffset].GetParamStringRetVal() == XMLParamReturnValues.ILNoValueSpecifiedForIL)
+                if (Datagram.Parameter[ParamOffset].GetParamStringRetVal() == XMLParamReturnValues.GETNAME_NOT_CALLED)
                 {
                     // The parameter this one depends on is translated first, so the driver already
                     // has its cached value when the current one is formatted.

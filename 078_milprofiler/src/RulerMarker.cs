@@ -6,6 +6,7 @@ using System.Windows.Media;
 using System.Windows.Controls;
 using System.Windows.Shapes;
 using System.Runtime.Serialization;
+using Wpf.Behaviours;
 
 namespace milprofiler
 {

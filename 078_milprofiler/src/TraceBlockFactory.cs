@@ -2,7 +2,7 @@ using System;
 using System.Windows.Input;
 using System.Windows;
 using milprofiler.TimelineElements;
-using TraceElement;
+using static milprofiler.TraceElement;
 
 namespace milprofiler
 {
@@ -34,7 +34,7 @@ namespace milprofiler
         /// An instant block takes its style from the instant mapping below; categories that mapping
         /// does not list keep whatever default style TraceBlock gives them.
         /// </summary>
-        public TraceBlock CreateInstant(string Label, TraceElement.TraceElement e)
+        public TraceBlock CreateInstant(string Label, TraceElement e)
         {
             TraceBlock newBlock = new TraceBlock(TraceBlockType.Instant, Label, this);
 
@@ -78,7 +78,7 @@ namespace milprofiler
         /// A rectangle block labelled with the element title; only User and Thread_Name elements
         /// also carry an end label.
         /// </summary>
-        public TraceBlock CreateBlock(TraceElement.TraceElement e)
+        public TraceBlock CreateBlock(TraceElement e)
         {
             TraceBlock newBlock = new TraceBlock(TraceBlockType.Rectangle, e.Title, this);
 
@@ -117,7 +117,7 @@ namespace milprofiler
         /// TraceApplication_General appear in both mappings and get a different style as an instant
         /// than as a span.
         /// </summary>
-        private TraceBlockStyles? SelectStyleAccordingToInstantElementType(TraceElement.TraceElement e)
+        private TraceBlockStyles? SelectStyleAccordingToInstantElementType(TraceElement e)
         {
             TraceBlockStyles? maybeStyle = null;
 
@@ -149,7 +149,7 @@ namespace milprofiler
         /// <summary>
         /// Maps span categories to rectangle styles; any category not listed falls back to Unknown.
         /// </summary>
-        private TraceBlockStyles? SelectStyleAccordingToElementType(TraceElement.TraceElement e)
+        private TraceBlockStyles? SelectStyleAccordingToElementType(TraceElement e)
         {
             TraceBlockStyles? maybeStyle = null;
 

@@ -6,7 +6,7 @@ namespace milprofiler
     /// <summary>
     /// Class that determines the type of MilTracer we are currently dealing with
     /// </summary>
-    public class TracerType
+    public partial class TracerType
     {
         /// <summary>
         /// MilTracerType...Based on a mapping in MilTracer.h

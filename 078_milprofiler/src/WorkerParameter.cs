@@ -12,7 +12,7 @@ namespace milprofiler
       /// Final outcome of a background load; errorMessage accompanies Failed.
       /// </summary>
       public enum SuccesState { Success, Failed, Cancelled }
-      public enum WorkStep { Skipping, Parsing, ReInserting, Matching, Indexing, Complete }
+      public enum WorkStep { Skipping, Initializing = Skipping, Parsing, ReInserting, Matching, Indexing, Complete }
 
       //source tracer type, some treatment change based on tracer source
       public TracerType TheSourceTracer;
