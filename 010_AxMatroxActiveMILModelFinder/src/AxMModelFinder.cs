@@ -568,7 +568,7 @@ namespace AxMatrox.ActiveMIL.ModelFinder
             // Calls ShowPropertyPages through reflection so that Missing.Value can be passed for
             // the caption argument. The typed call at 549 takes a string there and so cannot omit
             // the argument. The other arguments are all pages, parent handle 0, and reserved true.
-            object[] args = new object[] { Matrox.ActiveMIL.ModelFinder.ModPropertyPagesConstants.MIL_V_ALL_PROPERTY_PAGES_MASK, System.Reflection.Missing.Value, 0, true };
+            object[] args = new object[] { Matrox.ActiveMIL.ModelFinder.ModPropertyPagesConstants.modAllPropertyPages, System.Reflection.Missing.Value, 0, true };
             System.Type t = typeof(Matrox.ActiveMIL.ModelFinder.IModelFinderControl);
             // GetMethod without parameter types throws AmbiguousMatchException if the interface
             // ever gets more than one ShowPropertyPages overload.

@@ -436,6 +436,26 @@ namespace Matrox.ActiveMIL {
 		/// declared again with "new", in the same order and with the same DispIds, so the slot
 		/// layout matches. Reordering or dropping any of them shifts every later call.
 		/// </summary>
+		[DispId(1)]
+		bool ProcessingCompensation
+		{
+			[TypeLibFunc((short)4)]
+			get;
+			[TypeLibFunc((short)4)]
+			[param: In]
+			set;
+		}
+
+		[DispId(2)]
+		bool MemoryCompensation
+		{
+			[TypeLibFunc((short)4)]
+			get;
+			[TypeLibFunc((short)4)]
+			[param: In]
+			set;
+		}
+
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(3)]
 		[TypeLibFunc((short)1088)]
@@ -446,6 +466,22 @@ namespace Matrox.ActiveMIL {
 		[TypeLibFunc((short)1088)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		new string Name_Deprecated();
+
+		[DispId(4)]
+		AvailableSystems AvailableSystems
+		{
+			[TypeLibFunc((short)1024)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
+		[DispId(5)]
+		ApplicationTimer Timer
+		{
+			[TypeLibFunc((short)1024)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(6)]
@@ -465,10 +501,28 @@ namespace Matrox.ActiveMIL {
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		new void Modified([In] int ModificationType = 0x10000000);
 
+		[DispId(10)]
+		bool MultiThreadedEvents
+		{
+			[TypeLibFunc((short)1088)]
+			get;
+			[TypeLibFunc((short)1088)]
+			[param: In]
+			set;
+		}
+
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(11)]
 		[return: MarshalAs(UnmanagedType.IDispatch)]
 		new object CreateObject([MarshalAs(UnmanagedType.BStr), In] string ProgID, [In] bool Allocate);
+
+		[DispId(12)]
+		IGraphicContext DefaultGraphicContext
+		{
+			[TypeLibFunc((short)1024)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
 
 		[DispId(13)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -478,6 +532,73 @@ namespace Matrox.ActiveMIL {
 		[TypeLibFunc((short)64)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		new bool CanChangePropertyNow([MarshalAs(UnmanagedType.BStr)] string PropertyName);
+
+		[DispId(15)]
+		bool ResultsValidation
+		{
+			[TypeLibFunc((short)4)]
+			get;
+			[TypeLibFunc((short)4)]
+			[param: In]
+			set;
+		}
+
+		[DispId(16)]
+		string ActiveMILImagesPath
+		{
+			[TypeLibFunc((short)4)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
+
+		[DispId(17)]
+		double Version
+		{
+			[TypeLibFunc((short)4)]
+			get;
+		}
+
+		[DispId(18)]
+		NonPagedMemory NonPagedMemory
+		{
+			[TypeLibFunc((short)1024)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
+		[DispId(19)]
+		int DirectXVersion
+		{
+			[TypeLibFunc((short)4)]
+			get;
+		}
+
+		[DispId(20)]
+		bool UseRemotePath
+		{
+			[TypeLibFunc((short)4)]
+			get;
+			[TypeLibFunc((short)4)]
+			[param: In]
+			set;
+		}
+
+		[DispId(21)]
+		MultiProcesing MultiProcessing
+		{
+			[TypeLibFunc((short)1024)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
+		[DispId(22)]
+		string ActiveMILContextsPath
+		{
+			[TypeLibFunc((short)4)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
+
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(-552)]
 		new void AboutBox();

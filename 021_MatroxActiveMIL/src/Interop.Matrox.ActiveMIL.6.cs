@@ -279,6 +279,131 @@ namespace Matrox.ActiveMIL {
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void AboutBox();
 
+        [DispId(1)]
+        public virtual extern bool ProcessingCompensation {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)4)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)4)]
+            [param: In]
+            set;
+        }
+
+        [DispId(2)]
+        public virtual extern bool MemoryCompensation {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)4)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)4)]
+            [param: In]
+            set;
+        }
+
+        [DispId(4)]
+        public virtual extern AvailableSystems AvailableSystems {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)1024)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [DispId(5)]
+        public virtual extern ApplicationTimer Timer {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)1024)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [DispId(10)]
+        public virtual extern bool MultiThreadedEvents {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)1088)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)1088)]
+            [param: In]
+            set;
+        }
+
+        [DispId(12)]
+        public virtual extern IGraphicContext DefaultGraphicContext {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)1024)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [DispId(15)]
+        public virtual extern bool ResultsValidation {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)4)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)4)]
+            [param: In]
+            set;
+        }
+
+        [DispId(16)]
+        public virtual extern string ActiveMILImagesPath {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)4)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(17)]
+        public virtual extern double Version {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)4)]
+            get;
+        }
+
+        [DispId(18)]
+        public virtual extern NonPagedMemory NonPagedMemory {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)1024)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [DispId(19)]
+        public virtual extern int DirectXVersion {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)4)]
+            get;
+        }
+
+        [DispId(20)]
+        public virtual extern bool UseRemotePath {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)4)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)4)]
+            [param: In]
+            set;
+        }
+
+        [DispId(21)]
+        public virtual extern MultiProcesing MultiProcessing {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)1024)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [DispId(22)]
+        public virtual extern string ActiveMILContextsPath {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)4)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
         /// <summary>
         /// Explicit IApplication members route calls through that interface to the same COM object;
         /// each must keep the DispId-free signature of the interface so the vtable slot matches.
