@@ -3,7 +3,6 @@
 // given ("get_Name", "Item", "add_Opened", ...). A member with no handler does nothing and returns
 // its type's default value (an empty enumeration for GetEnumerator).
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Runtime.Remoting;
@@ -12,7 +11,7 @@ using System.Runtime.Remoting.Proxies;
 
 namespace VisualStudioHost
 {
-    public class HostObject : RealProxy, IRemotingTypeInfo, IEnumerable
+    public class HostObject : RealProxy, IRemotingTypeInfo
     {
         private readonly Dictionary<string, Func<object[], object>> members = new Dictionary<string, Func<object[], object>>();
         private readonly Dictionary<string, Delegate> events = new Dictionary<string, Delegate>();
@@ -23,8 +22,6 @@ namespace VisualStudioHost
         {
             set { members[member] = value; }
         }
-
-        public void Add(string member, Func<object[], object> handler) { members[member] = handler; }
 
         public T As<T>() { return (T)GetTransparentProxy(); }
 
@@ -74,7 +71,5 @@ namespace VisualStudioHost
             events.TryGetValue(name, out d);
             return d;
         }
-
-        IEnumerator IEnumerable.GetEnumerator() { return members.Keys.GetEnumerator(); }
     }
 }

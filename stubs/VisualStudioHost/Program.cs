@@ -57,7 +57,8 @@ namespace VisualStudioHost
             }
             foreach (string line in host.Log)
                 Console.WriteLine(line);
-            Console.WriteLine("wizard result: " + result);
+            if (args[0].EndsWith("wizard"))
+                Console.WriteLine("wizard result: " + result);
             return result == EnvDTE.wizardResult.wizardResultSuccess ? 0 : 1;
         }
 

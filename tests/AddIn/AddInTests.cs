@@ -23,6 +23,30 @@ namespace Tests.AddIn
             }
         }
 
+        /// <summary>
+        /// One host for all: the solution manager binds to the first host it is given.
+        /// </summary>
+        public static readonly Host SharedHost = new Host();
+
+        /// <summary>
+        /// The add-in's files (003_AMilExtensibility90/install) in a new folder that the registry
+        /// names as the imaging library's folder; each file under its folders and its backslash name.
+        /// </summary>
+        public static string InstallAddIn()
+        {
+            string dir = NewFolder("amil") + "/", from = Path.Combine(Repo, "003_AMilExtensibility90/install");
+            foreach (string file in Directory.GetFiles(from, "*", SearchOption.AllDirectories))
+            {
+                string rel = file.Substring(from.Length + 1);
+                Directory.CreateDirectory(Path.GetDirectoryName(dir + rel));
+                File.Copy(file, dir + rel);
+                File.Copy(file, dir + rel.Replace('/', '\\'));
+            }
+            SetValue(@"SOFTWARE\Matrox\TordeTra", "Directory", dir);
+            SetValue(@"SOFTWARE\Matrox\TordeTra", "Type", "Full");
+            return dir;
+        }
+
         public static string NewFolder(string name)
         {
             string dir = Path.Combine(Path.GetTempPath(), name + "-" + Guid.NewGuid().ToString("N"));
@@ -107,7 +131,8 @@ namespace Tests.AddIn
         {
             InstallDesignAssistant(true);
             string folder = AddInSetup.NewFolder("steps"), project = Path.Combine(folder, "Counter");
-            Host host = new Host();
+            Host host = AddInSetup.SharedHost;
+            host.Projects.Clear();
             host.Dte.Solution.Create(folder, "Steps");
 
             EnvDTE.wizardResult result = EnvDTE.wizardResult.wizardResultFailure;
@@ -134,11 +159,126 @@ namespace Tests.AddIn
             string project = Path.Combine(AddInSetup.NewFolder("steps"), "Counter");
             EnvDTE.wizardResult result = EnvDTE.wizardResult.wizardResultSuccess;
 
-            List<string> messages = AddInSetup.DismissingDialogs(() => result = Run(new Host(), project, false));
+            List<string> messages = AddInSetup.DismissingDialogs(() => result = Run(AddInSetup.SharedHost, project, false));
 
             Assert.Equal(EnvDTE.wizardResult.wizardResultFailure, result);
             Assert.False(Directory.Exists(project));
             Assert.Contains(messages, m => m.StartsWith("Could not locate sn.exe utility"));
+        }
+    }
+}
+
+namespace Tests.AddIn
+{
+    [Collection("MIL registry")]
+    public class WizardEngineTests
+    {
+        static readonly string[] Vsz =
+        {
+            "CPP", "PROJECTFILE=ActiveMILMFCApplication.vcproj", "TEMPLATECAPTION=ActiveMILMFCApplication",
+            "ADDFOLDER=res", "FILE=ActiveMILMFCApplication.cpp", "FILECOPYONLY=ReadMe.txt",
+            "ADD_REFERENCE={A700DC51-04A2-11D3-BF87-00A024D24992}",
+        };
+
+        static EnvDTE.wizardResult Run(string contextGuid, string folder, object[] custom, List<string> messages)
+        {
+            object[] context = { contextGuid, "Grab", Path.Combine(folder, "Grab"), "", true, "" };
+            EnvDTE.wizardResult result = EnvDTE.wizardResult.wizardResultSuccess;
+            messages.AddRange(AddInSetup.DismissingDialogs(() =>
+                new WizardManager().Execute(AddInSetup.SharedHost.Dte, IntPtr.Zero, ref context, ref custom, ref result)));
+            return result;
+        }
+
+        [Fact]
+        public void CppWizardRendersTheTemplatesIntoTheNewProject()
+        {
+            AddInSetup.InstallAddIn();
+            string folder = AddInSetup.NewFolder("wizard");
+            List<string> messages = new List<string>();
+            AddInSetup.SharedHost.Projects.Clear();
+
+            Assert.Equal(EnvDTE.wizardResult.wizardResultSuccess, Run("{0F90E1D0-4999-11D1-B6D1-00A0C90F2744}", folder, (object[])Vsz.Clone(), messages));
+
+            Assert.Empty(messages);
+            // The project folder gets the files joined with a backslash: "<folder>/Grab\Grab.cpp".
+            string cpp = File.ReadAllText(Path.Combine(folder, @"Grab\Grab.cpp"));
+            Assert.Contains("BOOL CGrabApp::InitInstance()", cpp);
+            Assert.Contains("application GRAB", cpp);
+            Assert.DoesNotContain("[!", cpp);
+            // The stand-in library reports no digitizer: only the no-digitizer block stays.
+            Assert.Contains("m_Image.SizeX = 640;", cpp);
+            Assert.DoesNotContain("m_Digitizer", cpp);
+            Assert.True(File.Exists(Path.Combine(folder, @"Grab\ReadMe.txt")));
+            Assert.True(Directory.Exists(Path.Combine(folder, @"Grab\res")));
+            Assert.True(File.Exists(Path.Combine(folder, "Grab", "Grab.vcproj")));
+            Assert.Contains(AddInSetup.SharedHost.Log, l => l.StartsWith("reference added to Grab: {A700DC51-04A2-11D3-BF87-00A024D24992}") && l.EndsWith("(aximp)"));
+        }
+
+        [Fact]
+        public void ParameterWithoutValueStopsTheWizardWithAWarning()
+        {
+            AddInSetup.InstallAddIn();
+            string folder = AddInSetup.NewFolder("wizard");
+            List<string> messages = new List<string>();
+            object[] custom = { "CPP", "PROJECTFILE=ActiveMILMFCApplication.vcproj", "ADDFOLDER" };
+
+            Run("{0F90E1D0-4999-11D1-B6D1-00A0C90F2744}", folder, custom, messages);
+
+            Assert.Contains(messages, m => m.StartsWith("Error, the wizard manager initialization failed."));
+            Assert.Empty(Directory.GetFileSystemEntries(folder));
+        }
+
+        [Fact]
+        public void OtherWizardContextIsLeftAlone()
+        {
+            string folder = AddInSetup.NewFolder("wizard");
+            List<string> messages = new List<string>();
+
+            EnvDTE.wizardResult result = Run("{35489DA0-BB5E-11D0-9A1C-00A0C9188E81}", folder, (object[])Vsz.Clone(), messages);
+
+            Assert.Equal(EnvDTE.wizardResult.wizardResultSuccess, result);
+            Assert.Empty(messages);
+            Assert.Empty(Directory.GetFileSystemEntries(folder));
+        }
+
+        static XmlStep Step(string operation, params string[] classAndValue)
+        {
+            XmlOperation op = new XmlOperation { ClassName = operation };
+            for (int i = 0; i < classAndValue.Length; i += 2)
+            {
+                AMilExtensibility90.XmlAttribute attribute = new AMilExtensibility90.XmlAttribute { ID = (i / 2 + 1).ToString(), ClassName = classAndValue[i], ErrorMessage = "(attribute " + (i / 2 + 1) + ")" };
+                attribute.XmlDataType.Value = classAndValue[i + 1];
+                op.Attributes.Add(attribute);
+            }
+            XmlStep step = new XmlStep { ID = "1" };
+            step.Operations.Add(op);
+            return step;
+        }
+
+        [Fact]
+        public void StepWithInvalidValuesIsRefusedWithOneMessagePerValue()
+        {
+            AddInSetup.InstallAddIn();
+            CodeManager manager = new CodeManager(AddInSetup.SharedHost.Dte, "CSHARP");
+            manager.Init(1);
+
+            ArrayList errors = manager.AddStep(Step("CtrlCreation_Image", "double_Attribute", "two", "bool_Attribute", "TRUE", "string_Attribute", ""), 1);
+
+            Assert.Equal(new object[] { "Error: Value must be a number. (attribute 1)", "Error: Value must not be empty. (attribute 3)" }, errors.ToArray());
+            Assert.False(manager.StepExists(1));
+            Assert.Empty(manager.AddStep(Step("CtrlCreation_Image", "double_Attribute", "2", "bool_Attribute", "TRUE", "string_Attribute", "image"), 1));
+            Assert.True(manager.StepExists(1));
+        }
+
+        [Fact]
+        public void StepNamingAnUnknownOperationGivesNoResult()
+        {
+            AddInSetup.InstallAddIn();
+            CodeManager manager = new CodeManager(AddInSetup.SharedHost.Dte, "CSHARP");
+            manager.Init(1);
+
+            Assert.Null(manager.AddStep(Step("CtrlCreation_Nothing"), 1));
+            Assert.False(manager.StepExists(1));
         }
     }
 }
