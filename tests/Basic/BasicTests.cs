@@ -43,6 +43,7 @@ namespace Tests.Basic
         }
     }
 
+    [Collection("Mono registry")]
     public class HelpCommandDispatcherTests
     {
         static string Install()
@@ -116,6 +117,7 @@ namespace Tests.Basic
         }
     }
 
+    [Collection("Mono registry")]
     public class AccessMILHelpTests
     {
         [Fact]
