@@ -1,9 +1,6 @@
 using Matrox.DesignAssistant.Core;
-using Matrox.DesignAssistant.Core.Fileformats.RoiFileFormat;
-using Matrox.DesignAssistant.Core.Fileformats.RoiFileFormat.Roi;
 using Matrox.DesignAssistant.Core.Steps;
 using Matrox.DesignAssistant.Core.Steps.Attributes;
-using Matrox.DesignAssistant.Core.Steps.AnchoredRoi;
 using Matrox.DesignAssistant.Core.Steps.Annotations;
 
 using Matrox.TordeTra;

@@ -6,7 +6,6 @@ using Matrox.DesignAssistant.Core;
 using Matrox.DesignAssistant.Core.Steps;
 using Matrox.DesignAssistant.Core.Steps.Attributes;
 using Matrox.DesignAssistant.Core.Steps.Annotations;
-using Matrox.DesignAssistant.Core.Steps.Exceptions;
 using Matrox.DesignAssistant.Core.Steps.TordeTraWrappers;
 using Matrox.DesignAssistant.Core.CommonTypes;
 using Matrox.TordeTra;

@@ -3,15 +3,10 @@ namespace Matrox.DesignAssistant.CustomSteps.OCRPackage
 	using Matrox.TordeTra;
 
 	using Matrox.DesignAssistant.Core;
-	using Matrox.DesignAssistant.Core.Routines;
 	using Matrox.DesignAssistant.Core.Steps;
 	using Matrox.DesignAssistant.Core.Steps.Attributes;
     using Matrox.DesignAssistant.Core.Steps.Annotations;
     using Matrox.DesignAssistant.Core.Expressions;
-    using Matrox.DesignAssistant.Core.Steps.Exampler;
-    using Matrox.DesignAssistant.Core.Settings;
-    using Matrox.DesignAssistant.Core.Commands;
-    using Matrox.DesignAssistant.Core.Steps.Routes;
     using Matrox.DesignAssistant.Core.CommonTypes;
 
     /// <summary>

@@ -6,7 +6,7 @@
  *  - errors: a call on an unknown or freed id records an error (code + message) that MappGetError
  *    returns, prints it while printing is enabled, and calls the application's error hooks
  *    (the wrapper's MILExceptionHandler turns that into a MILException);
- *  - graphics calls are no-ops, MimRotate/MimResize/MimArith plain copies;
+ *  - graphics calls are no-ops, MimResize/MimArith plain copies (MimRotate: see the end);
  *  - MappTimer reads a monotonic clock;
  *  - Mcom* over Modbus: the PLC side is played here (raises the trigger, takes the result,
  *    acknowledges it, then triggers again);
@@ -542,7 +542,6 @@ void MgraLine(MI gc, MI dst) { enter(); gra_ok("MgraLine", gc); }
 void MgraText(MI gc, MI dst) { enter(); gra_ok("MgraText", gc); }
 
 /* ---- image processing: plain copies ---- */
-void MimRotate(MI src, MI dst) { enter(); copy_bufs("MimRotate", src, dst); }
 void MimResize(MI src, MI dst) { enter(); copy_bufs("MimResize", src, dst); }
 void MimArith(double src1, double src2, MI dst, MI op) { enter(); copy_bufs("MimArith", (MI)src1, dst); }
 
@@ -597,4 +596,802 @@ void McomWrite(MI id, const char *entry, MI off, MI n, void *a)
     } else if (!ready && (holding[0] & 0x02)) {       /* handshake done: next trigger */
         holding[0] = 0x01;
     }
+}
+
+/* ---- Design Assistant custom steps (issue 9): image rotation, model finder, OCR ----
+ * Stands in for the mil.dll calls that the ImageRotator, ModelCreator and OCR steps (053, 034, 055)
+ * and their annotations make: MimRotate; Mmod* (models defined from image regions, found by
+ * normalized correlation at angle 0 and scale 1); Mocr* (fonts of character cells copied from an
+ * image, strings read by matching the cells). 8-bit buffers only.
+ * Where the wrapper calls one entry point with a MIL_INT or a double value (MmodControl,
+ * MocrControl), the value arrives in an integer or a floating-point register: the control types
+ * that the steps give as integers (labels, string index) are read from the integer one.
+ * Inquire/result types carrying 0x40000 (M_TYPE_LONG) are written as 32-bit ints, others as
+ * doubles; strings as char. */
+#include <math.h>
+
+#define DA_DEFAULT M_DEFAULT
+#define DA_ALL 0x40000000LL
+#define DA_TYPE_LONG 0x40000LL
+#define DA_INVALID (-1)
+
+/* ids of the objects below */
+enum { DA_MODCTX = 1, DA_MODRES, DA_FONT, DA_OCRRES };
+#define DA_ID_BASE 0x7D000000L
+#define DA_MAX_OBJ 256
+static struct { int kind; void *p; } da_obj[DA_MAX_OBJ];
+
+static MI da_new(int kind, void *p)
+{
+    for (int i = 0; i < DA_MAX_OBJ; i++)
+        if (!da_obj[i].kind) { da_obj[i].kind = kind; da_obj[i].p = p; return DA_ID_BASE + i; }
+    return 0;
+}
+
+static void *da_get(MI id, int kind)
+{
+    MI i = id - DA_ID_BASE;
+    if (i < 0 || i >= DA_MAX_OBJ || da_obj[i].kind != kind) return NULL;
+    return da_obj[i].p;
+}
+
+static int da_kind(MI id)
+{
+    MI i = id - DA_ID_BASE;
+    return (i < 0 || i >= DA_MAX_OBJ) ? 0 : da_obj[i].kind;
+}
+
+#define da_error(fname, msg) fail(fname, 8, msg)
+
+/* an 8-bit buffer's pixels (the first band) */
+static int da_buf(const char *fname, MI id, unsigned char **data, MI *sx, MI *sy, MI *pitch)
+{
+    Obj *o = get(fname, id, K_BUF);
+    if (!o) return 0;
+    if (esize(o->type) != 1) { fail(fname, 8, "Only 8-bit buffers are supported"); return 0; }
+    *data = o->data; *sx = o->sx; *sy = o->sy; *pitch = o->pitch;
+    return 1;
+}
+
+/* writes an inquired/result value as the type asks: its data-type bits (M_TYPE_MIL_INT32 or
+   M_TYPE_LONG: 32-bit, M_TYPE_MIL_INT: 64-bit), else a double */
+static void da_out(void *ptr, MI type, MI index, double value)
+{
+    MI hl = type & M_HLVL_MASK;
+    if (!ptr) return;
+    if (hl == 0x3000000000LL || (!hl && (type & DA_TYPE_LONG))) ((int *)ptr)[index] = (int)value;
+    else if (hl == 0x8000000000LL) ((MI *)ptr)[index] = (MI)value;
+    else ((double *)ptr)[index] = value;
+}
+
+/* the type without its data-type and size bits */
+static MI da_base(MI type) { return type & ~(DA_TYPE_LONG | M_HLVL_MASK | M_SIZE_BYTE); }
+
+static double da_at(unsigned char *d, MI pitch, MI x, MI y) { return d[y * pitch + x]; }
+
+/* normalized correlation of an sx*sy template (mean tm, deviation tsd) at (x, y): -1..1 */
+static double da_ncc(unsigned char *img, MI pitch, MI x, MI y, unsigned char *t, int sx, int sy, double tm, double tsd)
+{
+    double s = 0, ss = 0, st = 0, n = (double)sx * sy;
+    for (int j = 0; j < sy; j++) {
+        unsigned char *row = img + (y + j) * pitch + x, *trow = t + j * sx;
+        for (int i = 0; i < sx; i++) { double v = row[i]; s += v; ss += v * v; st += v * trow[i]; }
+    }
+    double m = s / n, var = ss / n - m * m;
+    if (var <= 1e-9 || tsd <= 1e-9) return 0;
+    return (st / n - m * tm) / (sqrt(var) * tsd);
+}
+
+static void da_stats(unsigned char *t, int n, double *mean, double *sd)
+{
+    double s = 0, ss = 0;
+    for (int i = 0; i < n; i++) { s += t[i]; ss += (double)t[i] * t[i]; }
+    *mean = s / n;
+    double var = ss / n - *mean * *mean;
+    *sd = var > 0 ? sqrt(var) : 0;
+}
+
+/* The graphics calls of this file draw nothing and keep no colour: what the calls below draw
+   (boxes, positions, model edges) is drawn in white (255). */
+static void da_line(unsigned char *d, MI sx, MI sy, MI pitch, double x1, double y1, double x2, double y2)
+{
+    int n = (int)fmax(fabs(x2 - x1), fabs(y2 - y1));
+    for (int i = 0; i <= n; i++) {
+        double t = n ? (double)i / n : 0;
+        MI x = lround(x1 + (x2 - x1) * t), y = lround(y1 + (y2 - y1) * t);
+        if (x >= 0 && y >= 0 && x < sx && y < sy) d[y * pitch + x] = 255;
+    }
+}
+
+static void da_rect(const char *fname, MI dst, double x1, double y1, double x2, double y2)
+{
+    unsigned char *d;
+    MI sx, sy, p;
+    if (!da_buf(fname, dst, &d, &sx, &sy, &p)) return;
+    da_line(d, sx, sy, p, x1, y1, x2, y1);
+    da_line(d, sx, sy, p, x2, y1, x2, y2);
+    da_line(d, sx, sy, p, x2, y2, x1, y2);
+    da_line(d, sx, sy, p, x1, y2, x1, y1);
+}
+
+static void da_cross(const char *fname, MI dst, double x, double y, double r)
+{
+    unsigned char *d;
+    MI sx, sy, p;
+    if (!da_buf(fname, dst, &d, &sx, &sy, &p)) return;
+    da_line(d, sx, sy, p, x - r, y, x + r, y);
+    da_line(d, sx, sy, p, x, y - r, x, y + r);
+}
+
+/* ---- MimRotate ---- */
+#define DA_NEAREST 0x40L
+#define DA_BILINEAR 0x08L
+#define DA_BICUBIC 0x10L
+#define DA_OVERSCAN_CLEAR 0x80L
+
+void MimRotate(MI src, MI dst, double angle, double scx, double scy, double dcx, double dcy, MI mode)
+{
+    enter();
+    unsigned char *s, *d;
+    MI ssx, ssy, sp, dsx, dsy, dp;
+    if (!da_buf("MimRotate", src, &s, &ssx, &ssy, &sp) || !da_buf("MimRotate", dst, &d, &dsx, &dsy, &dp)) return;
+    if (scx == DA_DEFAULT) scx = (ssx - 1) / 2.0;
+    if (scy == DA_DEFAULT) scy = (ssy - 1) / 2.0;
+    if (dcx == DA_DEFAULT) dcx = (dsx - 1) / 2.0;
+    if (dcy == DA_DEFAULT) dcy = (dsy - 1) / 2.0;
+    int nearest = mode != DA_DEFAULT && (mode & DA_NEAREST);
+    int clear = mode == DA_DEFAULT || (mode & DA_OVERSCAN_CLEAR);
+    double a = angle * M_PI / 180, c = cos(a), sn = sin(a);
+    for (MI v = 0; v < dsy; v++)
+        for (MI u = 0; u < dsx; u++) {
+            /* a positive angle turns the image counter-clockwise on screen (y down) */
+            double dx = u - dcx, dy = v - dcy;
+            double x = scx + c * dx - sn * dy, y = scy + sn * dx + c * dy;
+            if (x < -0.5 || y < -0.5 || x > ssx - 0.5 || y > ssy - 0.5) {
+                if (clear) d[v * dp + u] = 0;
+                continue;
+            }
+            if (nearest) {
+                MI xi = lround(x), yi = lround(y);
+                if (xi >= ssx) xi = ssx - 1;
+                if (yi >= ssy) yi = ssy - 1;
+                d[v * dp + u] = s[yi * sp + xi];
+            } else {
+                /* bilinear (also for bicubic) */
+                double xc = x < 0 ? 0 : x > ssx - 1 ? ssx - 1 : x, yc = y < 0 ? 0 : y > ssy - 1 ? ssy - 1 : y;
+                MI x0 = (MI)xc, y0 = (MI)yc, x1 = x0 + 1 < ssx ? x0 + 1 : x0, y1 = y0 + 1 < ssy ? y0 + 1 : y0;
+                double fx = xc - x0, fy = yc - y0;
+                double val = (1 - fy) * ((1 - fx) * da_at(s, sp, x0, y0) + fx * da_at(s, sp, x1, y0))
+                           + fy * ((1 - fx) * da_at(s, sp, x0, y1) + fx * da_at(s, sp, x1, y1));
+                d[v * dp + u] = (unsigned char)(val + 0.5);
+            }
+        }
+}
+
+/* ---- Mmod: model finder ---- */
+#define DA_M_CONTEXT 0x08000000L
+#define DA_M_GENERAL 0x20000000L
+#define DA_M_IMAGE 4L
+#define DA_M_DELETE 3L
+#define DA_M_NUMBER 1009L
+#define DA_M_ACCEPTANCE 200L
+#define DA_M_REFERENCE_X 100L
+#define DA_M_REFERENCE_Y 101L
+#define DA_M_POSITION_X 0x3400L
+#define DA_M_POSITION_Y 0x4400L
+#define DA_M_SCORE 0x1400L
+#define DA_M_INDEX 217L
+#define DA_LABEL 228L
+#define DA_INDEX_FROM_LABEL 229L
+#define DA_ALLOC_SIZE_X 2L
+#define DA_ALLOC_SIZE_Y 3L
+#define DA_NUMBER_OF_MODELS 302L
+#define DA_PREPROCESSED 14L
+#define DA_DRAW_SCALE_X 3203L
+#define DA_DRAW_SCALE_Y 3204L
+#define DA_DRAW_IMAGE 2L
+#define DA_DRAW_EDGES 4LL /* 65540 & 0xFFFF */
+#define DA_DRAW_BOX 0x20LL
+#define DA_DRAW_POSITION 0x40LL
+#define DA_MAX_MODELS 64
+#define DA_MAX_CTL 32
+#define DA_MAX_OCC 256
+
+typedef struct { MI type; double value; } DaCtl;
+
+typedef struct {
+    int sx, sy;
+    unsigned char *pix;
+    double mean, sd, label, scale_x, scale_y;
+    int nctl;
+    DaCtl ctl[DA_MAX_CTL];
+} DaModel;
+
+typedef struct { int n, preprocessed; DaModel *m[DA_MAX_MODELS]; } DaModCtx;
+
+typedef struct { int model; double label, x, y, score; int bx, by, bw, bh; } DaOcc;
+typedef struct { MI ctx; int n; DaOcc occ[DA_MAX_OCC]; } DaModRes;
+
+static double da_ctl(DaCtl *ctl, int n, MI type, double dflt)
+{
+    for (int i = 0; i < n; i++)
+        if (ctl[i].type == type) return ctl[i].value == DA_DEFAULT ? dflt : ctl[i].value;
+    return dflt;
+}
+
+static void da_set_ctl(DaCtl *ctl, int *n, MI type, double value)
+{
+    for (int i = 0; i < *n; i++)
+        if (ctl[i].type == type) { ctl[i].value = value; return; }
+    if (*n < DA_MAX_CTL) { ctl[*n].type = type; ctl[*n].value = value; (*n)++; }
+}
+
+MI MmodAlloc(MI sys, MI type, MI flag, MI *id)
+{
+    enter();
+    DaModCtx *c = calloc(1, sizeof *c);
+    MI r = da_new(DA_MODCTX, c);
+    if (id) *id = r;
+    return r;
+}
+
+MI MmodAllocResult(MI sys, MI flag, MI *id)
+{
+    enter();
+    DaModRes *r = calloc(1, sizeof *r);
+    MI i = da_new(DA_MODRES, r);
+    if (id) *id = i;
+    return i;
+}
+
+void MmodFree(MI id)
+{
+    enter();
+    int kind = da_kind(id);
+    if (kind == DA_MODCTX) {
+        DaModCtx *c = da_get(id, DA_MODCTX);
+        for (int i = 0; i < c->n; i++) { free(c->m[i]->pix); free(c->m[i]); }
+        free(c);
+    } else if (kind == DA_MODRES) {
+        free(da_get(id, DA_MODRES));
+    } else {
+        da_error("MmodFree", "Invalid model finder identifier");
+        return;
+    }
+    da_obj[id - DA_ID_BASE].kind = 0;
+}
+
+/* M_IMAGE: param1 = buffer, then offset x, y and size x, y; M_DELETE: param1 = model index */
+void MmodDefine(MI ctx, MI type, MI param1, double p2, double p3, double p4, double p5)
+{
+    enter();
+    DaModCtx *c = da_get(ctx, DA_MODCTX);
+    if (!c) { da_error("MmodDefine", "Invalid model finder context identifier"); return; }
+    if (type == DA_M_DELETE) {
+        if (param1 < 0 || param1 >= c->n) { da_error("MmodDefine", "Model index out of range"); return; }
+        free(c->m[param1]->pix);
+        free(c->m[param1]);
+        memmove(&c->m[param1], &c->m[param1 + 1], (c->n - param1 - 1) * sizeof c->m[0]);
+        c->n--;
+        c->preprocessed = 0;
+        return;
+    }
+    if (type != DA_M_IMAGE) { da_error("MmodDefine", "Model type not supported"); return; }
+    unsigned char *d;
+    MI sx, sy, pitch, ox = (MI)p2, oy = (MI)p3, w = (MI)p4, h = (MI)p5;
+    if (!da_buf("MmodDefine", param1, &d, &sx, &sy, &pitch)) return;
+    if (ox < 0 || oy < 0 || w <= 0 || h <= 0 || ox + w > sx || oy + h > sy) { da_error("MmodDefine", "Model region outside the image"); return; }
+    if (c->n == DA_MAX_MODELS) { da_error("MmodDefine", "Too many models"); return; }
+    DaModel *m = calloc(1, sizeof *m);
+    m->sx = (int)w;
+    m->sy = (int)h;
+    m->pix = malloc(w * h);
+    for (MI j = 0; j < h; j++) memcpy(m->pix + j * w, d + (oy + j) * pitch + ox, w);
+    m->label = c->n;
+    m->scale_x = m->scale_y = 1;
+    c->m[c->n++] = m;
+    c->preprocessed = 0;
+}
+
+void MmodControl(MI id, MI index, MI type, MI ivalue, double dvalue)
+{
+    enter();
+    double value = type == DA_LABEL ? (double)ivalue : dvalue;
+    DaModCtx *c = da_get(id, DA_MODCTX);
+    if (!c) { if (!da_get(id, DA_MODRES)) da_error("MmodControl", "Invalid model finder identifier"); return; }
+    if (index == DA_M_CONTEXT) return;
+    if (index < 0 || index >= c->n) { da_error("MmodControl", "Model index out of range"); return; }
+    DaModel *m = c->m[index];
+    if (type == DA_LABEL) m->label = value;
+    else if (type == DA_DRAW_SCALE_X) m->scale_x = value;
+    else if (type == DA_DRAW_SCALE_Y) m->scale_y = value;
+    else { da_set_ctl(m->ctl, &m->nctl, type, value); c->preprocessed = 0; }
+}
+
+MI MmodInquire(MI id, MI index, MI type, void *ptr)
+{
+    enter();
+    DaModCtx *c = da_get(id, DA_MODCTX);
+    if (!c) { da_error("MmodInquire", "Invalid model finder context identifier"); return 0; }
+    MI t = da_base(type);
+    double v = DA_DEFAULT;
+    if (index == DA_M_CONTEXT) {
+        if (t == DA_NUMBER_OF_MODELS) v = c->n;
+        else if (t == DA_PREPROCESSED) v = c->preprocessed;
+    } else if (t == DA_INDEX_FROM_LABEL) {
+        /* index is a label here */
+        v = DA_INVALID;
+        for (int i = 0; i < c->n; i++) if (c->m[i]->label == index) { v = i; break; }
+    } else {
+        if (index < 0 || index >= c->n) { da_error("MmodInquire", "Model index out of range"); return 0; }
+        DaModel *m = c->m[index];
+        if (t == DA_ALLOC_SIZE_X) v = m->sx;
+        else if (t == DA_ALLOC_SIZE_Y) v = m->sy;
+        else if (t == DA_LABEL) v = m->label;
+        else if (t == DA_DRAW_SCALE_X) v = m->scale_x;
+        else if (t == DA_DRAW_SCALE_Y) v = m->scale_y;
+        else v = da_ctl(m->ctl, m->nctl, t, DA_DEFAULT);
+    }
+    da_out(ptr, type, 0, v);
+    return (MI)v;
+}
+
+void MmodPreprocess(MI ctx, MI flag)
+{
+    enter();
+    DaModCtx *c = da_get(ctx, DA_MODCTX);
+    if (!c) { da_error("MmodPreprocess", "Invalid model finder context identifier"); return; }
+    for (int i = 0; i < c->n; i++) da_stats(c->m[i]->pix, c->m[i]->sx * c->m[i]->sy, &c->m[i]->mean, &c->m[i]->sd);
+    c->preprocessed = 1;
+}
+
+/* each model is searched at every position; occurrences are the best non-overlapping positions
+   scoring at least M_ACCEPTANCE (default 60), at most M_NUMBER (default 1) per model */
+void MmodFind(MI ctx, MI image, MI result)
+{
+    enter();
+    DaModCtx *c = da_get(ctx, DA_MODCTX);
+    DaModRes *r = da_get(result, DA_MODRES);
+    unsigned char *d;
+    MI sx, sy, pitch;
+    if (!c || !r) { da_error("MmodFind", "Invalid model finder identifier"); return; }
+    if (!c->preprocessed) { da_error("MmodFind", "The context is not preprocessed"); return; }
+    if (!da_buf("MmodFind", image, &d, &sx, &sy, &pitch)) return;
+    r->ctx = ctx;
+    r->n = 0;
+    for (int k = 0; k < c->n; k++) {
+        DaModel *m = c->m[k];
+        if (m->sx > sx || m->sy > sy) continue;
+        MI w = sx - m->sx + 1, h = sy - m->sy + 1;
+        double *score = malloc(w * h * sizeof *score);
+        for (MI y = 0; y < h; y++)
+            for (MI x = 0; x < w; x++) {
+                double s = da_ncc(d, pitch, x, y, m->pix, m->sx, m->sy, m->mean, m->sd);
+                score[y * w + x] = s > 0 ? 100 * s : 0;
+            }
+        double number = da_ctl(m->ctl, m->nctl, DA_M_NUMBER, 1), acceptance = da_ctl(m->ctl, m->nctl, DA_M_ACCEPTANCE, 60);
+        double rx = da_ctl(m->ctl, m->nctl, DA_M_REFERENCE_X, (m->sx - 1) / 2.0), ry = da_ctl(m->ctl, m->nctl, DA_M_REFERENCE_Y, (m->sy - 1) / 2.0);
+        for (int found = 0; (number == DA_ALL || found < number) && r->n < DA_MAX_OCC; found++) {
+            MI best = -1;
+            for (MI i = 0; i < w * h; i++) if (score[i] >= acceptance && (best < 0 || score[i] > score[best])) best = i;
+            if (best < 0) break;
+            MI bx = best % w, by = best / w;
+            DaOcc *o = &r->occ[r->n++];
+            o->model = k; o->label = m->label; o->score = score[best];
+            o->bx = (int)bx; o->by = (int)by; o->bw = m->sx; o->bh = m->sy;
+            o->x = bx + rx; o->y = by + ry;
+            for (MI y = by - m->sy / 2; y <= by + m->sy / 2; y++)
+                for (MI x = bx - m->sx / 2; x <= bx + m->sx / 2; x++)
+                    if (x >= 0 && y >= 0 && x < w && y < h) score[y * w + x] = -1;
+        }
+        free(score);
+    }
+}
+
+void MmodGetResult(MI result, MI index, MI type, void *ptr)
+{
+    enter();
+    DaModRes *r = da_get(result, DA_MODRES);
+    if (!r) { da_error("MmodGetResult", "Invalid model finder result identifier"); return; }
+    MI t = da_base(type);
+    if (index == DA_M_GENERAL) { da_out(ptr, type, 0, t == DA_M_NUMBER ? r->n : 0); return; }
+    MI first = index == DA_ALL ? 0 : index, last = index == DA_ALL ? r->n - 1 : index;
+    if (first < 0 || last >= r->n) { if (index != DA_ALL) da_error("MmodGetResult", "Result index out of range"); return; }
+    for (MI i = first; i <= last; i++) {
+        DaOcc *o = &r->occ[i];
+        double v = t == DA_LABEL ? o->label : t == DA_M_INDEX ? o->model : t == DA_M_SCORE ? o->score
+                 : t == DA_M_POSITION_X ? o->x : t == DA_M_POSITION_Y ? o->y : 0;
+        da_out(ptr, type, i - first, v);
+    }
+}
+
+/* model edges: pixels whose gradient (|gx| + |gy|) exceeds 64 */
+static int da_edge(DaModel *m, int x, int y)
+{
+    if (x <= 0 || y <= 0 || x >= m->sx - 1 || y >= m->sy - 1) return 0;
+    int gx = m->pix[y * m->sx + x + 1] - m->pix[y * m->sx + x - 1];
+    int gy = m->pix[(y + 1) * m->sx + x] - m->pix[(y - 1) * m->sx + x];
+    return abs(gx) + abs(gy) > 64;
+}
+
+static void da_draw_model(const char *fname, DaModel *m, MI dst, MI ox, MI oy, double scx, double scy, int edges)
+{
+    unsigned char *d;
+    MI sx, sy, pitch;
+    if (!da_buf(fname, dst, &d, &sx, &sy, &pitch)) return;
+    MI w = (MI)(m->sx * scx), h = (MI)(m->sy * scy);
+    for (MI v = 0; v < h; v++)
+        for (MI u = 0; u < w; u++) {
+            MI x = ox + u, y = oy + v;
+            if (x < 0 || y < 0 || x >= sx || y >= sy) continue;
+            int mx = (int)(u / scx), my = (int)(v / scy);
+            if (edges) { if (da_edge(m, mx, my)) d[y * pitch + x] = 255; }
+            else d[y * pitch + x] = m->pix[my * m->sx + mx];
+        }
+}
+
+void MmodDraw(MI gra, MI id, MI dst, MI op, MI index, MI flag)
+{
+    enter();
+    const char *fname = "MmodDraw";
+    MI what = op & 0xFFFF;
+    DaModCtx *c = da_get(id, DA_MODCTX);
+    if (c) {
+        if (index < 0 || index >= c->n) { da_error("MmodDraw", "Model index out of range"); return; }
+        DaModel *m = c->m[index];
+        da_draw_model(fname, m, dst, 0, 0, m->scale_x, m->scale_y, what != DA_DRAW_IMAGE);
+        return;
+    }
+    DaModRes *r = da_get(id, DA_MODRES);
+    if (!r) { da_error("MmodDraw", "Invalid model finder identifier"); return; }
+    DaModCtx *rc = da_get(r->ctx, DA_MODCTX);
+    for (MI i = 0; i < r->n; i++) {
+        if (index != DA_ALL && index != DA_DEFAULT && index != i) continue;
+        DaOcc *o = &r->occ[i];
+        if (what == DA_DRAW_BOX) da_rect(fname, dst, o->bx, o->by, o->bx + o->bw - 1, o->by + o->bh - 1);
+        else if (what == DA_DRAW_POSITION) da_cross(fname, dst, o->x, o->y, 5);
+        else if (rc && o->model < rc->n) da_draw_model(fname, rc->m[o->model], dst, o->bx, o->by, 1, 1, 1);
+    }
+}
+
+void MmodSave(const char *file, MI ctx, MI flag)
+{
+    enter();
+    DaModCtx *c = da_get(ctx, DA_MODCTX);
+    if (!c) { da_error("MmodSave", "Invalid model finder context identifier"); return; }
+    FILE *f = fopen(file, "wb");
+    if (!f) { da_error("MmodSave", "Unable to open the file"); return; }
+    fprintf(f, "MMF-STANDIN 1 %d\n", c->n);
+    for (int i = 0; i < c->n; i++) {
+        DaModel *m = c->m[i];
+        fprintf(f, "%d %d %g %d\n", m->sx, m->sy, m->label, m->nctl);
+        for (int k = 0; k < m->nctl; k++) fprintf(f, "%lld %.17g\n", m->ctl[k].type, m->ctl[k].value);
+        fwrite(m->pix, 1, (size_t)m->sx * m->sy, f);
+        fputc('\n', f);
+    }
+    fclose(f);
+}
+
+/* ---- Mocr: fonts and string reading ---- */
+#define DA_STRING_INDEX 256L
+#define DA_STRING_NUMBER 74L
+#define DA_STRING_SIZE 40L
+#define DA_STRING 3L
+#define DA_STRING_SCORE 5120L
+#define DA_CHAR_SCORE 5L
+#define DA_STRING_VALID 1L
+#define DA_CHAR_POSITION_X 6L
+#define DA_CHAR_POSITION_Y 7L
+#define DA_CHAR_SPACING 29L
+#define DA_CHAR_SIZE_X 27L
+#define DA_CHAR_SIZE_Y 28L
+#define DA_STRING_ACCEPTANCE 24L
+#define DA_CHAR_ACCEPTANCE 25L
+#define DA_CHAR_VARIATION_X 91L
+#define DA_CHAR_VARIATION_Y 92L
+#define DA_OCR_PREPROCESSED 14L
+#define DA_DRAW_STRING_BOX 4L
+#define DA_DRAW_CHAR_BOX 8L
+#define DA_DRAW_CHAR_POSITION 16L
+#define DA_MAX_CHARS 128
+#define DA_MAX_STRINGS 16
+#define DA_DETECT 50.0
+
+typedef struct {
+    int cw, ch, n, preprocessed, nctl;
+    char chars[DA_MAX_CHARS];
+    unsigned char *glyph[DA_MAX_CHARS];
+    double mean[DA_MAX_CHARS], sd[DA_MAX_CHARS];
+    DaCtl ctl[DA_MAX_CTL];
+} DaFont;
+
+typedef struct {
+    int len, valid;
+    char text[DA_MAX_CHARS + 1];
+    double score, cscore[DA_MAX_CHARS], x[DA_MAX_CHARS], y[DA_MAX_CHARS];
+} DaString;
+
+typedef struct { int n, selected, cw, ch; DaString s[DA_MAX_STRINGS]; } DaOcrRes;
+
+static double da_font_value(DaFont *f, MI type)
+{
+    switch (type) {
+    case DA_OCR_PREPROCESSED: return f->preprocessed;
+    case DA_CHAR_SIZE_X: return da_ctl(f->ctl, f->nctl, type, f->cw);
+    case DA_CHAR_SIZE_Y: return da_ctl(f->ctl, f->nctl, type, f->ch);
+    case DA_CHAR_SPACING: return da_ctl(f->ctl, f->nctl, type, f->cw);
+    case DA_STRING_NUMBER: return da_ctl(f->ctl, f->nctl, type, 1);
+    case DA_CHAR_VARIATION_X: case DA_CHAR_VARIATION_Y: return da_ctl(f->ctl, f->nctl, type, 2);
+    case DA_STRING_ACCEPTANCE: case DA_CHAR_ACCEPTANCE: case DA_STRING_SIZE: return da_ctl(f->ctl, f->nctl, type, 0);
+    default: return da_ctl(f->ctl, f->nctl, type, DA_DEFAULT);
+    }
+}
+
+MI MocrAllocFont(MI sys, MI fontType, MI charNumber, MI cellX, MI cellY, MI offX, MI offY,
+                   MI charX, MI charY, MI thickness, MI stringLength, MI flag, MI *id)
+{
+    enter();
+    DaFont *f = calloc(1, sizeof *f);
+    f->cw = (int)cellX;
+    f->ch = (int)cellY;
+    if (stringLength != DA_DEFAULT) da_set_ctl(f->ctl, &f->nctl, DA_STRING_SIZE, (double)stringLength);
+    MI r = da_new(DA_FONT, f);
+    if (id) *id = r;
+    return r;
+}
+
+MI MocrAllocResult(MI sys, MI flag, MI *id)
+{
+    enter();
+    MI r = da_new(DA_OCRRES, calloc(1, sizeof(DaOcrRes)));
+    if (id) *id = r;
+    return r;
+}
+
+void MocrFree(MI id)
+{
+    enter();
+    int kind = da_kind(id);
+    if (kind == DA_FONT) {
+        DaFont *f = da_get(id, DA_FONT);
+        for (int i = 0; i < f->n; i++) free(f->glyph[i]);
+        free(f);
+    } else if (kind == DA_OCRRES) {
+        free(da_get(id, DA_OCRRES));
+    } else {
+        da_error("MocrFree", "Invalid OCR identifier");
+        return;
+    }
+    da_obj[id - DA_ID_BASE].kind = 0;
+}
+
+static void da_font_add(DaFont *f, char ch, unsigned char *src, MI pitch)
+{
+    int i;
+    for (i = 0; i < f->n && f->chars[i] != ch; i++) ;
+    if (i == DA_MAX_CHARS) return;
+    if (i == f->n) { f->n++; f->chars[i] = ch; f->glyph[i] = malloc((size_t)f->cw * f->ch); }
+    for (int j = 0; j < f->ch; j++) memcpy(f->glyph[i] + j * f->cw, src + j * pitch, f->cw);
+    f->preprocessed = 0;
+}
+
+/* the characters of the list stand side by side in the image, one cell each from (0, 0) */
+void MocrCopyFont(MI image, MI font, MI op, const char *chars)
+{
+    enter();
+    DaFont *f = da_get(font, DA_FONT);
+    unsigned char *d;
+    MI sx, sy, pitch;
+    if (!f) { da_error("MocrCopyFont", "Invalid font identifier"); return; }
+    if (!da_buf("MocrCopyFont", image, &d, &sx, &sy, &pitch)) return;
+    if (!chars || (MI)strlen(chars) * f->cw > sx || f->ch > sy) { da_error("MocrCopyFont", "The characters do not fit in the image"); return; }
+    for (int i = 0; chars[i]; i++) da_font_add(f, chars[i], d + (MI)i * f->cw, pitch);
+}
+
+void MocrPreprocess(MI font, MI flag)
+{
+    enter();
+    DaFont *f = da_get(font, DA_FONT);
+    if (!f) { da_error("MocrPreprocess", "Invalid font identifier"); return; }
+    for (int i = 0; i < f->n; i++) da_stats(f->glyph[i], f->cw * f->ch, &f->mean[i], &f->sd[i]);
+    f->preprocessed = 1;
+}
+
+void MocrControl(MI id, MI type, MI ivalue, double dvalue)
+{
+    enter();
+    DaOcrRes *r = da_get(id, DA_OCRRES);
+    if (r) {
+        if (type == DA_STRING_INDEX) r->selected = (int)ivalue;
+        return;
+    }
+    DaFont *f = da_get(id, DA_FONT);
+    if (!f) { da_error("MocrControl", "Invalid OCR identifier"); return; }
+    da_set_ctl(f->ctl, &f->nctl, type, dvalue);
+    f->preprocessed = 0;
+}
+
+MI MocrInquire(MI id, MI type, void *ptr)
+{
+    enter();
+    DaFont *f = da_get(id, DA_FONT);
+    if (!f) { da_error("MocrInquire", "Invalid font identifier"); return 0; }
+    double v = da_font_value(f, da_base(type));
+    da_out(ptr, type, 0, v);
+    return (MI)v;
+}
+
+/* best character of the font at (x, y) */
+static double da_best_char(DaFont *f, unsigned char *d, MI pitch, MI x, MI y, int *which)
+{
+    double best = 0;
+    *which = -1;
+    for (int i = 0; i < f->n; i++) {
+        if (f->sd[i] <= 1e-9) continue;
+        double s = 100 * da_ncc(d, pitch, x, y, f->glyph[i], f->cw, f->ch, f->mean[i], f->sd[i]);
+        if (s > best) { best = s; *which = i; }
+    }
+    return best;
+}
+
+/* strings: from the best-matching cell of the image, the cells one character spacing apart
+   (within the character variation) to the left and right that match a character */
+void MocrReadString(MI image, MI font, MI result)
+{
+    enter();
+    DaFont *f = da_get(font, DA_FONT);
+    DaOcrRes *r = da_get(result, DA_OCRRES);
+    unsigned char *d;
+    MI sx, sy, pitch;
+    if (!f || !r) { da_error("MocrReadString", "Invalid OCR identifier"); return; }
+    if (!f->preprocessed) { da_error("MocrReadString", "The font is not preprocessed"); return; }
+    if (!da_buf("MocrReadString", image, &d, &sx, &sy, &pitch)) return;
+    memset(r, 0, sizeof *r);
+    r->cw = f->cw;
+    r->ch = f->ch;
+    MI w = sx - f->cw + 1, h = sy - f->ch + 1;
+    if (w <= 0 || h <= 0 || f->n == 0) return;
+    double *score = malloc(w * h * sizeof *score);
+    int *which = malloc(w * h * sizeof *which);
+    for (MI y = 0; y < h; y++)
+        for (MI x = 0; x < w; x++) score[y * w + x] = da_best_char(f, d, pitch, x, y, &which[y * w + x]);
+    double strings = da_font_value(f, DA_STRING_NUMBER), size = da_font_value(f, DA_STRING_SIZE);
+    double spacing = da_font_value(f, DA_CHAR_SPACING);
+    MI varx = (MI)da_font_value(f, DA_CHAR_VARIATION_X), vary = (MI)da_font_value(f, DA_CHAR_VARIATION_Y);
+    while (r->n < DA_MAX_STRINGS && (strings == DA_ALL || r->n < strings)) {
+        MI best = -1;
+        for (MI i = 0; i < w * h; i++) if (score[i] >= DA_DETECT && (best < 0 || score[i] > score[best])) best = i;
+        if (best < 0) break;
+        MI px[DA_MAX_CHARS], py[DA_MAX_CHARS];
+        int n = 0;
+        px[0] = best % w; py[0] = best / w; n = 1;
+        for (int dir = -1; dir <= 1; dir += 2) {
+            MI cx = px[dir < 0 ? 0 : n - 1], cy = py[dir < 0 ? 0 : n - 1];
+            while (n < DA_MAX_CHARS) {
+                MI ex = lround(cx + dir * spacing), bi = -1;
+                for (MI y = cy - vary; y <= cy + vary; y++)
+                    for (MI x = ex - varx; x <= ex + varx; x++)
+                        if (x >= 0 && y >= 0 && x < w && y < h && score[y * w + x] >= DA_DETECT && (bi < 0 || score[y * w + x] > score[bi])) bi = y * w + x;
+                if (bi < 0) break;
+                cx = bi % w; cy = bi / w;
+                if (dir < 0) { memmove(px + 1, px, n * sizeof px[0]); memmove(py + 1, py, n * sizeof py[0]); px[0] = cx; py[0] = cy; }
+                else { px[n] = cx; py[n] = cy; }
+                n++;
+            }
+        }
+        DaString *s = &r->s[r->n++];
+        int keep = size > 0 && size < n ? (int)size : n;
+        double total = 0, cacc = da_font_value(f, DA_CHAR_ACCEPTANCE);
+        s->valid = !(size > 0 && n < size);
+        for (int i = 0; i < keep; i++) {
+            MI at = py[i] * w + px[i];
+            s->text[i] = f->chars[which[at]];
+            s->cscore[i] = score[at];
+            s->x[i] = px[i] + (f->cw - 1) / 2.0;
+            s->y[i] = py[i] + (f->ch - 1) / 2.0;
+            total += score[at];
+            if (score[at] < cacc) s->valid = 0;
+        }
+        s->len = keep;
+        s->text[keep] = 0;
+        s->score = total / keep;
+        if (s->score < da_font_value(f, DA_STRING_ACCEPTANCE)) s->valid = 0;
+        MI x0 = px[0] - f->cw, x1 = px[n - 1] + f->cw, y0 = py[0] - f->ch, y1 = py[0] + f->ch;
+        for (int i = 0; i < n; i++) { if (py[i] - f->ch < y0) y0 = py[i] - f->ch; if (py[i] + f->ch > y1) y1 = py[i] + f->ch; }
+        for (MI y = y0 < 0 ? 0 : y0; y <= y1 && y < h; y++)
+            for (MI x = x0 < 0 ? 0 : x0; x <= x1 && x < w; x++) score[y * w + x] = 0;
+    }
+    free(score);
+    free(which);
+}
+
+void MocrGetResult(MI result, MI type, void *ptr)
+{
+    enter();
+    DaOcrRes *r = da_get(result, DA_OCRRES);
+    if (!r) { da_error("MocrGetResult", "Invalid OCR result identifier"); return; }
+    MI t = da_base(type);
+    if (t == DA_STRING_NUMBER) { da_out(ptr, type, 0, r->n); return; }
+    if (r->selected < 0 || r->selected >= r->n) { da_error("MocrGetResult", "String index out of range"); return; }
+    DaString *s = &r->s[r->selected];
+    switch (t) {
+    case DA_STRING:
+        if (type & M_SIZE_BYTE) da_out(ptr, type, 0, s->len + 1);
+        else if (ptr) strcpy((char *)ptr, s->text);
+        break;
+    case DA_STRING_SIZE: da_out(ptr, type, 0, s->len); break;
+    case DA_STRING_SCORE: da_out(ptr, type, 0, s->score); break;
+    case DA_STRING_VALID: da_out(ptr, type, 0, s->valid); break;
+    case DA_CHAR_SCORE: for (int i = 0; i < s->len; i++) da_out(ptr, type, i, s->cscore[i]); break;
+    case DA_CHAR_POSITION_X: for (int i = 0; i < s->len; i++) da_out(ptr, type, i, s->x[i]); break;
+    case DA_CHAR_POSITION_Y: for (int i = 0; i < s->len; i++) da_out(ptr, type, i, s->y[i]); break;
+    default: da_error("MocrGetResult", "Result type not supported");
+    }
+}
+
+void MocrDraw(MI gra, MI result, MI dst, MI op, MI index, const char *chars, MI flag)
+{
+    const char *fname = "MocrDraw";
+    enter();
+    DaOcrRes *r = da_get(result, DA_OCRRES);
+    if (!r) { da_error("MocrDraw", "Invalid OCR result identifier"); return; }
+    double hw = (r->cw - 1) / 2.0, hh = (r->ch - 1) / 2.0;
+    for (int k = 0; k < r->n; k++) {
+        if (index != DA_DEFAULT && index != DA_ALL && index != k) continue;
+        DaString *s = &r->s[k];
+        if (op == DA_DRAW_STRING_BOX && s->len > 0) {
+            double top = s->y[0], bottom = s->y[0];
+            for (int i = 0; i < s->len; i++) { if (s->y[i] < top) top = s->y[i]; if (s->y[i] > bottom) bottom = s->y[i]; }
+            da_rect(fname, dst, s->x[0] - hw, top - hh, s->x[s->len - 1] + hw, bottom + hh);
+        }
+        for (int i = 0; i < s->len; i++) {
+            if (op == DA_DRAW_CHAR_BOX) da_rect(fname, dst, s->x[i] - hw, s->y[i] - hh, s->x[i] + hw, s->y[i] + hh);
+            else if (op == DA_DRAW_CHAR_POSITION) da_cross(fname, dst, s->x[i], s->y[i], 2);
+        }
+    }
+}
+
+void MocrSaveFont(const char *file, MI op, MI font)
+{
+    enter();
+    DaFont *f = da_get(font, DA_FONT);
+    if (!f) { da_error("MocrSaveFont", "Invalid font identifier"); return; }
+    FILE *o = fopen(file, "wb");
+    if (!o) { da_error("MocrSaveFont", "Unable to open the file"); return; }
+    fprintf(o, "MFO-STANDIN 1 %d %d %d %d\n", f->cw, f->ch, f->n, f->nctl);
+    for (int k = 0; k < f->nctl; k++) fprintf(o, "%lld %.17g\n", f->ctl[k].type, f->ctl[k].value);
+    for (int i = 0; i < f->n; i++) { fputc(f->chars[i], o); fwrite(f->glyph[i], 1, (size_t)f->cw * f->ch, o); }
+    fclose(o);
+}
+
+MI MocrRestoreFont(const char *file, MI op, MI sys, MI *id)
+{
+    enter();
+    FILE *in = fopen(file, "rb");
+    int cw, ch, n, nctl;
+    if (!in) { da_error("MocrRestoreFont", "Unable to open the file"); return 0; }
+    if (fscanf(in, "MFO-STANDIN 1 %d %d %d %d", &cw, &ch, &n, &nctl) != 4 || cw <= 0 || ch <= 0 || n < 0 || n > DA_MAX_CHARS || nctl < 0 || nctl > DA_MAX_CTL) {
+        fclose(in);
+        da_error("MocrRestoreFont", "Not a font file");
+        return 0;
+    }
+    DaFont *f = calloc(1, sizeof *f);
+    f->cw = cw;
+    f->ch = ch;
+    for (int k = 0; k < nctl; k++) {
+        MI type;
+        double value;
+        if (fscanf(in, "%lld %lg", &type, &value) == 2) da_set_ctl(f->ctl, &f->nctl, type, value);
+    }
+    fgetc(in);
+    for (int i = 0; i < n; i++) {
+        f->chars[i] = (char)fgetc(in);
+        f->glyph[i] = malloc((size_t)cw * ch);
+        if (fread(f->glyph[i], 1, (size_t)cw * ch, in) != (size_t)cw * ch) memset(f->glyph[i], 0, (size_t)cw * ch);
+        f->n++;
+    }
+    fclose(in);
+    MI r = da_new(DA_FONT, f);
+    if (id) *id = r;
+    return r;
 }

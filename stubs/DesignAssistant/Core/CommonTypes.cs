@@ -9,6 +9,25 @@ namespace Matrox.DesignAssistant.Core.CommonTypes
         Failure,
     }
 
+    /// <summary>Interpolation of image operations; the values are the MIL flags (M_DEFAULT,
+    /// M_NEAREST_NEIGHBOR, M_BILINEAR, M_BICUBIC).</summary>
+    public enum InterpolationModeConstants
+    {
+        Default = 0x10000000,
+        NearestNeighbor = 0x40,
+        Bilinear = 0x08,
+        Bicubic = 0x10,
+    }
+
+    /// <summary>What image operations do with destination pixels that have no source pixel; the
+    /// values are the MIL flags (M_OVERSCAN_CLEAR, M_OVERSCAN_DISABLE, M_OVERSCAN_ENABLE).</summary>
+    public enum OverscanConstants
+    {
+        Clear = 0x80,
+        Disable = 0x80000,
+        Enable = 0x8000,
+    }
+
     /// <summary>A point given as an output (pixel or world units).</summary>
     public struct PointOutput
     {

@@ -11,7 +11,6 @@ using System.Reflection;
 using System.Text.RegularExpressions;
 using Matrox.DesignAssistant.Core.Expressions;
 using Matrox.DesignAssistant.Core.Steps.Attributes;
-using Matrox.DesignAssistant.Core.Steps.RunTimeCustomization;
 
 namespace Matrox.DesignAssistant.Core.Steps
 {
@@ -54,10 +53,6 @@ namespace Matrox.DesignAssistant.Core.Steps
         public void SetInput(string inputName, string expression)
         {
             PropertyInfo property = InputProperty(inputName);
-            if (property.IsDefined(typeof(AvailabilityConstraintAttribute), true) && !GetAvailability(inputName))
-            {
-                throw new ConfigurableObjectInputException("The '" + inputName + "' input is not available.");
-            }
             bool isConstant = !IsLink(expression);
             object value = null;
             if (isConstant)
@@ -126,6 +121,7 @@ namespace Matrox.DesignAssistant.Core.Steps
             return null;
         }
 
+        /// <summary>Whether the input is offered to the user now (inputs marked [AvailabilityConstraint]).</summary>
         protected virtual bool GetAvailability(string inputName)
         {
             return true;
@@ -144,6 +140,12 @@ namespace Matrox.DesignAssistant.Core.Steps
             {
                 Parent.MILControl(controlType, controlValue);
             }
+        }
+
+        /// <summary>MILControl for a control type given as a wrapper constant (long).</summary>
+        public void MILControl(long controlType, object controlValue)
+        {
+            MILControl((int)controlType, controlValue);
         }
 
         /// <summary>Replaces the MIL context of a step by the one in the given file (name.ext is

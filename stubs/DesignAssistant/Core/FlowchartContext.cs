@@ -31,6 +31,28 @@ namespace Matrox.DesignAssistant.Core
             }
         }
 
+        /// <summary>The links ("Name" or "Name.Output") to values of the given type in the flowchart.</summary>
+        public IEnumerable<string> Links(Type type)
+        {
+            foreach (KeyValuePair<string, object> entry in _objects)
+            {
+                if (type.IsInstanceOfType(entry.Value))
+                {
+                    yield return entry.Key;
+                }
+                if (entry.Value is ConfigurableObject)
+                {
+                    foreach (PropertyInfo property in entry.Value.GetType().GetProperties())
+                    {
+                        if (property.IsDefined(typeof(Steps.Attributes.OutputAttribute), true) && type.IsAssignableFrom(property.PropertyType))
+                        {
+                            yield return entry.Key + "." + property.Name;
+                        }
+                    }
+                }
+            }
+        }
+
         /// <summary>Resolves "Name" or "Name.Member..." (public properties) to its current value.</summary>
         public bool TryResolve(string path, out object value)
         {
