@@ -172,7 +172,8 @@ namespace milprofiler
         }
 
         /// <summary>
-        /// The helper used to print parameters; without the dictionary it prints numbers.
+        /// The helper used to print parameters: the XML dictionary one when the dictionary could
+        /// be loaded, else the one that prints numbers.
         /// </summary>
         public MilIdHelper MilIdHelper
         {
@@ -180,6 +181,8 @@ namespace milprofiler
             {
                 if (m_MilIdHelper == null)
                     m_MilIdHelper = new MilIdHelper_XmlDict();
+                if (!IsXMLDictionarySupported)
+                    return MilIdHelper_WithoutXML;
                 return m_MilIdHelper;
             }
         }

@@ -318,7 +318,7 @@ namespace milprofiler
                sb.AppendFormat(" in {0}", ((M_TRACE_DATA_GPF)dataInfo).FunctionName);
                // Raw exception record details appear only when the running WPF application is in
                // advanced mode. This relies on Application.Current being a milProfilerApp.
-               if (((milProfilerApp)System.Windows.Application.Current).AdvancedMode)
+               if (AdvancedMode())
                {
                   sb.AppendFormat(" at tracelevel {0}", ((M_TRACE_DATA_GPF)dataInfo).TraceLevel);
                   sb.AppendFormat("; ExceptionCode: {0}, {1}, {2}, {3}", ((M_TRACE_DATA_GPF)dataInfo).ExceptionRecord.ExceptionCode, ((M_TRACE_DATA_GPF)dataInfo).ExceptionRecord.ExceptionFlags,
@@ -333,7 +333,7 @@ namespace milprofiler
                sb.AppendFormat(" Hooktype {0}, EventID {1}", ((M_TRACE_DATA_GPF_IN_USER_HOOK)dataInfo).HookType, ((M_TRACE_DATA_GPF_IN_USER_HOOK)dataInfo).EventId);
                // The hook type and event id are always shown, and the exception record is added
                // only in advanced mode.
-               if (((milProfilerApp)System.Windows.Application.Current).AdvancedMode)
+               if (AdvancedMode())
                {
                   sb.AppendFormat("; ExceptionCode: {0}, {1}, {2}, {3}", ((M_TRACE_DATA_GPF_IN_USER_HOOK)dataInfo).ExceptionRecord.ExceptionCode, ((M_TRACE_DATA_GPF_IN_USER_HOOK)dataInfo).ExceptionRecord.ExceptionFlags,
                           ((M_TRACE_DATA_GPF_IN_USER_HOOK)dataInfo).ExceptionRecord.ExceptionRecord, ((M_TRACE_DATA_GPF_IN_USER_HOOK)dataInfo).ExceptionRecord.ExceptionAddress);

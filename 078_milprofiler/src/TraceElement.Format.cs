@@ -10,15 +10,23 @@ namespace milprofiler
     /// </summary>
     public partial class TraceElement
     {
-        private static ContextMenu s_ValueContextMenu;
-
         /// <summary>
         /// Makes the context menu of the values shown in descriptions (copy).
         /// </summary>
         public static void InitializeContextMenus()
         {
-            s_ValueContextMenu = new ContextMenu();
-            s_ValueContextMenu.Items.Add(new MenuItem { Header = "Copy", Command = ApplicationCommands.Copy });
+            ValueContextMenu.Menu = new ContextMenu();
+            ValueContextMenu.Menu.Items.Add(new MenuItem { Header = "Copy", Command = ApplicationCommands.Copy });
+        }
+
+        /// <summary>
+        /// Whether the profiler runs in advanced mode. Kept out of FullString so that the text of
+        /// an element can be made where no WPF application runs (the display assemblies are then
+        /// needed only for the exception details of a crash element).
+        /// </summary>
+        private static bool AdvancedMode()
+        {
+            return ((milProfilerApp)System.Windows.Application.Current).AdvancedMode;
         }
 
         /// <summary>
@@ -30,7 +38,7 @@ namespace milprofiler
             if (detailed)
             {
                 run.ToolTip = parameter.TypeString;
-                run.ContextMenu = s_ValueContextMenu;
+                run.ContextMenu = ValueContextMenu.Menu;
             }
             return run;
         }
@@ -43,7 +51,7 @@ namespace milprofiler
             Run run = new Run(id);
             if (detailed)
             {
-                run.ContextMenu = s_ValueContextMenu;
+                run.ContextMenu = ValueContextMenu.Menu;
                 return new Bold(run);
             }
             return run;
@@ -53,8 +61,17 @@ namespace milprofiler
         {
             Run run = new Run(MathHelper.TimeStampToString(timeStamp));
             if (detailed)
-                run.ContextMenu = s_ValueContextMenu;
+                run.ContextMenu = ValueContextMenu.Menu;
             return run;
         }
+    }
+
+    /// <summary>
+    /// Holds the context menu of the values apart from TraceElement, so that reading a trace
+    /// needs no display assembly.
+    /// </summary>
+    static class ValueContextMenu
+    {
+        public static ContextMenu Menu;
     }
 }
