@@ -667,67 +667,67 @@ namespace Matrox.TordeTra.WPF
                     //Custom Cursors
                     case (int)DisplayController.mousePrepareValues.M_HAND_L:
                         {
-                            cursor = new Cursor(new MemoryStream(Resources.openHand));
+                            cursor = new Cursor(new MemoryStream(Properties.Resources.openHand));
                             break;
                         }
                     case (int)DisplayController.mousePrepareValues.M_CLOSE_HAND_L:
                         {
-                            cursor = new Cursor(new MemoryStream(Resources.closedHand));
+                            cursor = new Cursor(new MemoryStream(Properties.Resources.closedHand));
                             break;
                         }
                     case (int)DisplayController.mousePrepareValues.M_GRA_SIZE_NW_SE:
                         {
-                            cursor = new Cursor(new MemoryStream(Resources.GraSizeNWSE));
+                            cursor = new Cursor(new MemoryStream(Properties.Resources.GraSizeNWSE));
                             break;
                         }
                     case (int)DisplayController.mousePrepareValues.M_GRA_SIZE_NE_SW:
                         {
-                            cursor = new Cursor(new MemoryStream(Resources.GraSizeNESW));
+                            cursor = new Cursor(new MemoryStream(Properties.Resources.GraSizeNESW));
                             break;
                         }
                     case (int)DisplayController.mousePrepareValues.M_GRA_SIZE_WE:
                         {
-                            cursor = new Cursor(new MemoryStream(Resources.GraSizeWE));
+                            cursor = new Cursor(new MemoryStream(Properties.Resources.GraSizeWE));
                             break;
                         }
                     case (int)DisplayController.mousePrepareValues.M_GRA_SIZE_NS:
                         {
-                            cursor = new Cursor(new MemoryStream(Resources.GraSizeNS));
+                            cursor = new Cursor(new MemoryStream(Properties.Resources.GraSizeNS));
                             break;
                         }
                     case (int)DisplayController.mousePrepareValues.M_GRA_M_SIZE_ALL:
                         {
-                            cursor = new Cursor(new MemoryStream(Resources.GraSizeALL));
+                            cursor = new Cursor(new MemoryStream(Properties.Resources.GraSizeALL));
                             break;
                         }
                     case (int)DisplayController.mousePrepareValues.M_GRA_CROSS:
                         {
-                            cursor = new Cursor(new MemoryStream(Resources.GraSizeALLPointer));
+                            cursor = new Cursor(new MemoryStream(Properties.Resources.GraSizeALLPointer));
                             break;
                         }
                     case (int)DisplayController.mousePrepareValues.M_GRA_INTERDICTION:
                         {
-                            cursor = new Cursor(new MemoryStream(Resources.GraInterdiction));
+                            cursor = new Cursor(new MemoryStream(Properties.Resources.GraInterdiction));
                             break;
                         }
                     case (int)DisplayController.mousePrepareValues.M_GRA_ROTATE:
                         {
-                            cursor = new Cursor(new MemoryStream(Resources.GraRotate));
+                            cursor = new Cursor(new MemoryStream(Properties.Resources.GraRotate));
                             break;
                         }
                     case (int)DisplayController.mousePrepareValues.M_GRA_IN_ROTATION:
                         {
-                            cursor = new Cursor(new MemoryStream(Resources.GraInRotation));
+                            cursor = new Cursor(new MemoryStream(Properties.Resources.GraInRotation));
                             break;
                         }
                     case (int)DisplayController.mousePrepareValues.M_GRA_POINTING_HAND:
                         {
-                            cursor = new Cursor(new MemoryStream(Resources.GraPointingHand));
+                            cursor = new Cursor(new MemoryStream(Properties.Resources.GraPointingHand));
                             break;
                         }
                     case (int)DisplayController.mousePrepareValues.M_GRA_COLOR_PICKER:
                         {
-                            cursor = new Cursor(new MemoryStream(Resources.ColorPickerCursor));
+                            cursor = new Cursor(new MemoryStream(Properties.Resources.ColorPickerCursor));
                             break;
                         }
 
