@@ -351,14 +351,14 @@ private void cmdNext_Click(System.Object sender, System.EventArgs e)
     
             // The status is kept so the final check can combine both reads. The 2D read below runs
             // even when this one fails.
-            CodeReaderStatusConstants read1DStatus = CodeReader1D.Results.Status;
+            CodeReaderStatusConstants read1DStatus = (CodeReaderStatusConstants)Convert.ToInt32(GetResult(CodeReader1D.Results, CodeReaderResultTypeConstants.crResultStatus));
 
             // Display the result only if the read succeeded.
-            if (read1DStatus == CodeReaderStatusConstants.CodeReaderStatusReadDone)
+            if (read1DStatus == CodeReaderStatusConstants.crStatusReadOK)
             {
                 // Index 1 is read only after ReadDone, since other statuses skip this block. The
                 // 1D text is drawn unfiltered, unlike the 2D text.
-                string leftText = CodeReader1D.Results.Item(1).ReadOperation.DecodedString;
+                string leftText = (string)GetResult(CodeReader1D.Results, CodeReaderResultTypeConstants.crResultDecodedString);
 
                 // Draw the text beside the bar code (setup parameters to draw it beside it).
                 GraphicContext.DrawingRegion.OffsetX = 266;
@@ -387,14 +387,14 @@ private void cmdNext_Click(System.Object sender, System.EventArgs e)
             // --- reading part ---
             CodeReader2D.Read();
                 
-            CodeReaderStatusConstants read2DStatus = CodeReader2D.Results.Status;
+            CodeReaderStatusConstants read2DStatus = (CodeReaderStatusConstants)Convert.ToInt32(GetResult(CodeReader2D.Results, CodeReaderResultTypeConstants.crResultStatus));
                 
             // Display the result only if the read succeeded.
-            if (read2DStatus == CodeReaderStatusConstants.CodeReaderStatusReadDone)
+            if (read2DStatus == CodeReaderStatusConstants.crStatusReadOK)
             {
                 // An empty decoded string leaves this empty and draws nothing beside the label.
                 string DMstring = "";
-                string decodedString = CodeReader2D.Results.Item(1).ReadOperation.DecodedString;
+                string decodedString = (string)GetResult(CodeReader2D.Results, CodeReaderResultTypeConstants.crResultDecodedString);
                 for (int i = 0; i <= decodedString.Length - 1; i++)
                 {
                     // Characters outside codes 48 to 90 (ASCII '0' to 'Z') become spaces, so
@@ -432,7 +432,7 @@ private void cmdNext_Click(System.Object sender, System.EventArgs e)
             }
 
             // Check both read status for success or failure.
-            if (read2DStatus == CodeReaderStatusConstants.CodeReaderStatusReadDone & read1DStatus == CodeReaderStatusConstants.CodeReaderStatusReadDone)
+            if (read2DStatus == CodeReaderStatusConstants.crStatusReadOK & read1DStatus == CodeReaderStatusConstants.crStatusReadOK)
             {
                 lblComment.Text = "Decoding was successful and the strings were written below each code.\r\nClick <Next> or press <Enter> to end.";
             }
@@ -455,6 +455,15 @@ private void cmdNext_Click(System.Object sender, System.EventArgs e)
             break;
         }
     }
+}
+
+// The reader's results give each value through Get; an array holds one value per code read, and its
+// first stands for the result of index 1.
+private static object GetResult(CodeReaderResults results, CodeReaderResultTypeConstants resultType)
+{
+    object userArray = null;
+    results.Get(resultType, ref userArray);
+    return userArray is Array values ? values.GetValue(values.GetLowerBound(0)) : userArray;
 }
 
 private void frmExample_Load(object sender, System.EventArgs e)
