@@ -25,6 +25,7 @@ namespace HelpViewer
 
             using (TcpClient client = new TcpClient("127.0.0.1", port))
             {
+                File.AppendAllText(log, "connected" + Environment.NewLine);
                 NetworkStream stream = client.GetStream();
                 byte[] buffer = new byte[4096];
                 int read;

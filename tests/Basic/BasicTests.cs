@@ -137,8 +137,8 @@ namespace Tests.Basic
             var help = new Matrox.AccessMILHelpLibrary.AccessMILHelp();
             help.openHelpFunction("MbufAlloc2d");
             string log = dir + "HelpViewer.log";
-            for (int i = 0; i < 100 && !(File.Exists(log) && File.ReadAllText(log).Contains("socketPort")); i++) Thread.Sleep(100);
-            Thread.Sleep(500);
+            for (int i = 0; i < 300 && !(File.Exists(log) && File.ReadAllText(log).Contains("connected")); i++) Thread.Sleep(100);
+            Thread.Sleep(1000);
             help.openHelpReleaseNote("notes.htm");
             for (int i = 0; i < 50 && !File.ReadAllText(log).Contains("notes"); i++) Thread.Sleep(100);
             help.TerminateWebHelp();
