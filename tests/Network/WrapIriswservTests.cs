@@ -4,10 +4,21 @@ using Ws = IrisWebService;
 
 namespace Tests.Network
 {
+    [Collection("NetworkWinForms")]
     public class WrapIriswservTests : IDisposable
     {
-        const string Url = "http://127.0.0.1:18080/iriswserv.wsdl";
-        readonly Ws.IrisWebService service = new Ws.IrisWebService(18080, "/iriswserv.wsdl", "admin", "iris");
+        static readonly int Port = FreePort();
+        static readonly string Url = "http://127.0.0.1:" + Port + "/iriswserv.wsdl";
+        readonly Ws.IrisWebService service = new Ws.IrisWebService(Port, "/iriswserv.wsdl", "admin", "iris");
+
+        static int FreePort()
+        {
+            var l = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            l.Start();
+            int port = ((System.Net.IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            return port;
+        }
 
         public void Dispose()
         {
@@ -21,8 +32,8 @@ namespace Tests.Network
             Assert.Equal(WRAPIRISWSERVRESULT.BADCREDENTIALBASIC, wrap.ConnectIrisWserv(Url, "", ""));
             // A 401 with a name and password given counts as any other HTTP error.
             Assert.Equal(WRAPIRISWSERVRESULT.FILENOTFOUND, wrap.ConnectIrisWserv(Url, "admin", "wrong"));
-            Assert.Equal(WRAPIRISWSERVRESULT.FILENOTFOUND, wrap.ConnectIrisWserv("http://127.0.0.1:18080/missing.wsdl", "admin", "iris"));
-            Assert.Equal(WRAPIRISWSERVRESULT.CANNOTCONNECT, wrap.ConnectIrisWserv("http://127.0.0.1:18089/iriswserv.wsdl", "admin", "iris"));
+            Assert.Equal(WRAPIRISWSERVRESULT.FILENOTFOUND, wrap.ConnectIrisWserv("http://127.0.0.1:" + Port + "/missing.wsdl", "admin", "iris"));
+            Assert.Equal(WRAPIRISWSERVRESULT.CANNOTCONNECT, wrap.ConnectIrisWserv("http://127.0.0.1:" + FreePort() + "/iriswserv.wsdl", "admin", "iris"));
             Assert.Equal(WRAPIRISWSERVRESULT.SUCCESS, wrap.ConnectIrisWserv(Url, "admin", "iris"));
         }
 
