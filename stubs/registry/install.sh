@@ -11,6 +11,9 @@ mkdir -p "$dir/tools/HelpViewer"
 # Mono finds the file through the folders, then loads it by the name with backslashes: both are there.
 cp "$root/stubs/HelpViewer/bin/Debug/net48/HelpViewer.exe" "$dir/tools/HelpViewer/HelpViewer.exe"
 cp "$root/stubs/HelpViewer/bin/Debug/net48/HelpViewer.exe" "$dir/tools\\HelpViewer\\HelpViewer.exe"
+# The help's list of installed systems, read by the Visual Studio extension as
+# "<Directory>\MIL\DOC\mil_help\content\DynamicInfo\installedBoards.js" (one name with backslashes here).
+printf 'var installedBoards = [\n"host_system",\n];\n' > "$dir/MIL\\DOC\\mil_help\\content\\DynamicInfo\\installedBoards.js"
 csharp -e "
 var k = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@\"Software\\Matrox\\TordeTra\");
 k.SetValue(\"Directory\", \"$dir\");

@@ -42,7 +42,7 @@ namespace Matrox.MILExtension
             try
             {
                 Logger.Log("Creating completionSource");
-                source = new CompletionSourceVB(this, textBuffer, EditorParser.Languages.VB);
+                source = new CompletionSourceVB(this, textBuffer, EditorParser.Languages.vb);
                 Logger.Log("CompletionSource created");
             }
             catch (Exception e)

@@ -51,7 +51,7 @@ namespace Matrox.MILExtension
                 Utilities.InitMILDictionary();
                 _completionSets = completionSets;
                 _completionSession = session;
-                _textOfInterest = _parser.GetFunctionLine(session);
+                _textOfInterest = _parser.GetFunctionLine(session.TextView.Caret.Position.BufferPosition);
                 // Only lines with an opening parenthesis can be inside a call's argument list;
                 // anything else adds nothing.
                 if (_textOfInterest != string.Empty && _textOfInterest.Contains('('))
@@ -117,10 +117,10 @@ namespace Matrox.MILExtension
         /// <param name="currentParameter"></param>
         private void AddCompletionSet(IMilFunctionExpert ifunction, int currentParameter)
         {
-            CompletionBuilder completionBuilder = new CompletionBuilder(_completionSession, ifunction, currentParameter, _parser);
-            completionBuilder.BuildParameterValues();
+            CompletionBuilder completionBuilder = new CompletionBuilder(ifunction, currentParameter, _parser);
+            completionBuilder.BuildParameterValues(_textOfInterest);
 
-            List<Completion> completionList = completionBuilder.CompletionList;
+            List<Completion> completionList = completionBuilder.CompletionList.Select(c => new Completion(c.DisplayText, c.InsertionText, c.Description, c.IconSource, "")).ToList();
             Logger.Log("Entering FindTokenSpanAtPosition");
             // The span is found from the caret rather than the trigger point, so it follows where
             // the caret is now.

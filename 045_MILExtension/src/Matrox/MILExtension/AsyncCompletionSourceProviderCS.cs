@@ -31,7 +31,7 @@ namespace Matrox.MILExtension
             if (_cache.TryGetValue(textView, out var source))
                 return source;
 
-            EditorParser.Languages programmingLanguage = EditorParser.Languages.CS;
+            EditorParser.Languages programmingLanguage = EditorParser.Languages.cs;
 
             var newSource = new AsyncCompletionSource(_structureNavigatorSelector, programmingLanguage);
             // Removing the entry on close keeps closed views and their sources from staying alive

@@ -13,6 +13,7 @@ using Task = System.Threading.Tasks.Task;
 using System;
 using System.Runtime.InteropServices;
 using System.Security;
+using Constants = Microsoft.VisualStudio.VSConstants;
 
 
 namespace Matrox.MILExtension
@@ -42,7 +43,7 @@ namespace Matrox.MILExtension
         {
             _wpfTextView = textView;
             _navigator = navigator;
-            _editorParser = new EditorParser(EditorParser.Languages.CPP);
+            _editorParser = new EditorParser(EditorParser.Languages.cpp);
         }
 
         public int Exec(ref Guid pguidCmdGroup, uint nCmdID, uint nCmdexecopt, IntPtr pvaIn, IntPtr pvaOut)

@@ -21,8 +21,8 @@ namespace Matrox.MILExtension
 
         public ICompletionSource TryCreateCompletionSource(ITextBuffer textBuffer)
         {
-            // Every C/C++ buffer is parsed as C; there is no C++ mode.
-            var programmingLanguage = EditorParser.Languages.C;
+            // Every C/C++ buffer is parsed as cpp.
+            var programmingLanguage = EditorParser.Languages.cpp;
 
             ICompletionSource result = null;
 

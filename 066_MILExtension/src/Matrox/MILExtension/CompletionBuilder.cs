@@ -446,7 +446,7 @@ namespace Matrox.MILExtension
             else
             {
                 var x = value.UngroupedReferenceValueType;
-                if (x.Equals(UngroupedReferenceValueType.Reserved))
+                if (x.Equals(UngroupedReferenceValueType.ParameterReservedForFutureUse))
                 {
                     tooltipstring = "Reserved for future expansion";
                 }
@@ -467,7 +467,7 @@ namespace Matrox.MILExtension
             ClassType myEnum = value.ClassType;
             switch (myEnum)
             {
-                case ClassType.Constant:
+                case ClassType.ValConstant:
                     // If it is a combination
                     if (isGrouped && valueCombinations.Any(c => Utilities.IsIValueAvailableOnBoards(c)))
                     {
@@ -478,9 +478,7 @@ namespace Matrox.MILExtension
                         {
                             foreach (IValue combinationValue in combinationGroup.Values)
                             {
-                                // Bitfields are listed here for constants, but not in the
-                                // Combination branch below.
-                                if (combinationValue.ClassType == ClassType.Constant || combinationValue.ClassType == ClassType.Macro || combinationValue.ClassType == ClassType.Bitfield)
+                                if (combinationValue.ClassType == ClassType.ComboConstant || combinationValue.ClassType == ClassType.ComboMacro)
                                 {
                                     possibleCombinationValues += "-> " + combinationValue.Name + "\r\n";
                                 }
@@ -513,7 +511,7 @@ namespace Matrox.MILExtension
                         }
                     }
                     break;
-                case ClassType.Macro:
+                case ClassType.ValMacro:
                     switch (language)
                     {
                         case EditorParser.Languages.cpp:
@@ -527,11 +525,13 @@ namespace Matrox.MILExtension
                             break;
                     }
                     break;
+#if MILDICTIONARY_C_TYPE_CLASSES // classes of an older dictionary that Matrox.MilDictionary has no kind for
                 case ClassType.Type:
                     break;
                 case ClassType.Bitfield:
                     break;
-                case ClassType.Macro_return:
+#endif
+                case ClassType.ComboMacro:
                     switch (language)
                     {
                         case EditorParser.Languages.cpp:
@@ -543,6 +543,7 @@ namespace Matrox.MILExtension
                             break;
                     }
                     break;
+#if MILDICTIONARY_C_TYPE_CLASSES // classes of an older dictionary that Matrox.MilDictionary has no kind for
                 case ClassType.Interface_datatype:
                     //According to the .dox:
                     //"This class type implies that the specified identifier represents an interface class data type for the programming language"
@@ -575,7 +576,8 @@ namespace Matrox.MILExtension
                             break;
                     }
                     break;
-                case ClassType.Combination:
+#endif
+                case ClassType.ComboConstant:
                     // If it is a combination
                     if (isGrouped && valueCombinations.Any(c => Utilities.IsIValueAvailableOnBoards(c)))
                     {
@@ -586,7 +588,7 @@ namespace Matrox.MILExtension
                         {
                             foreach (IValue combinationValue in combinationGroup.Values)
                             {
-                                if (combinationValue.ClassType == ClassType.Constant || combinationValue.ClassType == ClassType.Macro)
+                                if (combinationValue.ClassType == ClassType.ComboConstant || combinationValue.ClassType == ClassType.ComboMacro)
                                 {
                                     possibleCombinationValues += "-> " + combinationValue.Name + "\r\n";
                                 }
@@ -617,6 +619,7 @@ namespace Matrox.MILExtension
                         }
                     }
                     break;
+#if MILDICTIONARY_C_TYPE_CLASSES // classes of an older dictionary that Matrox.MilDictionary has no kind for
                 case ClassType.Character:
                     switch (language)
                     {
@@ -629,16 +632,22 @@ namespace Matrox.MILExtension
                             break;
                     }
                     break;
-                case ClassType.String:
+#endif
+                case ClassType.ValString:
                     break;
+#if MILDICTIONARY_C_TYPE_CLASSES // classes of an older dictionary that Matrox.MilDictionary has no kind for
                 case ClassType.Void:
                     break;
-                case ClassType.Integer:
+#endif
+                case ClassType.ValValue:
                     break;
+#if MILDICTIONARY_C_TYPE_CLASSES // classes of an older dictionary that Matrox.MilDictionary has no kind for
                 case ClassType.Integer_ptr:
                     break;
-                case ClassType.Mil_id_ptr:
+#endif
+                case ClassType.ValMilID:
                     break;
+#if MILDICTIONARY_C_TYPE_CLASSES // classes of an older dictionary that Matrox.MilDictionary has no kind for
                 case ClassType.Mil_id_ptr_ptr:
                     break;
                 case ClassType.Mil_function_type:
@@ -665,7 +674,8 @@ namespace Matrox.MILExtension
                     break;
                 case ClassType.Unicode_char_ptr_ptr:
                     break;
-                case ClassType.Static_text_ptr:
+#endif
+                case ClassType.ValStringConstant:
                     switch (language)
                     {
                         case EditorParser.Languages.cpp:
@@ -679,7 +689,7 @@ namespace Matrox.MILExtension
                             break;
                     }
                     break;
-                case ClassType.Static_text_ptr_ptr:
+                case ClassType.ComboStringConstant:
                     switch (language)
                     {
                         case EditorParser.Languages.cpp:

@@ -50,9 +50,8 @@ namespace Matrox.MILExtension
                     }
                     sr.WriteLine("------------------------------");
                     sr.WriteLine("Settings");
-                    // Both settings lines print UseHardwardSpecificFilter.
                     sr.WriteLine("Use Hardware Specific Filter   : " + SettingsHandler.Settings.UseHardwardSpecificFilter.ToString());
-                    sr.WriteLine("Place MIL Completion List first: " + SettingsHandler.Settings.UseHardwardSpecificFilter.ToString());
+                    sr.WriteLine("Place MIL Completion List first: " + SettingsHandler.Settings.PlaceMILCompletionListFirst.ToString());
                     sr.WriteLine("------------------------------");
                 }
 

@@ -259,7 +259,7 @@ namespace Matrox.MILExtension
         }
 
         /// <summary>
-        /// Collects only the Value and ValKeyword entries from every group of the value, in group
+        /// Collects only the ComboValue and ComboConstant entries from every group of the value, in group
         /// order.
         /// </summary>
         public static List<IValue> GetCombinations(IValue value)
@@ -269,7 +269,7 @@ namespace Matrox.MILExtension
             {
                 foreach (IValue subvalue in group.Values)
                 {
-                    if (subvalue.ClassType == ClassType.Value || subvalue.ClassType == ClassType.ValKeyword)
+                    if (subvalue.ClassType == ClassType.ComboValue || subvalue.ClassType == ClassType.ComboConstant)
                     {
                         list.Add(subvalue);
                     }

@@ -158,6 +158,7 @@ namespace Matrox.MILExtension.MILMenuAndToolBar
                 switch (menuCommand.CommandID.ID)
                 {
                     case (int)PkgCmdIDList.CmdidCopilot:
+                    case (int)PkgCmdIDList.CmdidCopilotToolbar:
                         Utilities.OpenCopilot();
                         break;
                     case (int)PkgCmdIDList.CmdidDocumentation:
@@ -244,7 +245,7 @@ namespace Matrox.MILExtension.MILMenuAndToolBar
                 && commandId != (int)PkgCmdIDList.CmdidVisionAcademy
                 && commandId != (int)PkgCmdIDList.CmdidVisionAcademyToolbar)
             {
-                if (commandId == (int)PkgCmdIDList.CmdidCopilot)
+                if (commandId == (int)PkgCmdIDList.CmdidCopilot || commandId == (int)PkgCmdIDList.CmdidCopilotToolbar)
                 {
                     // The assistant is located by its install subfolder instead of the name
                     // GetToolFromID returns for it.
