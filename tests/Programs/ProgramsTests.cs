@@ -13,9 +13,10 @@ using Xunit;
 namespace Tests.Programs
 {
     // The firmware updater allows one instance per machine and refuses to update while programs
-    // use mil.dll: its runs do not overlap.
-    [CollectionDefinition("FirmwareUpdater", DisableParallelization = true)]
-    public class FirmwareUpdaterCollection { }
+    // use mil.dll: its runs do not overlap. The programs' runs load the machine: they come after
+    // the other tests, one at a time.
+    [CollectionDefinition("Programs", DisableParallelization = true)]
+    public class ProgramsCollection { }
 
     static class Run
     {
@@ -80,7 +81,7 @@ namespace Tests.Programs
         }
     }
 
-    [Collection("FirmwareUpdater")]
+    [Collection("Programs")]
     public class FirmwareUpdaterTests
     {
         static readonly string Exe = Run.Bin("MILFirmwareUpdater.exe");
@@ -167,7 +168,7 @@ namespace Tests.Programs
         }
     }
 
-    [Collection("FirmwareUpdater")]
+    [Collection("Programs")]
     public class FirmwareUpdaterWindowTests
     {
         [Fact]
@@ -198,6 +199,7 @@ namespace Tests.Programs
         }
     }
 
+    [Collection("Programs")]
     public class MAppStartTests
     {
         [Fact]
@@ -230,6 +232,7 @@ namespace Tests.Programs
         }
     }
 
+    [Collection("Programs")]
     public class ScriptHostTests
     {
         static DotNetScript Script(string source)
