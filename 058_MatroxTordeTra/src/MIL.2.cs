@@ -9,6 +9,7 @@ namespace Matrox.TordeTra
 {
     public partial class MIL
     {
+#if MIL_058_REPEATS // repeats what 057 has: out of the build
         public const int M_CHANNEL = 4000;
         public const int M_LUT = 262144;
 
@@ -396,6 +397,7 @@ namespace Matrox.TordeTra
             MILExceptionHandler.CheckForMILError("MdispMessage");
         }
         #endregion // MdispMessage
+#endif
 
         #region MdispSelectWPF
         /// <summary>
@@ -535,6 +537,7 @@ namespace Matrox.TordeTra
             }
         }
         #endregion // MdispSelectWPF
+#if MIL_058_REPEATS // repeats what 057 has: out of the build
 
         #region MdmrGetResult
         public static void MdmrGetResult(MIL_ID ResultDmrId, long StringIndex, long CharPositionIndex, long ResultType, System.Text.StringBuilder ResultArrayPtr) 
@@ -670,5 +673,6 @@ namespace Matrox.TordeTra
             MILExceptionHandler.CheckForMILError("MimStat");
         }
         #endregion // MimStat
+#endif
     }
 }
