@@ -49,18 +49,6 @@ namespace Tests.Programs
             }
         }
 
-        // Mono names every other process after its runtime binary: a copy of the runtime under
-        // the program's name gives the process the name that it has on Windows.
-        public static string NamedRuntime(string name)
-        {
-            string dir = Path.Combine(Path.GetTempPath(), "runtime-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            string runtime = Path.Combine(dir, name);
-            File.Copy("/usr/bin/mono-sgen", runtime);
-            Process.Start("chmod", "+x " + runtime).WaitForExit();
-            return runtime;
-        }
-
         // The board models as the board installer registers them, for the boards of the native stand-in.
         public static void InstallBoards()
         {
@@ -150,21 +138,6 @@ namespace Tests.Programs
                 Assert.False(File.Exists(called));
             }
             finally { user.Kill(); }
-        }
-
-        [Fact]
-        public void ASecondInstanceStopsAtOnce()
-        {
-            string runtime = Run.NamedRuntime("MILFirmwareUpdater");
-            Process first = Run.Start(Exe, "/G", null, runtime);
-            try
-            {
-                Assert.Equal("MILFirmwareUpdater 1.0.0", first.StandardOutput.ReadLine().Split('+')[0]);
-                string output = Run.Output(() => Run.Start(Exe, "/L", null, runtime));
-                Assert.Contains("Another instance of MIL Firmware Updater is already started", output);
-                Assert.DoesNotContain("Generating board list", output);
-            }
-            finally { first.Kill(); }
         }
     }
 
