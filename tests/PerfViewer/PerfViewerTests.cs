@@ -1,8 +1,8 @@
 using System;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using MILPerfViewer;
+using Tests.Network;
 using Xunit;
 
 namespace Tests.PerfViewer
@@ -17,16 +17,6 @@ namespace Tests.PerfViewer
     {
         const string Total = @"Processor\_Total\% Processor Time";
         const string Cpu0 = @"Processor\0\% User Time";
-
-        static object Call(object o, string name, params object[] args)
-        {
-            return o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
-        }
-
-        static object Field(object o, string name)
-        {
-            return o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
-        }
 
         static string Temp(string ext)
         {
@@ -65,17 +55,17 @@ namespace Tests.PerfViewer
             using (MainForm form = Start(Total))
             {
                 string rec = Temp(".txt");
-                object panel = Field(form, "m_CounterPanel");
-                object timer = Field(panel, "m_SampleTimer");
-                Call(form, "InitRecord", rec);
-                Call(form, "StartRecord");
+                object panel = Ui.Get<object>(form, "m_CounterPanel");
+                object timer = Ui.Get<object>(panel, "m_SampleTimer");
+                Ui.Call(form, "InitRecord", rec);
+                Ui.Call(form, "StartRecord");
                 for (int i = 0; i < 2; i++)
                 {
-                    Call(panel, "UpdateCounters", timer, EventArgs.Empty);
+                    Ui.Call(panel, "UpdateCounters", timer, EventArgs.Empty);
                     form.CounterAreUpdated();
                     form.CounterAreUpdated();   // a repaint at the same time adds no row
                 }
-                Call(form, "StopRecord");
+                Ui.Call(form, "StopRecord");
                 string[] lines = File.ReadAllLines(rec);
                 File.Delete(rec);
                 Assert.Equal(3, lines.Length);
@@ -90,13 +80,13 @@ namespace Tests.PerfViewer
         {
             using (MainForm form = Start())
             {
-                ListView list = (ListView)Field(form, "m_lCounterList");
+                ListView list = Ui.Get<ListView>(form, "m_lCounterList");
                 IntPtr handle = list.Handle;   // the list sorts once it has a window, as on screen
                 foreach (string v in new[] { "9.00", "10.00", "2.50" })
                     list.Items.Add(new PerfListItem(new[] { "----", "1", "c" + v, "", "Processor", v }, null));
-                Call(form, "m_lCounterList_ColumnClick", list, new ColumnClickEventArgs(5));
+                Ui.Call(form, "m_lCounterList_ColumnClick", list, new ColumnClickEventArgs(5));
                 Assert.Equal(new[] { "2.50", "9.00", "10.00" }, Values(list));
-                Call(form, "m_lCounterList_ColumnClick", list, new ColumnClickEventArgs(5));
+                Ui.Call(form, "m_lCounterList_ColumnClick", list, new ColumnClickEventArgs(5));
                 Assert.Equal(new[] { "10.00", "9.00", "2.50" }, Values(list));
             }
         }
