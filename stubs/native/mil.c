@@ -59,7 +59,8 @@ typedef MI (*HOOK)(MI hookType, MI eventId, void *user);
 
 enum { K_FREE, K_APP, K_SYS, K_BUF, K_DISP, K_GRA, K_COM };
 /* object types as MObjectTypeInternal (072) gives them */
-static const MI kind_type[] = { 0, 0x200LL, 0x800000LL, 0x4LL, 0x200000LL, 0x01000000LL, 0x1020000001LL };
+static const MI kind_type[] = { 0, 0x200LL, 0x800000LL, 0x4LL, 0x200000LL, 0x01000000LL, 0x1020000001LL,
+                                 0, 0, 0, 0 /* the Design Assistant objects below: no type given */ };
 
 typedef struct {
     int kind;
@@ -71,6 +72,7 @@ typedef struct {
     MI dev;                       /* systems: board index; types: index in sys_types */
     int systype;
     HOOK freehook; void *freeuser;
+    void *ext;                    /* the Design Assistant objects below: their own data */
 } Obj;
 
 static Obj *objs; static MI nobjs, capobjs;
@@ -615,30 +617,25 @@ void McomWrite(MI id, const char *entry, MI off, MI n, void *a)
 #define DA_TYPE_LONG 0x40000LL
 #define DA_INVALID (-1)
 
-/* ids of the objects below */
-enum { DA_MODCTX = 1, DA_MODRES, DA_FONT, DA_OCRRES };
-#define DA_ID_BASE 0x7D000000L
-#define DA_MAX_OBJ 256
-static struct { int kind; void *p; } da_obj[DA_MAX_OBJ];
+/* kinds of the objects below, in the same table as the others */
+enum { DA_MODCTX = K_COM + 1, DA_MODRES, DA_FONT, DA_OCRRES };
 
 static MI da_new(int kind, void *p)
 {
-    for (int i = 0; i < DA_MAX_OBJ; i++)
-        if (!da_obj[i].kind) { da_obj[i].kind = kind; da_obj[i].p = p; return DA_ID_BASE + i; }
-    return 0;
+    MI id = new_obj(kind, M_NULL);
+    objs[id].ext = p;
+    return id;
 }
 
+/* looks the object up without raising an error: the callers give their own */
 static void *da_get(MI id, int kind)
 {
-    MI i = id - DA_ID_BASE;
-    if (i < 0 || i >= DA_MAX_OBJ || da_obj[i].kind != kind) return NULL;
-    return da_obj[i].p;
+    return (id > 0 && id < nobjs && objs[id].kind == kind) ? objs[id].ext : NULL;
 }
 
 static int da_kind(MI id)
 {
-    MI i = id - DA_ID_BASE;
-    return (i < 0 || i >= DA_MAX_OBJ) ? 0 : da_obj[i].kind;
+    return (id > 0 && id < nobjs) ? objs[id].kind : 0;
 }
 
 #define da_error(fname, msg) fail(fname, 8, msg)
@@ -858,7 +855,7 @@ void MmodFree(MI id)
         da_error("MmodFree", "Invalid model finder identifier");
         return;
     }
-    da_obj[id - DA_ID_BASE].kind = 0;
+    free_obj(id);
 }
 
 /* M_IMAGE: param1 = buffer, then offset x, y and size x, y; M_DELETE: param1 = model index */
@@ -1162,7 +1159,7 @@ void MocrFree(MI id)
         da_error("MocrFree", "Invalid OCR identifier");
         return;
     }
-    da_obj[id - DA_ID_BASE].kind = 0;
+    free_obj(id);
 }
 
 static void da_font_add(DaFont *f, char ch, unsigned char *src, MI pitch)
