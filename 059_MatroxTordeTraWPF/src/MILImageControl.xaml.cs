@@ -47,6 +47,14 @@ namespace Matrox.TordeTra.WPF
             // VM is get-only, so this is its only assignment; it must follow InitializeComponent,
             // because ControlGrid does not exist until then.
             this.VM = this.ControlGrid.ViewModel;
+            // The image box and the scroll bars follow the size of the image area, the image and
+            // the zoom.
+            this.ControlGrid.SizeChanged += (s, e) => UpdateImageBoxSize();
+            this.VM.PropertyChanged += (s, e) =>
+            {
+                if (e.PropertyName == "SourceImageBufferId" || e.PropertyName == "DisplayZoomX" || e.PropertyName == "DisplayZoomY")
+                    UpdateImageBoxSize();
+            };
         }
         #endregion
 

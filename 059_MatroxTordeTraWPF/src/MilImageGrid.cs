@@ -23,7 +23,6 @@ namespace Matrox.TordeTra.WPF
         public MilImageGrid()
         {
             ViewModel = new MilImageVM();
-            DataContext = ViewModel;
             ClipToBounds = true;
             m_Display.HorizontalAlignment = HorizontalAlignment.Left;
             m_Display.VerticalAlignment = VerticalAlignment.Top;
@@ -44,7 +43,6 @@ namespace Matrox.TordeTra.WPF
             };
             m_Display.MouseMove += (s, e) => Raise(ImageMouseMove, ImageArgs<MouseMoveEventArgs>(e));
             m_Display.MouseLeave += (s, e) => Raise(ImageMouseLeave, ImageArgs<ViewModel.MouseEventArgs>(e));
-            SizeChanged += (s, e) => UpdateImageBoxSize();
         }
 
         public MilImageVM ViewModel { get; private set; }

@@ -629,6 +629,7 @@ namespace milprofiler
                         m_TextViewWindow.lFilePath.Content = m_TextTraceFilename;
                     }
                     m_TextViewWindow.MommyWindow = this;
+                    m_TextViewWindow.traceListView.SelectionChanged += traceListView_SelectionChanged;
                     m_TextViewWindow.DataContext = this.m_myDataContext;
                     // When StartTime has no exact match, the complement of the negative result
                     // gives the insertion index, which is the first element after StartTime. For
