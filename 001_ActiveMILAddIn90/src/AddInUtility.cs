@@ -134,6 +134,23 @@ namespace ActiveMILAddIn90
                         (int)vsCommandStyle.vsCommandStylePictAndText,    // CommandStyleOption
                         vsCommandControlType.vsCommandControlTypeButton); // ControlType
             }
+
+            commandName = "CodeSnippets_Command";
+            if (!CommandExists(applicationObject, commandName))
+            {
+                Command command6 =
+                    commands.AddNamedCommand2(addInInstance,	// AddInInstance
+                        "CodeSnippets_Command",						// Name
+                        "CodeSnippets",								// ButtonText
+                        "Start the ActiveMIL snippet utility",		// ToolTip
+                        false, 										// MSDIUseOnly
+                        0,											// Bitmap
+                        ref contextGUIDS, 							// ContextGUIDS
+                        (int)vsCommandStatus.vsCommandStatusSupported +   // Status
+                        (int)vsCommandStatus.vsCommandStatusEnabled,
+                        (int)vsCommandStyle.vsCommandStylePictAndText,    // CommandStyleOption
+                        vsCommandControlType.vsCommandControlTypeButton); // ControlType
+            }
         }
 
         // Check if a command exist
@@ -183,6 +200,8 @@ namespace ActiveMILAddIn90
                 command_item = applicationObject.Commands.Item("ActiveMILAddIn90.Connect.MILConfig_Command", -1);
                 command_item.Delete();
                 command_item = applicationObject.Commands.Item("ActiveMILAddIn90.Connect.AMILAddInOptions_Command", -1);
+                command_item.Delete();
+                command_item = applicationObject.Commands.Item("ActiveMILAddIn90.Connect.CodeSnippets_Command", -1);
                 command_item.Delete();
             }
             catch (System.Exception)
@@ -1020,6 +1039,12 @@ namespace ActiveMILAddIn90
                     handled = true;
                     CommandFunction_Options();
                     break;
+
+                // Code snippets
+                case "ActiveMILAddIn90.Connect.CodeSnippets_Command":
+                    handled = true;
+                    CommandFunction_Snippet(ref MySnippetManager, applicationObject);
+                    break;
             }
         }
 
@@ -1074,6 +1099,9 @@ namespace ActiveMILAddIn90
             ref SnippetManager MySnippetManager,
             DTE2 applicationObject)
         {
+            if (MySnippetManager == null)
+                MySnippetManager = new SnippetManager();
+            MySnippetManager.Start(applicationObject);
         }
 
         // Options

@@ -1,7 +1,7 @@
 // Stand-in for Visual Studio starting the add-in and its wizards: loads the add-in
 // (Connect.OnConnection) and runs one job, as the IDE would on the user's command.
 //   VisualStudioHost.exe addin <folder>        load the add-in, list what it put in the IDE
-//   VisualStudioHost.exe snippet <folder>      open the snippet explorer, insert the first snippet in <folder>/Form1.cs
+//   VisualStudioHost.exe snippet <folder>      run the CodeSnippets command, insert the first snippet in <folder>/Form1.cs
 //   VisualStudioHost.exe wizard <folder>       run the .vsz of the C++ ActiveMIL application into <folder>
 //   VisualStudioHost.exe stepwizard <folder>   run the Design Assistant custom-step wizard into <folder>
 using System;
@@ -36,10 +36,10 @@ namespace VisualStudioHost
                         Console.WriteLine("toolbox tab " + tab.Key + ": " + string.Join(", ", tab.Value));
                     break;
                 case "snippet":
-                    Connect(host);
+                    ActiveMILAddIn90.Connect addIn = Connect(host);
                     host.DocumentFile = Path.Combine(folder, "Form1.cs");
                     File.WriteAllText(host.DocumentFile, "// Form1.cs\n");
-                    InsertFirstSnippet(host);
+                    InsertFirstSnippet(addIn);
                     break;
                 case "wizard":
                     Connect(host);
@@ -63,11 +63,13 @@ namespace VisualStudioHost
         }
 
         /// <summary>The IDE loads the add-in at start-up.</summary>
-        public static void Connect(Host host)
+        public static ActiveMILAddIn90.Connect Connect(Host host)
         {
             Array custom = new object[0];
-            new ActiveMILAddIn90.Connect().OnConnection(host.Dte, Extensibility.ext_ConnectMode.ext_cm_Startup,
+            ActiveMILAddIn90.Connect addIn = new ActiveMILAddIn90.Connect();
+            addIn.OnConnection(host.Dte, Extensibility.ext_ConnectMode.ext_cm_Startup,
                 host.MakeAddIn("ActiveMILAddIn90.Connect"), ref custom);
+            return addIn;
         }
 
         /// <summary>
@@ -90,11 +92,14 @@ namespace VisualStudioHost
         }
 
         /// <summary>
-        /// The user opens the snippet explorer, selects the first snippet and presses Insert.
+        /// The user runs the add-in's CodeSnippets command (the IDE calls Connect.Exec), selects the
+        /// first snippet in the explorer it opens and presses Insert.
         /// </summary>
-        public static void InsertFirstSnippet(Host host)
+        public static void InsertFirstSnippet(ActiveMILAddIn90.Connect addIn)
         {
-            new AMilExtensibility90.SnippetManager().Start(host.Dte);
+            object varIn = null, varOut = null;
+            bool handled = false;
+            addIn.Exec("ActiveMILAddIn90.Connect.CodeSnippets_Command", EnvDTE.vsCommandExecOption.vsCommandExecOptionDoDefault, ref varIn, ref varOut, ref handled);
             Application.DoEvents();
             foreach (Form form in Application.OpenForms)
             {

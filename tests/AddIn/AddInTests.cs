@@ -282,3 +282,50 @@ namespace Tests.AddIn
         }
     }
 }
+
+namespace Tests.AddIn
+{
+    [Collection("MIL registry")]
+    public class AddInCommandTests
+    {
+        static List<Form> Explorers()
+        {
+            List<Form> explorers = new List<Form>();
+            foreach (Form form in Application.OpenForms)
+                if (form is SnippetManager_ChoiceUI)
+                    explorers.Add(form);
+            return explorers;
+        }
+
+        [Fact]
+        public void CodeSnippetsCommandOpensTheExplorerOnTheInstalledSnippetsWithOneManager()
+        {
+            // As install.sh lays them out: the snippet folder under its backslash name, the tree's icons.
+            string dir = AddInSetup.InstallAddIn(), snippets = dir + @"ActiveMil\Containers\VStudio2008\AddIn\Snippets\";
+            Directory.CreateDirectory(snippets + "/Image");
+            File.Copy(dir + "ActiveMil/Containers/VStudio2008/AddIn/Snippets/Image/AllocateImage.xml", snippets + "/Image/AllocateImage.xml");
+            foreach (string icon in new[] { "CLSDFOLD.ICO", "ActiveMIL.ico", "USER.gif" })
+                File.WriteAllBytes(dir + @"ActiveMil\Containers\VStudio2005\AddIn\" + icon, Convert.FromBase64String("R0lGODlhAQABAIAAAAAAAP///yH5BAEAAAAALAAAAAABAAEAAAIBRAA7"));
+            object varIn = null, varOut = null;
+            bool handled = false;
+            List<Form> first = null, second = null;
+
+            AddInSetup.DismissingDialogs(() =>
+            {
+                ActiveMILAddIn90.Connect addIn = Program.Connect(AddInSetup.SharedHost);
+                addIn.Exec("ActiveMILAddIn90.Connect.CodeSnippets_Command", EnvDTE.vsCommandExecOption.vsCommandExecOptionDoDefault, ref varIn, ref varOut, ref handled);
+                first = Explorers();
+                addIn.Exec("ActiveMILAddIn90.Connect.CodeSnippets_Command", EnvDTE.vsCommandExecOption.vsCommandExecOptionDoDefault, ref varIn, ref varOut, ref handled);
+                second = Explorers();
+            });
+
+            Assert.True(handled);
+            Assert.Single(first);
+            Assert.Equal(first, second);
+            TreeNode folder = ((SnippetManager_ChoiceUI)first[0]).treev_Snippets.Nodes[0];
+            first[0].Close();
+            Assert.Equal("Image", folder.Text);
+            Assert.Equal("Allocate an image", folder.Nodes[0].Text);
+        }
+    }
+}
