@@ -1,6 +1,7 @@
 // Stands in for the Design Assistant host (not here): what the host does with a custom step -
-// names it in the flowchart, sets its inputs, calls Initialize, MILAllocate and MILLoad, Run, reads
-// its outputs, draws its stock annotations into a buffer, MILFree.
+// names it in the flowchart, calls Initialize, MILAllocate and MILLoad, sets its inputs (the [MIL]
+// ones go to the objects MILLoad gave it), Run, reads its outputs, draws its stock annotations into
+// a buffer, MILFree.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -41,19 +42,18 @@ namespace DesignAssistantHost
             Action<Dictionary<string, object>> beforeFree = null)
         {
             context.Add(name, step);
-            foreach (KeyValuePair<string, string> input in inputs)
-            {
-                int dot = input.Key.LastIndexOf('.');
-                ConfigurableObject owner = dot < 0 ? step
-                    : (ConfigurableObject)step.GetType().GetProperty(input.Key.Substring(0, dot)).GetValue(step, null);
-                owner.SetInput(input.Key.Substring(dot + 1), input.Value);
-            }
-
             step.Initialize();
             step.MILAllocate();
             step.MILLoad(Path.Combine(context.Project.ProjectDir, "MILStreams"), name);
             try
             {
+                foreach (KeyValuePair<string, string> input in inputs)
+                {
+                    int dot = input.Key.LastIndexOf('.');
+                    ConfigurableObject owner = dot < 0 ? step
+                        : (ConfigurableObject)step.GetType().GetProperty(input.Key.Substring(0, dot)).GetValue(step, null);
+                    owner.SetInput(input.Key.Substring(dot + 1), input.Value);
+                }
                 step.Run();
                 Dictionary<string, object> outputs = new Dictionary<string, object>();
                 foreach (PropertyInfo property in step.GetType().GetProperties())

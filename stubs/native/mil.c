@@ -750,6 +750,8 @@ void MimRotate(MI src, MI dst, double angle, double scx, double scy, double dcx,
             }
             if (nearest) {
                 MI xi = lround(x), yi = lround(y);
+                if (xi < 0) xi = 0;
+                if (yi < 0) yi = 0;
                 if (xi >= ssx) xi = ssx - 1;
                 if (yi >= ssy) yi = ssy - 1;
                 d[v * dp + u] = s[yi * sp + xi];

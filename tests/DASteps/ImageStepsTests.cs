@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Text;
 using DesignAssistantHost;
 using Matrox.DesignAssistant.Core;
@@ -105,6 +106,24 @@ namespace Tests.DASteps
             }
         }
 
+        [Fact]
+        public void ImageRotatorAtAngle0GivesTheWholeImageBackPixelForPixel()
+        {
+            byte[] pixels = new byte[640 * 480];
+            new Random(19).NextBytes(pixels);
+            using (Image camera = _project.Load("whole", 640, 480, pixels))
+            {
+                _project.Context.Add("Camera", camera);
+                byte[] rotated = new byte[640 * 480];
+                StepHost.Execute(_project.Context, "ImageRotator1", new ImageRotator(), new[]
+                {
+                    In("Image", "Camera"), In("Angle", "0"), In("RegionRotated", "All"),
+                }, MIL.M_NULL, outputs => MIL.MbufGet(((Image)outputs["RotatedImage"]).ID, rotated));
+
+                Assert.Equal(pixels, rotated);
+            }
+        }
+
         private Dictionary<string, object> CreateModel(ModelCreator step, MIL_ID modelFinderContext, int left, int right)
         {
             return StepHost.Execute(_project.Context, "ModelCreator1", step, new[]
@@ -193,6 +212,27 @@ namespace Tests.DASteps
 
                 Assert.Equal(1, outputs["StringCount"]);
                 Assert.Equal("7041", ((OCRString[])outputs["FoundStrings"])[0].ReadString);
+            }
+        }
+
+        [Fact]
+        public void OcrReadsAsManyStringsAsNumberOfStrings()
+        {
+            Program.MakeFont(_project.System, _project.Write("digits2", 48, 18, Text("0147", 48, 18, 0, 0)), "0147", 12, 18,
+                Path.Combine(_project.ProjectDir, "MILStreams", "OCR3.mfo"));
+            byte[] pixels = Text("7041", 120, 80, 30, 10);
+            byte[] second = Text("1470", 120, 80, 30, 50);
+            for (int i = 0; i < pixels.Length; i++) pixels[i] |= second[i];
+            using (Image camera = _project.Load("text2", 120, 80, pixels))
+            {
+                _project.Context.Add("Camera", camera);
+                Dictionary<string, object> outputs = StepHost.Execute(_project.Context, "OCR3", new OCR(), new[]
+                {
+                    In("Image", "Camera"), In("NumberOfStrings", "2"),
+                });
+
+                Assert.Equal(2, outputs["StringCount"]);
+                Assert.Equal(new[] { "1470", "7041" }, ((OCRString[])outputs["FoundStrings"]).Select(s => s.ReadString).OrderBy(s => s));
             }
         }
 
