@@ -144,7 +144,7 @@ namespace Tests.Basic
             help.TerminateWebHelp();
 
             string text = File.ReadAllText(log);
-            Assert.Contains("--query=Reference", text);
+            Assert.Contains("--query=Reference\\buf\\MbufAlloc2d.htm" + Environment.NewLine, text);
             Assert.Contains("{\"message\":\"topic\",\"data\":\"Readme\\\\notes.htm\",\"version\":1.0}", text);
         }
     }

@@ -348,7 +348,7 @@ namespace Matrox.AccessMILHelpLibrary
                     }
                     else
                     {
-                        _webHelpProc.StartInfo.Arguments = helpViewerExeArg + string.Format(" --socketPort={0} --query={1}", _port, topic);
+                        _webHelpProc.StartInfo.Arguments = helpViewerExeArg + string.Format(" --socketPort={0} --query=\"{1}\"", _port, topic);
                     }
 
                     // Start is called before AcceptSocketAsync so the viewer can connect; the
