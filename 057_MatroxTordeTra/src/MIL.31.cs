@@ -477,9 +477,9 @@ namespace Matrox.TordeTra
 			if(ControlType == M_ERROR || ControlType == (M_ERROR | M_THREAD_CURRENT))
 			{
 				// Manage the error callback function of TordeTra.
-				if(ControlValue == 11)
+				if(ControlValue == 11 || MILExceptionHandler.Managed)
 				{
-					MILExceptionHandler.Manage(ContextAppId);
+					MILExceptionHandler.SetThrowExceptionState(ContextAppId, ControlType, ControlValue);
 				}
 			}
 

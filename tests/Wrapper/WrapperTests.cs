@@ -55,6 +55,27 @@ namespace Tests.Wrapper
         }
 
         [Fact]
+        public void PrintDisableStopsTheExceptionsThatThrowExceptionStarted()
+        {
+            MIL_ID app = MIL.M_NULL, sys = MIL.M_NULL, buf = MIL.M_NULL;
+            MIL.MappAllocDefault(MIL.M_DEFAULT, ref app, ref sys, MIL.M_NULL, MIL.M_NULL, MIL.M_NULL);
+            MIL.MappControl(app, MIL.M_ERROR, MIL.M_THROW_EXCEPTION);
+            MIL.MbufAlloc1d(sys, 16, 8 + MIL.M_UNSIGNED, MIL.M_IMAGE, ref buf);
+            MIL.MbufFree(buf);
+            try
+            {
+                MIL.MappControl(app, MIL.M_ERROR, MIL.M_PRINT_DISABLE);
+                MIL.MbufClear(buf, 3);
+                MIL.MappControl(app, MIL.M_ERROR, MIL.M_THROW_EXCEPTION);
+                Assert.Throws<MILException>(() => MIL.MbufClear(buf, 3));
+            }
+            finally
+            {
+                MIL.MappFreeDefault(app, sys, MIL.M_NULL, MIL.M_NULL, MIL.M_NULL);
+            }
+        }
+
+        [Fact]
         public void ChildBufferWritesIntoItsParent()
         {
             MIL_ID app = MIL.M_NULL, sys = MIL.M_NULL, parent = MIL.M_NULL, child = MIL.M_NULL;
