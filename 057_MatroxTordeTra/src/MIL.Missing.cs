@@ -11,17 +11,6 @@ namespace Matrox.TordeTra
     public partial class MIL
     {
         /// <summary>
-        /// MimGet with raw pointers: the size query of the auto-resizing MimGet overloads.
-        /// </summary>
-        public static MIL_INT MimGet(MIL_ID ContextImId, Int64 GetType, MIL_INT ArraySize, IntPtr Param1Ptr, IntPtr Param2Ptr, Int64 ControlFlag)
-        {
-            MILExceptionHandler.RegisterMILCall();
-            MIL_INT retVal = MILRaw.MimGet(ContextImId.id, GetType, ArraySize.value, Param1Ptr, Param2Ptr, ControlFlag);
-            MILExceptionHandler.CheckForMILError("MimGet");
-            return retVal;
-        }
-
-        /// <summary>
         /// MimGet with a MIL_INT first array and a raw second pointer (MimGet_no2nd_Tarray).
         /// </summary>
         public static MIL_INT MimGet(MIL_ID ContextImId, Int64 GetType, MIL_INT ArraySize, MIL_INT[] Param1Ptr, IntPtr Param2Ptr, Int64 ControlFlag)

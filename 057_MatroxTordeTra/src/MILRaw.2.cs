@@ -3847,6 +3847,8 @@ namespace Matrox.TordeTra
         [DllImport("mil.dll", EntryPoint = "MimProjection", CallingConvention = CallingConvention.Winapi)]
         internal static extern void MimProjection(long a1, long a2, double a3, long a4, double a5);
         [DllImport("mil.dll", EntryPoint = "MimPut", CallingConvention = CallingConvention.Winapi)]
+        internal static extern void MimPut(long a1, long a2, long a3, char[] a4, char[] a5, long a6);
+        [DllImport("mil.dll", EntryPoint = "MimPut", CallingConvention = CallingConvention.Winapi)]
         internal static extern void MimPut(long a1, long a2, long a3, double[] a4, double[] a5, long a6);
         [DllImport("mil.dll", EntryPoint = "MimPut", CallingConvention = CallingConvention.Winapi)]
         internal static extern void MimPut(long a1, long a2, long a3, float[] a4, float[] a5, long a6);

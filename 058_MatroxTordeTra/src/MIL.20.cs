@@ -23,6 +23,7 @@ namespace Matrox.TordeTra {
 			MILExceptionHandler.CheckForMILError("MimGet");
 			return RetVal;
 		}	
+#if MIL_058_REPEATS // repeats what 057 has: out of the build
 		/************************************************************************************************/
 		/* MimGetResult()                                                                               */
 		/************************************************************************************************/
@@ -176,6 +177,7 @@ namespace Matrox.TordeTra {
 			// check throws.
 			UserArrayPtrIntConverter.CopyBack();
 		}	
+#endif
 		/************************************************************************************************/
 		/* MimGetResultSingle()                                                                         */
 		/************************************************************************************************/
@@ -249,6 +251,7 @@ namespace Matrox.TordeTra {
 			MILExceptionHandler.CheckForMILError("MimGetResultSingle");
 			UserArrayPtrIntConverter.CopyBack();
 		}	
+#if MIL_058_REPEATS // repeats what 057 has: out of the build
 		/************************************************************************************************/
 		/* MimHistogram()                                                                               */
 		/************************************************************************************************/
@@ -421,6 +424,7 @@ namespace Matrox.TordeTra {
 			MILRaw.MimProjection(SrcImageBufId.id, DstImageBufOrResultImId.id, ProjectionAxisAngle, Operation, OperationValue);
 			MILExceptionHandler.CheckForMILError("MimProjection");
 		}	
+#endif
 		/************************************************************************************************/
 		/* MimPut()                                                                                     */
 		/************************************************************************************************/
@@ -429,6 +433,7 @@ namespace Matrox.TordeTra {
 			MILRaw.MimPut(ContextImId.id, PutType, ArraySize.value, Param1Ptr, Param2Ptr, ControlFlag);
 			MILExceptionHandler.CheckForMILError("MimPut");
 		}	
+#if MIL_058_REPEATS // repeats what 057 has: out of the build
 		public static void MimPut(MIL_ID ContextImId, long PutType, MIL_INT ArraySize, double[] Param1Ptr, double[] Param2Ptr, long ControlFlag) {
 			MILExceptionHandler.RegisterMILCall();
 			MILRaw.MimPut(ContextImId.id, PutType, ArraySize.value, Param1Ptr, Param2Ptr, ControlFlag);
@@ -496,5 +501,6 @@ namespace Matrox.TordeTra {
 			MILRaw.MimResize(SrcImageBufId.id, DstImageOrArrayBufId.id, ScaleFactorX, ScaleFactorY, InterpolationMode);
 			MILExceptionHandler.CheckForMILError("MimResize");
 		}	
+#endif
 	}
 }
