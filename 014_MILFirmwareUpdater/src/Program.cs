@@ -253,6 +253,10 @@ namespace MILFirmwareUpdater
                         }                        
                     }
                 }
+                catch(InvalidOperationException)
+                {
+                    // The process has ended since the list was taken: it is no other instance.
+                }
                 catch(Exception exception)
                 {
                     // The message box appears in console and silent runs too, and the scan
