@@ -36,7 +36,7 @@ namespace Tests.Wrapper
         }
 
         [Fact]
-        public void CallOnFreedBufferThrowsMILExceptionWithTheNativeMessage()
+        public void CallOnFreedBufferThrowsMILExceptionWithTheNativeMessageUntilAPrintValue()
         {
             MIL_ID app = MIL.M_NULL, sys = MIL.M_NULL, buf = MIL.M_NULL;
             MIL.MappAllocDefault(MIL.M_DEFAULT, ref app, ref sys, MIL.M_NULL, MIL.M_NULL, MIL.M_NULL);
@@ -47,23 +47,8 @@ namespace Tests.Wrapper
             {
                 var e = Assert.Throws<MILException>(() => MIL.MbufClear(buf, 3));
                 Assert.Equal("Invalid MIL ID: the identifier is unknown or its object was freed. Error in MbufClear", e.Message);
-            }
-            finally
-            {
-                MIL.MappFreeDefault(app, sys, MIL.M_NULL, MIL.M_NULL, MIL.M_NULL);
-            }
-        }
 
-        [Fact]
-        public void PrintDisableStopsTheExceptionsThatThrowExceptionStarted()
-        {
-            MIL_ID app = MIL.M_NULL, sys = MIL.M_NULL, buf = MIL.M_NULL;
-            MIL.MappAllocDefault(MIL.M_DEFAULT, ref app, ref sys, MIL.M_NULL, MIL.M_NULL, MIL.M_NULL);
-            MIL.MappControl(app, MIL.M_ERROR, MIL.M_THROW_EXCEPTION);
-            MIL.MbufAlloc1d(sys, 16, 8 + MIL.M_UNSIGNED, MIL.M_IMAGE, ref buf);
-            MIL.MbufFree(buf);
-            try
-            {
+                // A print value turns the exceptions off, M_THROW_EXCEPTION on again.
                 MIL.MappControl(app, MIL.M_ERROR, MIL.M_PRINT_DISABLE);
                 MIL.MbufClear(buf, 3);
                 MIL.MappControl(app, MIL.M_ERROR, MIL.M_THROW_EXCEPTION);
