@@ -179,9 +179,9 @@ namespace AMilExtensibility90
 		{
 			try
 			{
-				// Parsing uses the current culture, so "1.5" and "1,5" are read differently on
-				// different machines. A null value also ends in the "must be a number" message.
-				realValue = Double.Parse(xmlValue);
+				// Parsing uses the invariant culture, so "1.5" is read the same on every
+				// machine. A null value also ends in the "must be a number" message.
+				realValue = Double.Parse(xmlValue, System.Globalization.CultureInfo.InvariantCulture);
 				return "";
 			}
 			catch (Exception)
@@ -303,10 +303,10 @@ namespace AMilExtensibility90
 					// Add assembly reference
 					SolutionManager.AddReferenceActiveX(LIBID_MILOCX, 9, 1);
 
-					// Every pass uses the same Name, so with a quantity above one the designer
-					// host is asked for several components with one name.
+					// Only the first pass uses Name; later passes let the designer
+					// host choose a unique name.
 					for (int i = 0; i < iQuantity; i++)
-						CreateControlOnForm(Batch, Name);
+						CreateControlOnForm(Batch, i == 0 ? Name : "");
 				}
 			}
 			catch (Exception ex)
