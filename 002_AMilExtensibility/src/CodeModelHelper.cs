@@ -153,14 +153,14 @@ namespace AMilExtensibility90
 		}//GetFunctionInsertionPoint
 
 		/// <summary>
-		/// Finds the function's end, then places a new indented line for inserting code.
+		/// Finds the function's start, then places a new indented line for inserting code.
 		/// </summary>
 		public int GetFunctionStartPoint(string FunctionName, ref EnvDTE.EditPoint ep)
 		{
 			int nLineFirstChar = 0;
 			string CurrentLine = "";
 
-			GetFunction(fileCodeModel.CodeElements, FunctionName, ref ep, false);
+			GetFunction(fileCodeModel.CodeElements, FunctionName, ref ep, true);
 
 			if (ep != null)
 			{
