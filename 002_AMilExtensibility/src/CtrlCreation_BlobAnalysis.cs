@@ -82,9 +82,9 @@ namespace AMilExtensibility90
 				{
 					// The reference is added before the first control of this type is created.
 					this.SolutionManager.AddReferenceActiveX(LIBID_MILBLOBANALYSISOCX, 9, 1);
-					// With a non-empty name, every iteration requests the same name when the
-					// quantity is above 1.
-					for (int i= 0; i < Qtt; i++) CreateControlOnForm(Batch, Name);
+					// With a non-empty name, only the first control takes it; the others are
+					// named by the designer host.
+					for (int i= 0; i < Qtt; i++) CreateControlOnForm(Batch, i == 0 ? Name : "");
 				}
 			}
 			catch(Exception e)
