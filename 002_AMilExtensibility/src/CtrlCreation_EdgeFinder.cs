@@ -84,9 +84,9 @@ namespace AMilExtensibility90
 				{
 					// The reference is added before the first control of this type is created.
 					this.SolutionManager.AddReferenceActiveX(LIBID_MILEDGEFINDEROCX, 9, 1);
-                    // With a non-empty name, every iteration requests the same name when the
-                    // quantity is above 1.
-                    for (int i = 0; i < Qtt; i++) CreateControlOnForm(Batch, Name);
+                    // With a non-empty name, only the first control requests that name; the
+                    // designer host names the rest when the quantity is above 1.
+                    for (int i = 0; i < Qtt; i++) CreateControlOnForm(Batch, i == 0 ? Name : "");
 				}
 			}
 			catch (Exception e)
