@@ -1171,7 +1171,7 @@ namespace AMilExtensibility90
 
                         // Every form in the project is opened and activated in turn until the name
                         // matches, so calling this can leave several designer windows open.
-                        WindowObj = projItem.Open(EnvDTE.Constants.vsViewKindCode);
+                        WindowObj = projItem.Open(EnvDTE.Constants.vsViewKindDesigner);
                         WindowObj.Activate();
 
                         if (WindowObj == null)
