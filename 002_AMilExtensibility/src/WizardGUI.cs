@@ -84,16 +84,16 @@ namespace AMilExtensibility90
 
 					//select the item if it is found within the items in the combo-box.
 					//The value will be assigned inside CodeAttribute.ModifyXXX later
-					cboBox.SelectedItem = cboBox.Items[cboBox.Items.IndexOf(xmlDataType.Value)];
-					// IndexOf returns -1 when Value is not among the items, and indexing Items
-					// with -1 throws.
+					cboBox.SelectedIndex = cboBox.Items.IndexOf(xmlDataType.Value);
+					// IndexOf returns -1 when Value is not among the items, which leaves nothing
+					// selected.
 					break;
 				case "BOOL": //boolean combo box
 					//add both selection
 					cboBox.Items.Add("TRUE");
 					cboBox.Items.Add("FALSE");
 					//select the item if it is found within the items in the combo-box.
-					cboBox.SelectedItem = cboBox.Items[cboBox.Items.IndexOf(xmlDataType.Value.ToUpper())];
+					cboBox.SelectedIndex = cboBox.Items.IndexOf(xmlDataType.Value.ToUpper());
 					// Only Value is upper-cased here, so "true" or "True" still match the "TRUE"
 					// item.
 					break;
