@@ -446,6 +446,7 @@ namespace AMilExtensibility
         public bool ExecuteWizard()
         {
             bool bResult = true;
+            int FailedStep = 0;
             if (WizardWindow != null)
                 WizardWindow.SendToBack();
             // Every step is revalidated in list order. && short-circuits, so after the first
@@ -454,6 +455,8 @@ namespace AMilExtensibility
             {
                 XmlStep currentStep = (XmlStep)MyWizard.WizardSteps[i];
                 bResult = bResult && AddStepToCodeManager(GetStepByID(int.Parse(currentStep.ID)), int.Parse(currentStep.ID));
+                if (!bResult && FailedStep == 0 && GetAttributesToShow(currentStep).Count > 0)
+                    FailedStep = int.Parse(currentStep.ID);
             }
             if (bResult)
             {
@@ -463,8 +466,10 @@ namespace AMilExtensibility
             }
             else
             {
-                //Go to the last step on which validation failed do not re-check last step
-                SelectStep(CurrentStep);
+                //Go to the first step with a page from the one on which validation failed;
+                //a step without page would be added again and lead back here
+                if (FailedStep > 0)
+                    SelectStep(FailedStep);
             }
             // These run whether or not generation happened.
             SolutionManager MySolutionManager = SolutionManager.getSolutionManagerInstance();
