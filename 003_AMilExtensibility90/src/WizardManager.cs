@@ -627,9 +627,12 @@ namespace AMilExtensibility90
       }
       else //if failed, go to last panel
       {
-        // CurrentStep here is past the last step, so SelectStep goes straight back into
-        // ExecuteWizard rather than reshowing a page.
-        SelectStep(CurrentStep);
+        // The last step that has a page is reshown; a step past the end would lead straight
+        // back into ExecuteWizard.
+        if (ListStepID != null && ListStepID.Length > 0)
+        {
+          SelectStep(int.Parse(ListStepID[ListStepID.Length - 1]));
+        }
       }
 
       //Showing a message that contain all error, if needed.
