@@ -344,7 +344,18 @@ namespace AMilExtensibility90
 		public bool ModifySnippet(CodeSnippet NewSnippet, CodeSnippet OldSnippet)
 		{
 			bool bReturnValue = true;
-			// The old file is removed first so that a rename to the same identifier does not hit
+			// When the identifier changes, the new file is written first and the old one is
+			// removed only if that succeeded, so a name already in use leaves the original file
+			// in place.
+			if (!String.Equals(NewSnippet.NameAndRelPath, OldSnippet.NameAndRelPath,
+				StringComparison.OrdinalIgnoreCase))
+			{
+				bReturnValue = this.AddSnippetToFile(NewSnippet);
+				if (bReturnValue)
+					bReturnValue &= this.RemoveSnippetFile(OldSnippet);
+				return bReturnValue;
+			}
+			// For the same identifier the old file is removed first so that the add does not hit
 			// the existence check in AddSnippetToFile. The add is attempted even when the remove
 			// failed, and the result is true only if both succeed.
 			bReturnValue &= this.RemoveSnippetFile(OldSnippet);
@@ -470,6 +481,11 @@ namespace AMilExtensibility90
 				string strReturnValue = "";
 				// The reader must be on the start tag. ReadStartElement moves it onto the content,
 				// so an element written as <Tag></Tag> lands directly on its end tag.
+				if (xmlNodeReader.IsEmptyElement)
+				{
+					xmlNodeReader.Read();
+					return "";
+				}
 				xmlNodeReader.ReadStartElement();
 				if (xmlNodeReader.NodeType == XmlNodeType.EndElement)
 				{
@@ -598,7 +614,10 @@ namespace AMilExtensibility90
 				// A step with no XML attributes throws. The error is logged and the step is not
 				// added to the wizard, but parsing of the file continues.
 				if (!xmlNodeReader.HasAttributes)
+				{
+					xmlNodeReader.Skip();
 					throw new Exception("Step doesn't have an ID.");
+				}
 				for (int i = 0; i < xmlNodeReader.AttributeCount; i++)
 				{
 					xmlNodeReader.MoveToAttribute(i);
@@ -721,8 +740,11 @@ namespace AMilExtensibility90
 				// Both USER_ENTRY and ID are optional individually. Only an element with no XML
 				// attributes at all is rejected.
 				if (!xmlNodeReader.HasAttributes)
+				{
+					xmlNodeReader.Skip();
 					throw new Exception(
 						"ATTRIBUTE node doesn't have xml attribute for USER_ENTRY.");
+				}
 				for (int i = 0; i < xmlNodeReader.AttributeCount; i++)
 				{
 					xmlNodeReader.MoveToAttribute(i);
@@ -803,8 +825,11 @@ namespace AMilExtensibility90
 			{
 				XmlDataType NewDataType = new XmlDataType();
 				if (!xmlNodeReader.HasAttributes)
+				{
+					xmlNodeReader.Skip();
 					throw new Exception(
 						"DATA_TYPE node doesn't have the required xml attribute.");
+				}
 				for (int i = 0; i < xmlNodeReader.AttributeCount; i++)
 				{
 					xmlNodeReader.MoveToAttribute(i);
@@ -1172,7 +1197,10 @@ namespace AMilExtensibility90
 				// A Code element with no XML attributes throws and is logged. Format and Language
 				// keep whatever values CodeEntry starts with.
 				if (!xmlNodeReader.HasAttributes)
+				{
+					xmlNodeReader.Skip();
 					throw new Exception("No attribute are present for the code node.");
+				}
 				for (int i = 0; i < xmlNodeReader.AttributeCount; i++)
 				{
 					xmlNodeReader.MoveToAttribute(i);
