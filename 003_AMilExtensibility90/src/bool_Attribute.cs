@@ -9,8 +9,8 @@ namespace AMilExtensibility90
     string xmlValue;
 
     /// <summary>
-    /// Accepts "true" or "false" in any case; any other text still returns success and keeps the
-    /// previous realValue, and only a null xmlValue leads to the error text.
+    /// Accepts "true" or "false" in any case; any other text, or a null xmlValue, leads to the
+    /// error text.
     /// </summary>
     public override string Validate()
     {
@@ -23,6 +23,10 @@ namespace AMilExtensibility90
         else if(xmlValue.ToUpper() == "FALSE")
         {
           realValue = false;
+        }
+        else
+        {
+          return "Error: Value must be a boolean. " + ErrorMessage;
         }
 
         return "";
