@@ -119,10 +119,23 @@ namespace DesignAssistantNetworkClient
 				// Callback event
 				NetworkAPI.TcpNetworkConnectionAccepted tcpConnectionAccepted_CallBack = new NetworkAPI.TcpNetworkConnectionAccepted(tcpConnectionAccepted);
 
-				// Convert.ToInt32 throws on an empty or non-numeric port, and unlike Connect there
-				// is no catch here, after the buttons and labels were already switched to the
-				// listening state.
-				NetworkAPI.Listen(tcpConnectionAccepted_CallBack, Convert.ToInt32(tcpOutPortTextBox.Text));
+				// Convert.ToInt32 throws on an empty or non-numeric port; as with Connect, the
+				// catch restores the buttons and labels that were switched to the listening state.
+				try
+				{
+					NetworkAPI.Listen(tcpConnectionAccepted_CallBack, Convert.ToInt32(tcpOutPortTextBox.Text));
+				}
+				catch (Exception ex)
+				{
+					tcpConnectionStatusLabel.Text = "Listen failed";
+					tcpListenButton.Text = "Listen";
+					tcpConnectButton.Enabled = true;
+
+					showIsConnectedElements(true, false);
+
+					MessageBox.Show(this, "The listener could not be started. " + ex.Message,
+					   "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				}
 			}
 			else // Stop button
 			{
@@ -325,7 +338,20 @@ namespace DesignAssistantNetworkClient
 
 				NetworkAPI.NetworkMessageReceived udpMessageReceived_CallBack = new NetworkAPI.NetworkMessageReceived(udpMessageReceived);
 				NetworkAPI.SocketEncoding encodingSelected = (NetworkAPI.SocketEncoding) Enum.Parse(typeof(NetworkAPI.SocketEncoding), udpEncodingCombo.Text);
-				NetworkAPI.ReceiveMessages(udpMessageReceived_CallBack, Convert.ToInt32(udpInPortTextBox.Text), encodingSelected);
+				try
+				{
+					NetworkAPI.ReceiveMessages(udpMessageReceived_CallBack, Convert.ToInt32(udpInPortTextBox.Text), encodingSelected);
+				}
+				catch (Exception ex)
+				{
+					udpListenCheckBox.Checked = false;
+
+					udpIncomingMsgLabel.Enabled = false;
+					udpIncomingMsgListView.Enabled = false;
+
+					MessageBox.Show(this, "The listener could not be started. " + ex.Message,
+					   "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				}
 			}
 			else
 			{
