@@ -159,6 +159,7 @@ namespace MILFirmwareUpdater
             // Runs on a worker thread so the form keeps painting while dialogs and updates run.
             // Form changes from that thread must go through CloseUpdater, Enable or
             // EnableWindowComponents, which marshal with BeginInvoke.
+            EnableWindowComponents(false);
             Thread updateThread = new Thread(UpdateSelectedBoards);
             updateThread.Start();
         }
@@ -256,8 +257,8 @@ namespace MILFirmwareUpdater
                         }
                     }
                 }
-                EnableWindowComponents(true);
             }
+            EnableWindowComponents(true);
             CloseUpdater(bCloseUpdater);
         }
 
