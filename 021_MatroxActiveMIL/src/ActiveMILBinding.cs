@@ -197,7 +197,7 @@ namespace Matrox.ActiveMIL {
 	{
 		dispKeyNever = 0x00000002,
 		dispKeyAlways = 0x00000003,
-		dispKeyEqualToColor = 0x00000001
+		dispKeyEqualToColor = 0x00000004
 	}
 	public enum DispPropertyPagesConstants
 	{
