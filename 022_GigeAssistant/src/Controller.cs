@@ -323,9 +323,12 @@ namespace GigeAssistant
             if (ResetServiceState)
             {
                 // The list is cleared before the fetch, so a failed fetch leaves it empty.
-                m_CameraList.Clear();
+                lock (m_CameraList)
+                {
+                    m_CameraList.Clear();
+                }
             }
-            object thisLock = new object();
+            object thisLock = m_CameraList;
             lock (thisLock)
             {
                 try
@@ -389,17 +392,17 @@ namespace GigeAssistant
                     StringBuilder XmlData = new StringBuilder();
                     int bytesRead = 0;
 
-                    // Reads repeat only while bytes are already buffered. Only the first read
-                    // blocks waiting for the service.
+                    // Reads repeat until the data received so far forms a complete XML document
+                    // or the service closes the connection.
                     do
                     {
                         bytesRead = serverStream.Read(buff, 0, buff.Length);
                         // ASCII decoding turns any byte above 0x7F into '?'.
                         XmlData.AppendFormat("{0}", Encoding.ASCII.GetString(buff, 0, bytesRead));
                     }
-                    while (serverStream.DataAvailable);
+                    while (bytesRead > 0 && !IsCompleteXml(XmlData.ToString()));
 
-                    if (bytesRead > 0)
+                    if (XmlData.Length > 0)
                     {
                         // This path must match the one ParseServiceXml reads.
                         string FileName = Path.Combine(System.Environment.GetEnvironmentVariable("TEMP"), "mtxgevinfo.xml");
@@ -426,6 +429,20 @@ namespace GigeAssistant
                 result = false;
             }
             return result;
+        }
+        private static Boolean IsCompleteXml(string data)
+        {
+            try
+            {
+                XmlDocument doc = new XmlDocument();
+                doc.XmlResolver = null;
+                doc.LoadXml(data);
+                return true;
+            }
+            catch (XmlException)
+            {
+                return false;
+            }
         }
         /// <summary>
         /// Reads the reply file as a flat stream. Each element start sets CurrNode, and the next
