@@ -65,6 +65,8 @@ namespace GigeAssistant
         public IPAddrString PrimaryWinsServer; /* Primary Wins Server IP Address */
         public IPAddrString SecondaryWinsServer; /* Secondary Wins Server IP Address */
         public Int32 LeaseObtained;           /* time in secs , when the Ip address was obtained */
+        private Int32 LeaseObtainedHigh;      /* upper half of the 64-bit native time value */
         public Int32 LeaseExpires;            /* time in secs , when the Ip address will be expiring */
+        private Int32 LeaseExpiresHigh;       /* upper half of the 64-bit native time value */
     }
 }
