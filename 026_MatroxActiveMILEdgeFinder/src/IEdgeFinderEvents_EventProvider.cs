@@ -43,7 +43,7 @@ namespace Matrox.ActiveMIL.EdgeFinder
 			}
 			remove {
 				lock(this) {
-					int tmpCount = m_aEventSinkHelpers.Count;
+					int tmpCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 					for (int tmpIndex = 0; tmpIndex < tmpCount; ++tmpIndex) {
 						IEdgeFinderEvents_SinkHelper tmpSinkHelper = (IEdgeFinderEvents_SinkHelper) m_aEventSinkHelpers[tmpIndex];
 						// Only the first sink holding an equal delegate is removed, so a handler
