@@ -27,6 +27,7 @@ namespace Matrox.DesignAssistant.CustomSteps.ImageRotatorPackage
         /// region.
         /// </summary>
         private Child _imageRegion;
+        private Matrox.DesignAssistant.Core.CommonTypes.Image _imageRegionParent;
         private Image _outImage;
 
         protected override void Initialize()
@@ -119,9 +120,13 @@ namespace Matrox.DesignAssistant.CustomSteps.ImageRotatorPackage
                 RegionRotated.ValidateROI(Image);
                 // The child buffer is made once on the first run and moved on later runs, so a new
                 // child is not allocated on every run.
-                if (_imageRegion == null)
+                if (_imageRegion == null || !object.ReferenceEquals(_imageRegionParent, Image))
                 {
+                    // A child of an image already freed went with it.
+                    if (_imageRegion != null && _imageRegionParent.IsAllocated)
+                        _imageRegion.Dispose();
                     _imageRegion = Image.Child2d(RegionRotated.X, RegionRotated.Y, RegionRotated.SizeX, RegionRotated.SizeY);
+                    _imageRegionParent = Image;
                 }
                 else
                 {
@@ -204,6 +209,13 @@ namespace Matrox.DesignAssistant.CustomSteps.ImageRotatorPackage
         /// </summary>
         protected override void MILFree()
         {
+            if (_imageRegion != null)
+            {
+                if (_imageRegionParent.IsAllocated)
+                    _imageRegion.Dispose();
+                _imageRegion = null;
+                _imageRegionParent = null;
+            }
             if (_outImage != null)
             {
                 _outImage.Dispose();
