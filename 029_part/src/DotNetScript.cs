@@ -256,7 +256,7 @@ public class DotNetScript : IDisposable
             TheCompilerResults = TheProvider.CompileAssemblyFromSource(TheParams, sourceStrings);
         } // if do not generate debug info
         //
-        if (TheCompilerResults.Errors.Count > 0)
+        if (TheCompilerResults.Errors.HasErrors)
         {
             TheResult.Status = CompilationResult.CompilationStatus.CompilationError;
             TheCompiledAssembly = null;
@@ -264,8 +264,7 @@ public class DotNetScript : IDisposable
             // Compile the error text
             StringBuilder sb = new StringBuilder();
             sb.AppendLine("Compilation errors");
-            // Warnings also make Errors.Count non-zero, so any warning marks the compile as
-            // failed; identical messages are listed once.
+            // Warnings are listed alongside the errors; identical messages are listed once.
             foreach (CompilerError TheError in TheCompilerResults.Errors)
             {
                 string Mesg = string.Format("({0}, {1}) : {2} : {3}", TheError.Line, TheError.Column, TheError.IsWarning == true ? "Warning" : "Error", TheError.ErrorText);
@@ -282,6 +281,9 @@ public class DotNetScript : IDisposable
         {
             TheResult.Status = CompilationResult.CompilationStatus.CompilationSuccess;
             TheCompiledAssembly = TheCompilerResults.CompiledAssembly;
+            IsWorking = false;
+            TheMethod = null;
+            MilIdCreationMethod = null;
         } // if compiled without errors
         //
         GC.KeepAlive(this);
