@@ -99,7 +99,7 @@ namespace Matrox.ActiveMIL.BlobAnalysis
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     IBlobAnalysisEvents_SinkHelper helper = (IBlobAnalysisEvents_SinkHelper) this.m_aEventSinkHelpers[i];
