@@ -52,8 +52,8 @@ namespace Matrox.DesignAssistant.CustomSteps.ModelCreatorPackage
         private double _top;
         private double _bottom;
         /// <summary>
-        /// CreateIndexImage and SaveMilContext use this field, not the ModelFinderContextId input,
-        /// so both act on the context of the last model this step defined.
+        /// CreateIndexImage and SaveMilContext use this field, not the ModelFinderContextId input;
+        /// Run sets it to the context it just changed before calling either.
         /// </summary>
         private MIL_ID _contextId;
         /// <summary>
@@ -525,6 +525,7 @@ namespace Matrox.DesignAssistant.CustomSteps.ModelCreatorPackage
 
                 //Force the MIL context to be saved to  a file right now to avoid situations where the models were changed and the resulting context was still in memory when the application stops
                 //but the context was not saved to file for reuse. 
+                _contextId = contextId;
                 SaveMilContext();
 
                 //Generate the index image if configured
@@ -553,8 +554,7 @@ namespace Matrox.DesignAssistant.CustomSteps.ModelCreatorPackage
             string flowchartDir1 = System.IO.Path.Combine(streamsDir, flowchartDir);
             string DAModelPath = System.IO.Path.Combine(flowchartDir1, mfStepDir + ".mmf");
             
-            // _contextId is only set by DefineModel. A run in DeleteModelAtIndex mode before any
-            // define therefore saves whatever context _contextId currently holds.
+            // Run sets _contextId to the context it just changed before calling this method.
             MIL.MmodSave(DAModelPath, _contextId, MIL.M_DEFAULT);
             
             //Now copy it to the projects Backup location
@@ -655,9 +655,9 @@ namespace Matrox.DesignAssistant.CustomSteps.ModelCreatorPackage
         {
             if (_resultId != MIL.M_NULL)
             {
-                // This does not reset _resultId to M_NULL, so a second call would pass the same ID
-                // to MmodFree again.
+                // _resultId is reset to M_NULL so a later run allocates a new result buffer.
                 MIL.MmodFree(_resultId);
+                _resultId = MIL.M_NULL;
             }
         }
         #endregion
