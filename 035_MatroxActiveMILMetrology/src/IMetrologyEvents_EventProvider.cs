@@ -51,6 +51,10 @@ namespace Matrox.ActiveMIL.Metrology
             {
                 lock (this)
                 {
+                    if (m_aEventSinkHelpers == null)
+                    {
+                        return;
+                    }
                     int nCount = m_aEventSinkHelpers.Count;
                     for (int nIndex = 0; nIndex < nCount; nIndex++)
                     {
