@@ -61,6 +61,8 @@ namespace Matrox.ActiveMIL.Registration {
             }
             remove {
                 lock(this) {
+                    if (m_aEventSinkHelpers == null)
+                        return;
                     int count = m_aEventSinkHelpers.Count;
                     for (int index = 0; index < count; index++) {
                         IRegistrationEvents_SinkHelper sinkHelper = (IRegistrationEvents_SinkHelper)m_aEventSinkHelpers[index];
