@@ -160,9 +160,9 @@ namespace Matrox.MILExtension
                 (_m_textBuffer).GetExtentOfWord(currentPoint);
             SnapshotPoint start = extent.Span.Start;
             SnapshotPoint end = extent.Span.End;
-            // A one-character extent is shrunk to empty, so a lone character such as "(" or "," is
-            // not replaced on commit.
-            if (extent.Span.Length == 1)
+            // A one-character extent that is not a letter or digit is shrunk to empty, so a lone
+            // character such as "(" or "," is not replaced on commit.
+            if (extent.Span.Length == 1 && !char.IsLetterOrDigit(start.GetChar()))
                 end -= 1;
             return currentPoint.Snapshot.CreateTrackingSpan
             (new SnapshotSpan(start, end), SpanTrackingMode.EdgeInclusive);
