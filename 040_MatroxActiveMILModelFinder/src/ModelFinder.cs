@@ -84,6 +84,10 @@ internal sealed partial class IModelFinderEvents_EventProvider : IModelFinderEve
         Monitor.Enter(this);
         try
         {
+            if (m_aEventSinkHelpers == null)
+            {
+                return;
+            }
             int count = m_aEventSinkHelpers.Count;
             int index = 0;
             if (index < count)
