@@ -126,7 +126,7 @@ namespace Matrox.ActiveMIL.CharacterRecognition
             System.Threading.Monitor.Enter(this);
             try
             {
-                int b = this.m_aEventSinkHelpers.Count;
+                int b = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int c = 0;
                 if ((c < b))
                 {
@@ -189,7 +189,7 @@ namespace Matrox.ActiveMIL.CharacterRecognition
             System.Threading.Monitor.Enter(this);
             try
             {
-                int b = this.m_aEventSinkHelpers.Count;
+                int b = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int c = 0;
                 if ((c < b))
                 {
