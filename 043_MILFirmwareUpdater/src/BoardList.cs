@@ -220,8 +220,8 @@ namespace MILFirmwareUpdater
 
             MIL_INT systemNameSize = 0;
             MIL_INT systemDescriptorSize = 0;
-            // Buffer sizes come from system type 0 and are reused for every type in the loop
-            // below.
+            // Buffer sizes start from system type 0 and are inquired again for each type in the
+            // loop below.
             MIL.MappInquire(MilApplication, MIL.M_SYSTEM_NAME_SIZE_TYPE_n(0), ref systemNameSize);
             MIL.MappInquire(MilApplication, MIL.M_SYSTEM_DESCRIPTOR_SIZE_TYPE_n(0), ref systemDescriptorSize);
 
@@ -237,6 +237,10 @@ namespace MILFirmwareUpdater
 
             for (int i = 0; i < numberOfSystemType; i++)
             {
+                MIL.MappInquire(MilApplication, MIL.M_SYSTEM_NAME_SIZE_TYPE_n(i), ref systemNameSize);
+                MIL.MappInquire(MilApplication, MIL.M_SYSTEM_DESCRIPTOR_SIZE_TYPE_n(i), ref systemDescriptorSize);
+                systemName = new StringBuilder((int)systemNameSize);
+                systemDescriptor = new StringBuilder((int)systemDescriptorSize);
                 MIL.MappInquire(MilApplication, MIL.M_SYSTEM_NAME_TYPE_n(i), systemName);
                 MIL.MappInquire(MilApplication, MIL.M_SYSTEM_DESCRIPTOR_TYPE_n(i), systemDescriptor);
                 string sysName = systemName.ToString();
@@ -512,8 +516,10 @@ namespace MILFirmwareUpdater
                             key.SetValue("EnableRebootOnFirmwareUpdate", 0);
 
                             // Allocating with this flag is what performs the update; the status is
-                            // set to UPDATED afterwards without checking MappGetError.
+                            // set to UPDATED afterwards only if MappGetError reports no error.
                             MIL.MsysAlloc(MilApplication, boardInfo.BoardDescriptor, boardInfo.BoardDevNb, 0x10000800L, ref MilSystem);
+                            MIL_INT updateError = 0;
+                            MIL.MappGetError(MilApplication, MIL.M_CURRENT + MIL.M_CALL, ref updateError);
 
                             //Remove our keys from AppSettings in the registry to be clean for next time.
                             key.DeleteValue("EnableFirmwareUpdatePopup1");
@@ -521,10 +527,21 @@ namespace MILFirmwareUpdater
                             key.DeleteValue("EnableRebootOnFirmwareUpdate");
                             key.Close();
 
-                            boardInfo.Status = UpdateStatus.UPDATED;
-                            UpdateFirmwareUpdaterForm();
-                            Console.WriteLine("Completed " + boardInfo.BoardName);
-                            MIL.MsysFree(MilSystem);
+                            if (updateError != 0)
+                            {
+                                boardInfo.Status = UpdateStatus.REQUIRE_UPDATE;
+                                UpdateFirmwareUpdaterForm();
+                                Console.WriteLine("Failed " + boardInfo.BoardName);
+                            }
+                            else
+                            {
+                                boardInfo.Status = UpdateStatus.UPDATED;
+                                UpdateFirmwareUpdaterForm();
+                                Console.WriteLine("Completed " + boardInfo.BoardName);
+                            }
+                            if (MilSystem != MIL.M_NULL)
+                                MIL.MsysFree(MilSystem);
+                            MilSystem = MIL.M_NULL;
                         }
                         // Runs for every checked board, so warningDlg must be non-null here;
                         // ShowWarning(true) above guarantees that in this method.
