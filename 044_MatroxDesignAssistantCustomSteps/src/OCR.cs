@@ -465,7 +465,7 @@ namespace Matrox.DesignAssistant.CustomSteps.OCRPackage
         /// </summary>
         OCRString[] _readStrings;
         [Output]
-        public int StringCount => _readStrings.Length;
+        public int StringCount => _readStrings?.Length ?? 0;
         [Output]
         public OCRString[] FoundStrings => _readStrings;
         [Output]
@@ -584,9 +584,9 @@ namespace Matrox.DesignAssistant.CustomSteps.OCRPackage
                     MIL.MocrGetResult(resultId, 3, stringReading);
                     MIL.MocrGetResult(resultId, 5120, ref stringScore);
                     string readString = stringReading.ToString();
-                    // The array sizes come from the text actually read. For example, a 6-character
+                    // The array sizes come from the character count MIL reports. For example, a 6-character
                     // string gives 6 scores and 6 X and Y positions.
-                    int charCount = readString.Length;
+                    int charCount = charsInStrings;
                     charScore = new double[charCount];
                     yPositions = new double[charCount];
                     xPositions = new double[charCount];
