@@ -372,6 +372,8 @@ namespace LannoLio
                         else
                             throw (new Exception("Request timeout."));
                     }
+                    if (timeElapse <= 0)
+                        throw (new Exception("Request timeout."));
                 }
             }
             catch (Exception e)
