@@ -88,20 +88,32 @@ namespace LannoLio
 				// The fixed radius of 15 becomes a capsule once the panel is narrower or shorter
 				// than 30 pixels, since GetRoundedRect switches when the radius reaches half the
 				// smaller side.
-				e.Graphics.DrawPath(new Pen(m_clBorderColor,m_iBorderSize), GetRoundedRect
-					(new RectangleF(0,0,this.Width-1,this.Height-1), 15));
-				e.Graphics.FillPath(new SolidBrush(m_clFillColor), GetRoundedRect
-					(new RectangleF(0,0,this.Width-1,this.Height-1), 15));
+				using (Pen pen = new Pen(m_clBorderColor,m_iBorderSize))
+				using (SolidBrush brush = new SolidBrush(m_clFillColor))
+				using (GraphicsPath path = GetRoundedRect
+					(new RectangleF(0,0,this.Width-1,this.Height-1), 15))
+				{
+					e.Graphics.DrawPath(pen, path);
+					e.Graphics.FillPath(brush, path);
+				}
 			}
 			else if (m_btBorder == GroupBorderType.Rectangle)
 			{
-				e.Graphics.DrawRectangle(new Pen(m_clBorderColor,m_iBorderSize), 0, 0, this.Width-1, this.Height-1);
-				e.Graphics.FillRectangle(new SolidBrush(m_clFillColor), 0, 0, this.Width-1, this.Height-1);
+				using (Pen pen = new Pen(m_clBorderColor,m_iBorderSize))
+				using (SolidBrush brush = new SolidBrush(m_clFillColor))
+				{
+					e.Graphics.DrawRectangle(pen, 0, 0, this.Width-1, this.Height-1);
+					e.Graphics.FillRectangle(brush, 0, 0, this.Width-1, this.Height-1);
+				}
 			}
 			else if (m_btBorder == GroupBorderType.Ellipse)
 			{
-				e.Graphics.DrawEllipse(new Pen(m_clBorderColor,m_iBorderSize), 0, 0, this.Width-1, this.Height-1);
-				e.Graphics.FillEllipse(new SolidBrush(m_clFillColor), 0, 0, this.Width-1, this.Height-1);
+				using (Pen pen = new Pen(m_clBorderColor,m_iBorderSize))
+				using (SolidBrush brush = new SolidBrush(m_clFillColor))
+				{
+					e.Graphics.DrawEllipse(pen, 0, 0, this.Width-1, this.Height-1);
+					e.Graphics.FillEllipse(brush, 0, 0, this.Width-1, this.Height-1);
+				}
 			}
 		}
 
