@@ -168,10 +168,9 @@ namespace LannoLio
             // larger value raises OnIPInvalid and keeps focus. The last box has no next one.
             if (tb.Text.Length == 3)
             {
-                // This relies on the field holding only digits, which KeyPress ensures for typed
-                // input.
-                int ch = Convert.ToInt32(tb.Text);
-                if (ch <= 255)
+                // KeyPress ensures only digits for typed input. Any other text counts as invalid.
+                int ch;
+                if (int.TryParse(tb.Text, out ch) && ch <= 255)
                 {
                     for (int i = 0; i < m_tbIPFields.Length - 1; i++)
                     {
