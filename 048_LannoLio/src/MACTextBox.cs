@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace LannoLio
@@ -199,7 +200,9 @@ namespace LannoLio
             // Two characters fill the box, so focus moves on; the last box has no successor.
             if (MAC.Text.Length == 2)
             {
-                int val = Convert.ToInt32(MAC.Text, 16);
+                int val;
+                if (!int.TryParse(MAC.Text, NumberStyles.AllowHexSpecifier, CultureInfo.InvariantCulture, out val))
+                    val = 256;
                 if (val > 255)
                 {
                     // Invoke the event; checking first to prevent NullReferenceException
