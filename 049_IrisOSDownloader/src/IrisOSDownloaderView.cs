@@ -58,6 +58,7 @@ namespace IrisOSDownloader
         private void AddIris(BootMeRequestPacket newRequest)
         {
             bool bCorrectlyAdd = false;
+            m_mtListLock.WaitOne();
             foreach (IrisInfo irisInfo in m_lIrisList)
             {
                 if (irisInfo.Name == newRequest.DeviceName)
@@ -69,6 +70,7 @@ namespace IrisOSDownloader
                     bCorrectlyAdd = true;
                 }
             }
+            m_mtListLock.ReleaseMutex();
             if (!bCorrectlyAdd)
                 if ((m_dsSettings.SelectedIris == "" || (m_dsSettings.SelectedIris == newRequest.DeviceName)))
                 {
@@ -402,17 +404,20 @@ namespace IrisOSDownloader
 
         private void clearToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            m_mtListLock.WaitOne();
             m_lIrisList.Clear();
+            m_mtListLock.ReleaseMutex();
             lvIrisList.Items.Clear();
         }
 
         private void btSettings_Click(object sender, EventArgs e)
         {
             SettingsView settingsView = new SettingsView();
-            String[] strFavoriteOSArray = new String[cbOSPath.Items.Count];
+            List<String> strFavoriteOSList = new List<String>();
             for (int i = 0; i < cbOSPath.Items.Count; i++)
                 if ((String)cbOSPath.Items[i] != "NK.BIN Path")
-                        strFavoriteOSArray[i] = (String)cbOSPath.Items[i];
+                        strFavoriteOSList.Add((String)cbOSPath.Items[i]);
+            String[] strFavoriteOSArray = strFavoriteOSList.ToArray();
             m_dsSettings.SelectedOSPath = OSPath;
             m_dsSettings.FavoriteOSPath = strFavoriteOSArray;
             settingsView.Settings = m_dsSettings;
@@ -484,12 +489,12 @@ namespace IrisOSDownloader
                 // m_strFavoritesOS.
                 if (m_bMatroxMode)
                 {
-                    int pos = cbOSPath.FindString(value);
                     if (OSPath == "NK.BIN Path")
                     {
                         cbOSPath.Text = "";
                         cbOSPath.Items.Clear();
                     }
+                    int pos = cbOSPath.FindString(value);
                     if (pos == -1)
                     {
                         pos = cbOSPath.Items.Add(value);
