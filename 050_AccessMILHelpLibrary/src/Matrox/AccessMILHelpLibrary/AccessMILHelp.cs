@@ -101,6 +101,11 @@ namespace Matrox.AccessMILHelpLibrary
             // Disable security warning about opening chm locally generated file from the internet zone
             CoInternetSetFeatureEnabled((uint)INTERNETFEATURELIST.FEATURE_LOCALMACHINE_LOCKDOWN,
                                         (uint)SET_FEATURE.SET_FEATURE_ON_PROCESS, false);
+            if (!USING_OLD_DOC)
+            {
+                // Sets the viewer executable and arguments that DisplayHelp needs.
+                getHelpLink();
+            }
             this.HelpLocation = helpLocation;
         }
 
@@ -537,8 +542,7 @@ namespace Matrox.AccessMILHelpLibrary
                 }
             }
 
-            // These fields are set only in helpviewer mode; DisplayHelp needs them, so an instance
-            // built with the helpLocation-only constructor leaves them null.
+            // These fields are set only in helpviewer mode; DisplayHelp needs them.
             helpViewerExe = "\"" + installationFolder + "tools\\HelpViewer\\HelpViewer.exe\"";
             helpViewerExeArg = " --helpFile=\"" + installationFolder + "mil\\doc\\mil_help\\MILHelp.htm\"";
 
