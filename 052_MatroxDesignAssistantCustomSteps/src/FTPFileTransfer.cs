@@ -78,6 +78,7 @@ namespace Matrox.DesignAssistant.CustomSteps.FTPFileTransferPackage
             ConnectionStatus returnCode;
             SenderStatus tcpSenderStatus;
             ReceiverStatus tcpReceiverStatus;
+            string secondConnection = null;
 
             try
             {
@@ -129,13 +130,14 @@ namespace Matrox.DesignAssistant.CustomSteps.FTPFileTransferPackage
                 int port = 256 * ipPart1 + ipPart2;
 
                 // CONNECT TO FILE TRANSFER PORT
-                string secondConnection = Guid.NewGuid().ToString();
+                secondConnection = Guid.NewGuid().ToString();
                 Platform.Instance.NetworkSockets.ConnectTCP(secondConnection, ServerName, port, out returnCode, out errorMessage);
                 if (returnCode == ConnectionStatus.ConnectionError)
                     throw new StepExecutionException(this, errorMessage);
 
                 // CHANGE DIRECTORY TO LOCATION OF FILE TO DOWNLOAD
-                string fileLocation = FileNameToCopy.Substring(0, FileNameToCopy.LastIndexOf('\\'));
+                int separatorIndex = FileNameToCopy.LastIndexOf('\\');
+                string fileLocation = separatorIndex >= 0 ? FileNameToCopy.Substring(0, separatorIndex) : ".";
                 string fileName = FileNameToCopy.Substring(FileNameToCopy.LastIndexOf('\\') + 1);
                 Platform.Instance.NetworkSockets.SendTCP(ConnectionName, System.Text.Encoding.ASCII.GetBytes("CWD " + fileLocation + "\r\n"), out tcpSenderStatus, out errorMessage);
                 // Abort reads this field, so it must name the connection whose wait is about to
@@ -187,9 +189,9 @@ namespace Matrox.DesignAssistant.CustomSteps.FTPFileTransferPackage
                         strReply = System.Text.Encoding.ASCII.GetString(reply, 0, reply.Length);
 
                         string data = null;
-                        // Only a 125 reply is accepted as the start of the transfer; any other
-                        // code, such as 150, is reported as a file-name problem.
-                        if (strReply != null && strReply.StartsWith("125"))
+                        // Only a 125 or 150 reply is accepted as the start of the transfer; any
+                        // other code is reported as a file-name problem.
+                        if (strReply != null && (strReply.StartsWith("125") || strReply.StartsWith("150")))
                         {
                             // From here Abort must target the data connection, because the next
                             // wait is on secondConnection rather than the control connection.
@@ -203,8 +205,8 @@ namespace Matrox.DesignAssistant.CustomSteps.FTPFileTransferPackage
                             }
                             catch (StepExecutionException e)
                             {
-                                // Only the control connection is closed here and in the finally
-                                // block; secondConnection is not closed by this step.
+                                // The control connection is closed here; both connections are
+                                // also closed in the finally block.
                                 Platform.Instance.NetworkSockets.Close(ConnectionName, out returnCode, out errorMessage);
                                 throw e;
                             }
@@ -238,6 +240,8 @@ namespace Matrox.DesignAssistant.CustomSteps.FTPFileTransferPackage
             finally
             {
                 // CLOSE CONNECTION
+                if (secondConnection != null)
+                    Platform.Instance.NetworkSockets.Close(secondConnection, out returnCode, out errorMessage);
                 Platform.Instance.NetworkSockets.Close(ConnectionName, out returnCode, out errorMessage);
             }
         }
