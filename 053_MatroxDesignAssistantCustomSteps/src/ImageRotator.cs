@@ -21,6 +21,7 @@ namespace Matrox.DesignAssistant.CustomSteps.ImageRotatorPackage
         private const int OUTPUT_IMAGE_SIZE_Y = 480;
 
         private Child _imageRegion;
+        private Image _imageRegionParent;
         private Image _outImage;
 
         protected override void Initialize()
@@ -101,11 +102,17 @@ namespace Matrox.DesignAssistant.CustomSteps.ImageRotatorPackage
             {
                 region.ValidateROI(Image);
 
-                // The child buffer is allocated on the first run only; later runs move it to the
-                // current region instead of allocating again.
-                if (_imageRegion == null)
+                // The child buffer is allocated when none exists or the input image changed; later
+                // runs on the same image move it to the current region instead of allocating again.
+                if (_imageRegion == null || !ReferenceEquals(_imageRegionParent, Image))
                 {
+                    // A child of an image already freed went with it.
+                    if (_imageRegion != null && _imageRegionParent.IsAllocated)
+                    {
+                        _imageRegion.Dispose();
+                    }
                     _imageRegion = Image.Child2d(region.X, region.Y, region.SizeX, region.SizeY);
+                    _imageRegionParent = Image;
                 }
                 else
                 {
