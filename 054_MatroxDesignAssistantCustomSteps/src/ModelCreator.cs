@@ -409,6 +409,7 @@ namespace Matrox.DesignAssistant.CustomSteps.ModelCreatorPackage
                         // MIL raise an error, and the catch below turns it into a Failure status.
                         MIL.MmodDefine(contextId,
                             MIL.M_DELETE, ModelIndex, MIL.M_DEFAULT, MIL.M_DEFAULT, MIL.M_DEFAULT, MIL.M_DEFAULT);
+                        _contextId = contextId;
                         break;
                 }
                 // MIL.MmodPreprocess if needed
@@ -557,7 +558,7 @@ namespace Matrox.DesignAssistant.CustomSteps.ModelCreatorPackage
             if (_label != -1)
             {
                 modelIndex = (int)MIL.MmodInquire(ModelFinderContextId,
-                    _label, MIL.M_BOX_INDEX);
+                    _label, ModelIndexFromLabel);
                 if (modelIndex == -1)
                     _label = -1;
             }
@@ -580,7 +581,7 @@ namespace Matrox.DesignAssistant.CustomSteps.ModelCreatorPackage
             int thumbnailWidth = this.ThumbnailWidth;
             int thumbnailHeight = this.ThumbnailHeight;
 
-            // The thumbnail sheet uses _contextId, the context from the last successful define. It
+            // The thumbnail sheet uses _contextId, the context from the last successful define or delete. It
             // is not read from the current ModelFinderContextId input.
             int numModels = (int) MIL.MmodInquire(_contextId, MIL.M_CONTEXT, MIL.M_NUMBER_OF_MODELS);
 
