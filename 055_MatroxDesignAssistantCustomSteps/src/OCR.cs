@@ -577,7 +577,7 @@ namespace Matrox.DesignAssistant.CustomSteps.OCRPackage
             get
             {
                 // Reflects the most recent BuildOCRResults call.
-                return _readStrings.Length;
+                return _readStrings == null ? 0 : _readStrings.Length;
             }
         }
 
