@@ -13,7 +13,7 @@ namespace Matrox.TordeTra.Controls
         private const long _regionOffsetXInfo = 1078001664L;
         private const long _regionOffsetYInfo = 1078067200L;
         private const long _regionSizeXInfo = 1078132736L;
-        private const long _regionSizeYInfo = 1078460416L;
+        private const long _regionSizeYInfo = 1078198272L;
         private const long _parentReallocatedInfo = 1073741826L;
 
         /// <summary>
