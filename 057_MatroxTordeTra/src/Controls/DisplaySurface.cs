@@ -109,6 +109,19 @@ namespace Matrox.TordeTra.Controls
             }
             catch (MILException)
             {
+                _displayFreedHookHandler.ObjectFreed -= HandleDisplayFree;
+                _displayFreedHookHandler.Dispose();
+                if (SurfaceId != MIL.M_NULL)
+                {
+                    MIL.MbufFree(SurfaceId);
+                    SurfaceId = MIL.M_NULL;
+                }
+                if (_parentBufferId != MIL.M_NULL)
+                {
+                    MIL.MbufFree(_parentBufferId);
+                    _parentBufferId = MIL.M_NULL;
+                }
+                throw;
             }
 
 
