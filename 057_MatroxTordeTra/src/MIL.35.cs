@@ -464,10 +464,18 @@ namespace Matrox.TordeTra
             // Max size of the list
             NumberOfImages = BufArrayPtr.Count;
            }
-         // The list is copied to an array for the call, so identifiers the library writes into
-         // that array do not reach the caller's list through this path.
+         // The list is copied to an array for the call, and identifiers the library writes into
+         // that array are copied back into the caller's list afterwards.
+         MIL_ID[] BufArray = BufArrayPtr.ToArray();
          MbufImportSequence(FileName, FileFormat, Operation
-                          , SystemId, BufArrayPtr.ToArray(), StartImage, NumberOfImages, ControlFlag);
+                          , SystemId, BufArray, StartImage, NumberOfImages, ControlFlag);
+         for (int i = 0; i < BufArray.Length; i++)
+           {
+            if (!BufArray[i].Equals(BufArrayPtr[i]))
+              {
+               BufArrayPtr[i] = BufArray[i];
+              }
+           }
         }
       }
    ///<include file="DocIntro.xml" path="doc/MbufInquire/*"/>
