@@ -45,7 +45,7 @@ namespace Matrox.TordeTra
             // this first call writes a length into SizeOfUserVarPtr instead of filling the string.
             // Keep these constants as they are, and paired with a MIL_INT size variable, because
             // the other string wrappers in this file use different sums for different size types.
-            MclassGetHookInfo(EventId, M_STRIP_HLVLDATATYPE(InfoType) + 7696581394432L + 549755813888L, ref SizeOfUserVarPtr);
+            MclassGetHookInfo(EventId, M_STRIP_HLVLDATATYPE(InfoType) + 5497558138880L + 549755813888L, ref SizeOfUserVarPtr);
 
             // When the reported length is zero or negative, no native call is made for the string.
             // The StringBuilder is left untouched and 0 is returned.
