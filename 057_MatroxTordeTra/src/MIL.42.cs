@@ -164,10 +164,10 @@ public partial class MIL
       {
       doCall = false;
       ArraySize = (MIL_INT)0;
-      // Unlike the two-array path, GetType is passed to the size query as given, without
-      // M_STRIP_HLVLDATATYPE.
+      // As in the two-array path, GetType is stripped with M_STRIP_HLVLDATATYPE for the size
+      // query only.
       ArraySize = MimGet(ContextImId, // IN
-                                 GetType, // IN
+                                 M_STRIP_HLVLDATATYPE(GetType), // IN
                                  (MIL_INT)M_NULL, // IN
                                  M_NULL, // IN
                                  M_NULL, // IN
