@@ -442,7 +442,7 @@ namespace Matrox.TordeTra
             // InquireType selects that size query, so it must not change independently of the
             // native API.
             MIL_INT SizeByte = 0;
-            long retVal = M3dgraInquire(IList3dgraId, InquireType + 5497558138880L, Label, ref SizeByte);
+            long retVal = M3dgraInquire(IList3dgraId, Label, InquireType + 5497558138880L, ref SizeByte);
             // When the size is zero or negative the string query is skipped and the builder is
             // left as the caller passed it. Only the size-query result is returned.
             if (SizeByte > 0)
