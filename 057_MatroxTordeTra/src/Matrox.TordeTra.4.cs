@@ -456,9 +456,9 @@ namespace Matrox.TordeTra
       {
          MIL_INT size = 0;
          MIL_INT result = 0;
-         // This query asks for the size of the hook info, not for the requested InfoType itself.
+         // This query asks for the string size of the requested InfoType.
          // That size is what capacity is reserved from.
-         MbufGetHookInfo(EventId, 8847360L, ref size);
+         MbufGetHookInfo(EventId, InfoType + 5497558138880L, ref size);
          if (size > 0)
          {
             // The cast to int truncates for sizes above int range. Capacity only grows here, never
