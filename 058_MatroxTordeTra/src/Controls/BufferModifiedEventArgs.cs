@@ -72,7 +72,7 @@ namespace Matrox.TordeTra.Controls
          MIL.MbufGetHookInfo(eventId, 0x40430000L, ref modifiedRegionSizeX);
 
          var modifiedRegionSizeY = (MIL_INT)MIL.M_NULL;
-         MIL.MbufGetHookInfo(eventId, 0x40480000L, ref modifiedRegionSizeY);
+         MIL.MbufGetHookInfo(eventId, 0x40440000L, ref modifiedRegionSizeY);
 
          var modifiedResized = (MIL_INT)MIL.M_NULL;
          MIL.MbufGetHookInfo(eventId, 0x40000002L, ref modifiedResized);
