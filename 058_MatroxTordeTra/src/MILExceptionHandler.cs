@@ -69,7 +69,7 @@ namespace Matrox.TordeTra
                // thread setting makes it follow later global changes.
                case (long)(SystemControlInquire.SystemThrowExceptionCurrentThread):
                   int i = System.Threading.Thread.CurrentThread.ManagedThreadId;
-                  if (_perThreadThrowBehavior.ContainsKey(i))
+                  if ((_perThreadThrowBehavior != null) && _perThreadThrowBehavior.ContainsKey(i))
                      {
                      threadExt = (_perThreadThrowBehavior[i] == ThrowExceptionState.Enabled);
                      }
@@ -604,14 +604,14 @@ namespace Matrox.TordeTra
          }
 
       /// <summary>
-      /// Locks on the list rather than _registerLock, and it reads the dictionary, so it throws if
+      /// Locks on _registerLock like the writers, and it reads the dictionary, so it throws if
       /// called before Manage or after UnManage. The final fallback reads the default outside the
       /// lock.
       /// </summary>
       private static bool IsThreadActive()
          {
          int i = System.Threading.Thread.CurrentThread.ManagedThreadId;
-         lock (_registeredThreads)
+         lock (_registerLock)
             {
             if (_perThreadThrowBehavior.ContainsKey(i))
                {
