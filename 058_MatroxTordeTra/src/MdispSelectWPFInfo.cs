@@ -158,6 +158,14 @@ namespace Matrox.TordeTra
       }
 
 
+    // Must run on the thread that owns the host.
+    private static void DetachFromHost(WindowsFormsHost displayHost, UserControl userControl)
+      {
+      if (displayHost.Child == userControl)
+        displayHost.Child = null;
+      }
+
+
     /// <summary>
     /// Dispose writes IntPtr.Zero here so the display no longer refers to a freed handle.
     /// </summary>
@@ -280,8 +288,16 @@ namespace Matrox.TordeTra
           // Remove the Winforms user control from the UI:
           WindowsFormsHost currentDisplayHost = GetDisplayHostStrongReference();
           // Detaches only if the host still shows this control.
-          if ((currentDisplayHost != null) && (currentDisplayHost.Child == _winFormsUserControl))
-            currentDisplayHost.Child = null;
+          if (currentDisplayHost != null)
+            {
+            UserControl detachedControl = _winFormsUserControl;
+            if (detachedControl.InvokeRequired)
+              detachedControl.BeginInvoke(new MethodInvoker(() => DetachFromHost(currentDisplayHost, detachedControl)));
+            else if (currentDisplayHost.Dispatcher.CheckAccess())
+              DetachFromHost(currentDisplayHost, detachedControl);
+            else
+              currentDisplayHost.Dispatcher.BeginInvoke(new Action(() => DetachFromHost(currentDisplayHost, detachedControl)));
+            }
           _displayHostWeakRef.Target = null;
           _displayHostWeakRef = null;
 
@@ -292,8 +308,12 @@ namespace Matrox.TordeTra
 
         // Runs from the finalizer path too, so a second call after _disposed is set does nothing.
         // It is reached only once.
-        _winFormsUserControl.Dispose();
+        UserControl userControl = _winFormsUserControl;
         _winFormsUserControl = null;
+        if (userControl.InvokeRequired)
+          userControl.BeginInvoke(new MethodInvoker(userControl.Dispose));
+        else
+          userControl.Dispose();
 
         _disposed = true;
         }
