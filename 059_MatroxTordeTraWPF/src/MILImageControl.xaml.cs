@@ -74,7 +74,7 @@ namespace Matrox.TordeTra.WPF
             HeightScroll.Maximum = VM.SourceImageBufferSizeY - 1;
 
             // Set the image scrollbar visibility
-            if ((int)VM.DisplayZoomX > VM.VisibleImageWidth)
+            if ((int)(VM.SourceImageBufferSizeX * VM.DisplayZoomX) > VM.VisibleImageWidth)
             {
                 this.WidthScroll.Visibility = System.Windows.Visibility.Visible;
             }
@@ -83,9 +83,9 @@ namespace Matrox.TordeTra.WPF
                 this.WidthScroll.Visibility = System.Windows.Visibility.Collapsed;
             }
 
-            // The zoom is truncated before comparing, so 2.9 counts as 2; the bar shows only when
+            // The zoomed image height is truncated before comparing; the bar shows only when
             // that value exceeds the visible height.
-            if ((int)VM.DisplayZoomY > VM.VisibleImageHeight)
+            if ((int)(VM.SourceImageBufferSizeY * VM.DisplayZoomY) > VM.VisibleImageHeight)
             {
                 this.HeightScroll.Visibility = System.Windows.Visibility.Visible;
             }
