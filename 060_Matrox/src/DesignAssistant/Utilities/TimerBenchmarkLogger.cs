@@ -35,7 +35,7 @@ namespace Matrox.DesignAssistant.Utilities
         {
             // The static constructor configures log4net once from log4net.config in the assembly's
             // directory, before any logger is fetched.
-            string executingDir = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase) + "\\";
+            string executingDir = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\";
 
             //Configure log4net
             FileInfo config = new FileInfo(Path.Combine(executingDir, "log4net.config"));
