@@ -34,6 +34,7 @@ namespace Matrox.TordeTra
 		/// enable.
 		/// </summary>
 		private static Hashtable _milFunctionCall;
+		private static readonly object _milFunctionCallLock = new object();
 		#endregion
 		
 		#region Public Methods
@@ -126,6 +127,8 @@ namespace Matrox.TordeTra
                 if (hookType == 1)
                 {         
                     Matrox.TordeTra.MILBenchmarker.log.Debug("Trace start begin");
+                    lock (_milFunctionCallLock)
+                    {
                     if (!_milFunctionCall.Contains(key))
                     {
                         ITimerBenchmarkLogger bm = TimerBenchmarkLogger.CreateInstance (_benchOut);				
@@ -137,11 +140,14 @@ namespace Matrox.TordeTra
                     {
                         Matrox.TordeTra.MILBenchmarker.log.Error("Duplicate key : " + key);
                     }
+                    }
                     Matrox.TordeTra.MILBenchmarker.log.Debug("Trace start end");      
                 }
                 else if (hookType == 2)
                 {
                     Matrox.TordeTra.MILBenchmarker.log.Debug("Trace_end begin");
+                    lock (_milFunctionCallLock)
+                    {
                     if (_milFunctionCall.Contains(key))
                     {
                         ITimerBenchmarkLogger bm = (ITimerBenchmarkLogger)_milFunctionCall[key];                
@@ -154,6 +160,7 @@ namespace Matrox.TordeTra
                     else
                     {
                         Matrox.TordeTra.MILBenchmarker.log.Error("No starting time found for key : " + key);
+                    }
                     }
                     Matrox.TordeTra.MILBenchmarker.log.Debug("Trace_end end");
                 }
