@@ -48,8 +48,8 @@ namespace Matrox.MilDictionary
         }
 
         /// <summary>
-        /// The match regex is built only for valid ranges; for invalid ranges IsMatch uses a null
-        /// pattern.
+        /// The match regex is built only for valid ranges; for invalid ranges IsMatch returns
+        /// false.
         /// </summary>
         protected override void Instantiate()
         {
@@ -104,6 +104,8 @@ namespace Matrox.MilDictionary
 
         public bool IsMatch(string defineName)
         {
+            if (_matchString == null)
+                return false;
             Regex pattern = new Regex(_matchString);
             return pattern.IsMatch(defineName);
         }
