@@ -149,9 +149,8 @@ namespace Matrox.MilDictionary
         public List<IParameterRestriction> ParameterRestrictions { get { return InquiryObjects.Where(g => g is IParameterRestriction).Select(g => g as IParameterRestriction).ToList(); } }
         public SortedDictionary<string, IFilterDefinition> FilterDefinitions { get; private set; }
         /// <summary>
-        /// Restrictions come first, then nested definitions, but no " AND " is placed between the
-        /// two groups, so a definition with both yields "r1 AND r2" directly followed by the first
-        /// nested string.
+        /// Restrictions come first, then nested definitions, with " AND " placed between the two
+        /// groups as well as within each.
         /// </summary>
         public string FilterDefintionAsString
         {
@@ -171,7 +170,7 @@ namespace Matrox.MilDictionary
                 //Filter Definitions are inclusive (i.e: AND)
                 for (int i = 0; i < FilterDefinitions.Values.Count; i++)
                 {
-                    if (i != 0)
+                    if (i != 0 || ParameterRestrictions.Count > 0)
                     {
                         sb.Append(" AND ");
                     }
