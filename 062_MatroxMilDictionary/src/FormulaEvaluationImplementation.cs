@@ -43,12 +43,16 @@ namespace Matrox.MilDictionary
                     }
                 case ValueComponentType.ConstantWithVariable:
                     {
-                        // A constant that cannot be resolved is skipped without marking failure,
+                        // A constant that cannot be resolved is skipped and marks failure,
                         // leaving the running total unchanged.
                         if (this.EvaluateConstantName(formulaComponent.ConstantWithVariable, variablesToPlugIntoFormula).HasValue)
                         {
                             double constantValue = (double)(this.EvaluateConstantName(formulaComponent.ConstantWithVariable, variablesToPlugIntoFormula).Value);
                             wasSucessful &= PerformOperationOnNumber(ref valueToReturn, currentFormulaOperator, constantValue);
+                        }
+                        else
+                        {
+                            wasSucessful = false;
                         }
                         break;
                     }
