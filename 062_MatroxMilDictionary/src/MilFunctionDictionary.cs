@@ -167,6 +167,10 @@ namespace Matrox.MilDictionary
                     }
                     catch (Exception)
                     {
+                        if (writerLockSuccess)
+                        {
+                            _readerWriteLock.ReleaseWriterLock();
+                        }
                         writerLockSuccess = false;
                     }
                     finally
