@@ -73,9 +73,11 @@ namespace Matrox.MilDictionary
             {
                 StringBuilder retString = new StringBuilder();
                 StringBuilder possibleValuesAsString = new StringBuilder();
-                // This reads VerificationCall without a null check, unlike
-                // ObjectRestrictionAsString, so a restriction with no verification call throws
-                // here.
+                // A restriction with no verification call has no possible values to list.
+                if (VerificationCall == null)
+                {
+                    return string.Empty;
+                }
                 for (int i = 0; i < VerificationCall.PossibleValues.Count; i++)
                 {
                     if (i != 0)
