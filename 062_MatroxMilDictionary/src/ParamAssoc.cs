@@ -99,7 +99,7 @@ namespace Matrox.MilDictionary
                                         // A match needs both the same object name and the same
                                         // value name; its restrictions are appended, so repeated
                                         // runs would add duplicates.
-                                        if (s.MilObject.Name.Equals(valAsValMilID.MilObject.Name) && s.Name.Equals(valAsValMilID.Name))
+                                        if (s.MilObject != null && s.MilObject.Name.Equals(valAsValMilID.MilObject.Name) && s.Name.Equals(valAsValMilID.Name))
                                         {
                                             s.MilObject.ObjectRestrictions.AddRange(valAsValMilID.MilObject.ObjectRestrictions);
                                         }
