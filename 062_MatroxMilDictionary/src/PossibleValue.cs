@@ -4,6 +4,7 @@ using System.Linq;
 using System.Text;
 using Matrox.MilDictionary.Interfaces;
 using System.Xml.Linq;
+using System.Globalization;
 
 namespace Matrox.MilDictionary
 {
@@ -276,9 +277,9 @@ namespace Matrox.MilDictionary
             double tempNumericValue;
             if (xmlPossibleValue.Numeric != null)
             {
-                // Uses the current culture; text that cannot be parsed leaves NumericValue null
+                // Uses the invariant culture; text that cannot be parsed leaves NumericValue null
                 // and adds no error.
-                bool isDouble = double.TryParse(xmlPossibleValue.Numeric, out tempNumericValue);
+                bool isDouble = double.TryParse(xmlPossibleValue.Numeric, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out tempNumericValue);
                 if (isDouble)
                 {
                     numericValue = tempNumericValue;
@@ -353,8 +354,8 @@ namespace Matrox.MilDictionary
             if ((minElement != null) && (minElement.Element("numeric") != null))
             {
                 sb.Append(((string)minElement.Element("numeric")));
-                // Throws NullReferenceException when the includes-end-point attribute is absent.
-                if (((string)minElement.Attribute("includes-end-point")).Equals("yes"))
+                // A missing includes-end-point attribute counts as included, as in RangeEndPoint.
+                if ("yes".Equals((string)minElement.Attribute("includes-end-point") ?? "yes"))
                 {
                     sb.Append(" <= ");
                 }
@@ -366,7 +367,7 @@ namespace Matrox.MilDictionary
             sb.Append("value");
             if ((maxElement != null) && (maxElement.Element("numeric") != null))
             {
-                if (((string)maxElement.Attribute("includes-end-point")).Equals("yes"))
+                if ("yes".Equals((string)maxElement.Attribute("includes-end-point") ?? "yes"))
                 {
                     sb.Append(" <= ");
                 }
