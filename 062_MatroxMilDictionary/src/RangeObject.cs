@@ -1,6 +1,7 @@
 using Matrox.MilDictionary.Interfaces;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Xml.Linq;
 using System.Xml.Serialization;
@@ -142,11 +143,11 @@ namespace Matrox.MilDictionary
             }
             else if (maxIncluded.Equals(true))
             {
-                maxString = numericValueString + " <= " + rangeVar.Max.Number.NumericValue.ToString();
+                maxString = numericValueString + " <= " + Convert.ToString(rangeVar.Max.Number.NumericValue, CultureInfo.InvariantCulture);
             }
             else if (maxIncluded.Equals(false))
             {
-                maxString = numericValueString + " < " + rangeVar.Max.Number.NumericValue.ToString();
+                maxString = numericValueString + " < " + Convert.ToString(rangeVar.Max.Number.NumericValue, CultureInfo.InvariantCulture);
             }
             else
             {
@@ -159,11 +160,11 @@ namespace Matrox.MilDictionary
             }
             else if (minIncluded.Equals(true))
             {
-                minString = numericValueString + " >= " + rangeVar.Min.Number.NumericValue.ToString();
+                minString = numericValueString + " >= " + Convert.ToString(rangeVar.Min.Number.NumericValue, CultureInfo.InvariantCulture);
             }
             else if (minIncluded.Equals(false))
             {
-                minString = numericValueString + " > " + rangeVar.Min.Number.NumericValue.ToString();
+                minString = numericValueString + " > " + Convert.ToString(rangeVar.Min.Number.NumericValue, CultureInfo.InvariantCulture);
             }
             else
             {
