@@ -1,4 +1,5 @@
 using Matrox.MilDictionary.Interfaces;
+using System.Globalization;
 using System.Text.RegularExpressions;
 
 namespace Matrox.MilDictionary
@@ -65,9 +66,9 @@ namespace Matrox.MilDictionary
             if (Regex.IsMatch(rangeStr, re = $"^{number} to {number}$"))
             {
                 Match m = Regex.Match(rangeStr, re);
-                if (!double.TryParse(milDefineValuesDict.ResolveDefineExpression(m.Groups[1].Value), out minValue))
+                if (!double.TryParse(milDefineValuesDict.ResolveDefineExpression(m.Groups[1].Value), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out minValue))
                     result = false;
-                if (!double.TryParse(milDefineValuesDict.ResolveDefineExpression(m.Groups[2].Value), out maxValue))
+                if (!double.TryParse(milDefineValuesDict.ResolveDefineExpression(m.Groups[2].Value), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxValue))
                     result = false;
                 // "a to b" is read as inclusive on both ends, e.g. "1 to 5" gives 1 ≤ x ≤ 5.
                 minIncluded = true;
@@ -76,9 +77,9 @@ namespace Matrox.MilDictionary
             else if (Regex.IsMatch(rangeStr, re = $"^{number}\\s?<\\s?\\w*Value\\w*\\s?<\\s?{number}$"))
             {
                 Match m = Regex.Match(rangeStr, re);
-                if (!double.TryParse(milDefineValuesDict.ResolveDefineExpression(m.Groups[1].Value), out minValue))
+                if (!double.TryParse(milDefineValuesDict.ResolveDefineExpression(m.Groups[1].Value), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out minValue))
                     result = false;
-                if (!double.TryParse(milDefineValuesDict.ResolveDefineExpression(m.Groups[2].Value), out maxValue))
+                if (!double.TryParse(milDefineValuesDict.ResolveDefineExpression(m.Groups[2].Value), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxValue))
                     result = false;
                 minIncluded = false;
                 maxIncluded = false;
@@ -86,9 +87,9 @@ namespace Matrox.MilDictionary
             else if (Regex.IsMatch(rangeStr, re = $"^{number}\\s?<\\s?\\w*Value\\w*\\s?<\\s?=\\s?{number}$"))
             {
                 Match m = Regex.Match(rangeStr, re);
-                if (!double.TryParse(milDefineValuesDict.ResolveDefineExpression(m.Groups[1].Value), out minValue))
+                if (!double.TryParse(milDefineValuesDict.ResolveDefineExpression(m.Groups[1].Value), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out minValue))
                     result = false;
-                if (!double.TryParse(milDefineValuesDict.ResolveDefineExpression(m.Groups[2].Value), out maxValue))
+                if (!double.TryParse(milDefineValuesDict.ResolveDefineExpression(m.Groups[2].Value), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxValue))
                     result = false;
                 minIncluded = false;
                 maxIncluded = true;
@@ -96,9 +97,9 @@ namespace Matrox.MilDictionary
             else if (Regex.IsMatch(rangeStr, re = $"^{number}\\s?<\\s?=\\s?\\w*Value\\w*\\s?<\\s?{number}$"))
             {
                 Match m = Regex.Match(rangeStr, re);
-                if (!double.TryParse(milDefineValuesDict.ResolveDefineExpression(m.Groups[1].Value), out minValue))
+                if (!double.TryParse(milDefineValuesDict.ResolveDefineExpression(m.Groups[1].Value), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out minValue))
                     result = false;
-                if (!double.TryParse(milDefineValuesDict.ResolveDefineExpression(m.Groups[2].Value), out maxValue))
+                if (!double.TryParse(milDefineValuesDict.ResolveDefineExpression(m.Groups[2].Value), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxValue))
                     result = false;
                 minIncluded = true;
                 maxIncluded = false;
@@ -106,9 +107,9 @@ namespace Matrox.MilDictionary
             else if (Regex.IsMatch(rangeStr, re = $"^{number}\\s?<\\s?=\\s?\\w*Value\\w*\\s?<\\s?=\\s?{number}$"))
             {
                 Match m = Regex.Match(rangeStr, re);
-                if (!double.TryParse(milDefineValuesDict.ResolveDefineExpression(m.Groups[1].Value), out minValue))
+                if (!double.TryParse(milDefineValuesDict.ResolveDefineExpression(m.Groups[1].Value), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out minValue))
                     result = false;
-                if (!double.TryParse(milDefineValuesDict.ResolveDefineExpression(m.Groups[2].Value), out maxValue))
+                if (!double.TryParse(milDefineValuesDict.ResolveDefineExpression(m.Groups[2].Value), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxValue))
                     result = false;
                 minIncluded = true;
                 maxIncluded = true;
@@ -116,56 +117,56 @@ namespace Matrox.MilDictionary
             else if (Regex.IsMatch(rangeStr, re = $"^\\w*Value\\w*\\s?>\\s?{number}$"))
             {
                 Match m = Regex.Match(rangeStr, re);
-                if (!double.TryParse(milDefineValuesDict.ResolveDefineExpression(m.Groups[1].Value), out minValue))
+                if (!double.TryParse(milDefineValuesDict.ResolveDefineExpression(m.Groups[1].Value), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out minValue))
                     result = false;
                 minIncluded = false;
             }
             else if (Regex.IsMatch(rangeStr, re = $"^{number}\\s?>\\s?Value$"))
             {
                 Match m = Regex.Match(rangeStr, re);
-                if (!double.TryParse(milDefineValuesDict.ResolveDefineExpression(m.Groups[1].Value), out maxValue))
+                if (!double.TryParse(milDefineValuesDict.ResolveDefineExpression(m.Groups[1].Value), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxValue))
                     result = false;
                 maxIncluded = false;
             }
             else if (Regex.IsMatch(rangeStr, re = $"^\\w*Value\\w*\\s?>\\s?=\\s?{number}$"))
             {
                 Match m = Regex.Match(rangeStr, re);
-                if (!double.TryParse(milDefineValuesDict.ResolveDefineExpression(m.Groups[1].Value), out minValue))
+                if (!double.TryParse(milDefineValuesDict.ResolveDefineExpression(m.Groups[1].Value), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out minValue))
                     result = false;
                 minIncluded = true;
             }
             else if (Regex.IsMatch(rangeStr, re = $"^{number}\\s?>=\\s?Value$"))
             {
                 Match m = Regex.Match(rangeStr, re);
-                if (!double.TryParse(milDefineValuesDict.ResolveDefineExpression(m.Groups[1].Value), out maxValue))
+                if (!double.TryParse(milDefineValuesDict.ResolveDefineExpression(m.Groups[1].Value), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxValue))
                     result = false;
                 maxIncluded = true;
             }
             else if (Regex.IsMatch(rangeStr, re = $"^\\w*Value\\w*\\s?<\\s?{number}$"))
             {
                 Match m = Regex.Match(rangeStr, re);
-                if (!double.TryParse(milDefineValuesDict.ResolveDefineExpression(m.Groups[1].Value), out maxValue))
+                if (!double.TryParse(milDefineValuesDict.ResolveDefineExpression(m.Groups[1].Value), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxValue))
                     result = false;
                 maxIncluded = false;
             }
             else if (Regex.IsMatch(rangeStr, re = $"^{number}\\s?<\\s?Value$"))
             {
                 Match m = Regex.Match(rangeStr, re);
-                if (!double.TryParse(milDefineValuesDict.ResolveDefineExpression(m.Groups[1].Value), out minValue))
+                if (!double.TryParse(milDefineValuesDict.ResolveDefineExpression(m.Groups[1].Value), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out minValue))
                     result = false;
                 minIncluded = false;
             }
             else if (Regex.IsMatch(rangeStr, re = $"^\\w*Value\\w*\\s?<\\s?=\\s?{number}$"))
             {
                 Match m = Regex.Match(rangeStr, re);
-                if (!double.TryParse(milDefineValuesDict.ResolveDefineExpression(m.Groups[1].Value), out maxValue))
+                if (!double.TryParse(milDefineValuesDict.ResolveDefineExpression(m.Groups[1].Value), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out maxValue))
                     result = false;
                 maxIncluded = true;
             }
             else if (Regex.IsMatch(rangeStr, re = $"^{number}\\s?<=\\s?Value$"))
             {
                 Match m = Regex.Match(rangeStr, re);
-                if (!double.TryParse(milDefineValuesDict.ResolveDefineExpression(m.Groups[1].Value), out minValue))
+                if (!double.TryParse(milDefineValuesDict.ResolveDefineExpression(m.Groups[1].Value), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out minValue))
                     result = false;
                 minIncluded = true;
             }
