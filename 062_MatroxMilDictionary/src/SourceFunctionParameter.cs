@@ -184,7 +184,7 @@ namespace Matrox.MilDictionary
                 }
                 else if (this.HasCombinationConstant)
                 {
-                    value = this.SourceFunctionValueToCombine.Constant;
+                    value = this.SourceFunctionValueToCombine?.Constant;
                 }
                 return value;
             }
@@ -208,7 +208,7 @@ namespace Matrox.MilDictionary
                 }
                 else if (HasCombinationConstant)
                 {
-                    return SourceFunctionValueToCombine.Name;
+                    return SourceFunctionValueToCombine?.Name;
                 }
                 return null;
             }
@@ -241,7 +241,7 @@ namespace Matrox.MilDictionary
                 if (HasCombinationConstant)
                 {
                     // .Value throws if the combination constant has no offset.
-                    return SourceFunctionValueToCombine.ParameterOffset.Value;
+                    return SourceFunctionValueToCombine?.ParameterOffset.Value;
                 }
 
                 return null;
@@ -272,7 +272,7 @@ namespace Matrox.MilDictionary
 
                 if (HasCombinationConstant)
                 {
-                    return SourceFunctionValueToCombine.ParameterName;
+                    return SourceFunctionValueToCombine?.ParameterName;
                 }
 
                 return null;
@@ -296,7 +296,7 @@ namespace Matrox.MilDictionary
 
                     if (HasCombinationConstant)
                     {
-                        return SourceFunctionValueToCombine.FunctionToCheck;
+                        return SourceFunctionValueToCombine?.FunctionToCheck;
                     }
                 }
 
