@@ -211,7 +211,7 @@ namespace Matrox.MilDictionary
                 {
                     for (int i = minIncl; i <= maxIncl; i++)
                     {
-                        resolveStatus = ResolveForIthValueInRange(i, minIncl, maxIncl, (long)paramVal, ref stringBuffer, ref cumulativeVal);
+                        resolveStatus = ResolveForIthValueInRange(i, (int)min, (int)max, (long)paramVal, ref stringBuffer, ref cumulativeVal);
                         if (resolveStatus) break;
                     }
                 }
