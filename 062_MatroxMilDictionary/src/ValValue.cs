@@ -91,10 +91,13 @@ namespace Matrox.MilDictionary
                 groupExpert.GetPossibleValues(ref cumulativeVal, ref cumulativeString, ref valuesDict);
             }
 
+            double ownVal;
+            parsed &= ParseStringToDouble(_name, out ownVal);
+
             // does not contain combination elements
-            if (essentialGroupCount == 0 && !valuesDict.ContainsKey(cumulativeVal)) 
+            if (essentialGroupCount == 0 && !valuesDict.ContainsKey(ownVal)) 
             {
-                valuesDict.Add(cumulativeVal, _name);
+                valuesDict.Add(ownVal, _name);
             }
 
         }
