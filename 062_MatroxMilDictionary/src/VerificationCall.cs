@@ -321,9 +321,9 @@ namespace Matrox.MilDictionary
 
             int refIndex = -1;
 
-            // The call is always named after the request-type destination, while the parameter
-            // list comes from usedByfunction.
-            StringBuilder verificationCallString = new StringBuilder("MIL." + DestinationFunctionNameForRequestType + "(");
+            // The call is named after the request-type destination when there is one, otherwise
+            // after usedByfunction, while the parameter list comes from usedByfunction.
+            StringBuilder verificationCallString = new StringBuilder("MIL." + (string.IsNullOrEmpty(DestinationFunctionNameForRequestType) ? usedByfunction : DestinationFunctionNameForRequestType) + "(");
             foreach (IMilParam param in milFunction.Parameters)
             {
                 // Offset 0 is the object argument, so it is written with no leading comma.
