@@ -143,6 +143,8 @@ namespace Matrox.MilDictionary
 
             // Searches at any depth under the association element. Several groups sharing one
             // identifier contribute all their values.
+            if (_paramAssocsElem == null)
+                return new List<XElement>();
             var comboValuesGroup = from g in _paramAssocsElem.Descendants("combination-values-group")
                       where (string)g.Attribute("identifier") == comboValuesGroupName
                       select g;
@@ -154,11 +156,15 @@ namespace Matrox.MilDictionary
         {
             get 
             {
+                if (_paramAssocsElem == null)
+                    return new List<XElement>();
                 return _paramAssocsElem.Descendants("combination-values-group").ToList();
             }
         }
         public override XElement GetComboGroupElement(string comboGroupName)
         {
+            if (_paramAssocsElem == null)
+                return null;
             var commboElem = _paramAssocsElem.Descendants("combination-values-group").
                          Where(g => (string)g.Attribute("identifier") == comboGroupName).ToList().FirstOrDefault();
             return commboElem;
