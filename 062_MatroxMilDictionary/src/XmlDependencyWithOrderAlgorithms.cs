@@ -44,9 +44,15 @@ namespace Matrox.MilDictionary
                     int? highestOrder = HighestOrder;
                     if(highestOrder != null)
                     {
-                        // HighestOrder is a GUI order, but it is used here as an offset. The
-                        // unordered parameter gets that offset back if a parameter exists at it.
-                        return AssociatedParameter.XmlMilFunctionObject.GetParameterByOffset((int)highestOrder)._paramOffset;
+                        // The unordered parameter depends on the first parameter holding the highest order.
+                        for (int hoCounter = 0; hoCounter < AssociatedParameter.XmlMilFunctionObject.ParameterElements.Count; hoCounter++)
+                        {
+                            XmlParamFactory hoParamFac = new XmlParamFactory();
+                            if (hoParamFac.CreateXmlParam(AssociatedParameter.XmlMilFunctionObject.FunctionName, hoCounter).GUIOrder == highestOrder)
+                            {
+                                return hoCounter;
+                            }
+                        }
                     }
                 }
                 return null;                     
@@ -90,8 +96,11 @@ namespace Matrox.MilDictionary
                     }
                     return dependOnOffs;
                 }
-                // Throws when GUIOrder is null here, which happens when another parameter holds a
-                // non-null highest order.
+                // An unordered parameter has no dependents found by order.
+                if (AssociatedParameter.GUIOrder == null)
+                {
+                    return dependOnOffs;
+                }
                 int order = (int)AssociatedParameter.GUIOrder;
                 // check downward offset for matching association-order attrib
                 for (int upPrCounter = 0; upPrCounter < AssociatedParameter.XmlMilFunctionObject.ParameterElements.Count; upPrCounter++)
