@@ -129,9 +129,9 @@ namespace Matrox.MilDictionary
                     }
                     else
                     {
-                        // This parse uses the current culture, unlike the hex branch, so a decimal
-                        // point can be read differently depending on the machine's locale.
-                        success = double.TryParse(strVal, out doubVal);
+                        // This parse uses the invariant culture, like the hex branch, so a decimal
+                        // point is read the same way regardless of the machine's locale.
+                        success = double.TryParse(strVal, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out doubVal);
                     }
 
                     if(success)
