@@ -1078,12 +1078,12 @@ namespace Matrox.MilDictionary
                 double value;
                 // The same DefaultValueAsString passes to DefaultNumericValue only when it parses
                 // as a number and to DefaultStringValue only when it does not, so at most one of
-                // the two is non-null for a given default. This parse uses the current culture,
-                // unlike DisjointedRangeExcludeValuesNumeric, so a text such as "1.5" can fall on
-                // either side depending on the machine's culture.
+                // the two is non-null for a given default. This parse uses the invariant culture,
+                // like DisjointedRangeExcludeValuesNumeric, so "." is always the decimal separator
+                // whatever the machine's locale.
                 if ((DefaultValueAsString != null)
                     && (!string.IsNullOrEmpty(DefaultValueAsString))
-                    && double.TryParse(DefaultValueAsString, out value)) 
+                    && double.TryParse(DefaultValueAsString, NumberStyles.Float, CultureInfo.InvariantCulture, out value)) 
                 {
                     values = value;
                 }
@@ -1107,7 +1107,7 @@ namespace Matrox.MilDictionary
                 // null here as well.
                 if ((DefaultValueAsString != null)
                     && (!string.IsNullOrEmpty(DefaultValueAsString))
-                    && !double.TryParse(DefaultValueAsString, out value))
+                    && !double.TryParse(DefaultValueAsString, NumberStyles.Float, CultureInfo.InvariantCulture, out value))
                 {
                     values = DefaultValueAsString;
                 }
