@@ -74,10 +74,19 @@ namespace Matrox.MILExtension
 
         private string ParseVBSession()
         {
+            if (_currentPoint.Position == 0)
+            {
+                return string.Empty;
+            }
             var startPoint = FindVBFunctionScope();
-            // Unlike the cpp/cs path there is no check for position 0 here, so the span starts at
-            // 1 even when the scan reached the buffer start.
-            return _currentPoint.Snapshot.CreateTrackingSpan(startPoint.Position + 1, _currentPoint.Position - (startPoint.Position + 1), SpanTrackingMode.EdgeNegative).GetText(_currentPoint.Snapshot).Trim();
+            // When the scan reached the buffer start on a name character, the span starts at 0 so
+            // that character is kept.
+            int start = startPoint.Position + 1;
+            if (startPoint.Position == 0 && (char.IsLetter(startPoint.GetChar()) || char.IsNumber(startPoint.GetChar()) || startPoint.GetChar() == '_'))
+            {
+                start = 0;
+            }
+            return _currentPoint.Snapshot.CreateTrackingSpan(start, _currentPoint.Position - start, SpanTrackingMode.EdgeNegative).GetText(_currentPoint.Snapshot).Trim();
         }
 
         private SnapshotPoint FindVBFunctionScope()
