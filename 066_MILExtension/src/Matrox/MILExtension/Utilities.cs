@@ -149,7 +149,7 @@ namespace Matrox.MILExtension
                 FunctionDictionary = MilFunctionDictionary.Instance;
                 // FunctionDictionary must be assigned first, because GetInstalledBoardsFile calls
                 // FunctionDictionary.GetXmlBoardString for every Board value.
-                _installedBoards = Utilities.GetInstalledBoardsFile();
+                _installedBoards = Utilities.GetInstalledBoardsFile() ?? new List<Board>();
             }
         }
 
