@@ -48,7 +48,7 @@ namespace Matrox.MILExtension
             // the value is missing.
             if (o != null)
             {
-                if ((int)o != 0)
+                if ((o is int && (int)o != 0) || (o is long && (long)o != 0))
                 {
                     Log("Logging Enabled via HKEY_LOCAL_MACHINE");
                     loggerSet = true;
@@ -57,7 +57,7 @@ namespace Matrox.MILExtension
             object ou = Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\SOFTWARE\Matrox\TordeTra\runtime\Settings\Debug", @"TracersType", 0);
             if (ou != null)
             {
-                if ((int)ou != 0)
+                if ((ou is int && (int)ou != 0) || (ou is long && (long)ou != 0))
                 {
                     Log("Logging Enabled via HKEY_CURRENT_USER");
                     loggerSet = true;
