@@ -71,11 +71,11 @@ namespace Matrox.MILExtension
         public static void InitMILDictionary()
         {
             // The installed board list is read only together with the first dictionary load;
-            // GetInstalledBoardsFile may leave it null when the file is absent.
+            // an absent file gives an empty list.
             if (FunctionDictionary == null)
             {
                 FunctionDictionary = MilFunctionDictionary.Instance;
-                _installedBoards = GetInstalledBoardsFile();
+                _installedBoards = GetInstalledBoardsFile() ?? new List<Board>();
 
             }
         }
@@ -105,9 +105,9 @@ namespace Matrox.MILExtension
         /// <returns></returns>
         public static string FindTextLineAtParameterOffset(string signature, int parameterOffset)
         {
-            // Offsets are 1-based: for "f(a, b, c" and parameterOffset 2 the text between the
-            // first and second commas, "b", is returned; for 3, everything after the last comma,
-            // "c".
+            // Offsets are 0-based, as the callers pass them: for "f(a, b, c" and parameterOffset 1
+            // the text between the first and second commas, "b", is returned; for 2, everything
+            // after the last comma, "c".
             var beginning = 0;
             var counter = 0;
             List<int> offsets = new List<int>();
@@ -138,7 +138,8 @@ namespace Matrox.MILExtension
                     {
                         return signature.Substring(signature.IndexOf('(') + 1).Trim();
                     }
-                    return signature.Substring(offsets[parameterOffset - 1] + 1, offsets[parameterOffset] - offsets[parameterOffset - 1] - 1).Trim();
+                    var start = parameterOffset == 0 ? signature.IndexOf('(') : offsets[parameterOffset - 1];
+                    return signature.Substring(start + 1, offsets[parameterOffset] - start - 1).Trim();
                 }
                 else
                 {
@@ -149,9 +150,8 @@ namespace Matrox.MILExtension
             {
                 Logger.Log($"Exception: {ex.Message} Signature: {signature} ParameterOffset: {parameterOffset}");
                 CrashHandler.HandleCrash(ex, $"Signature: {signature} ParameterOffset: {parameterOffset}");
-                // Any indexing failure, such as parameterOffset 0 with commas present or an offset
-                // beyond the comma count, reaches callers as ArgumentOutOfRangeException after
-                // being logged.
+                // Any indexing failure, such as an offset beyond the comma count, reaches callers as
+                // ArgumentOutOfRangeException after being logged.
                 throw new ArgumentOutOfRangeException(ex.Source, ex.Message);
             }
 
@@ -371,7 +371,7 @@ namespace Matrox.MILExtension
         public static bool IsIValueAvailableOnBoards(IValue value)
         {
             // True when any installed board supports the value; an empty board list also yields
-            // true. A null list, when installedBoards.js was not found, throws.
+            // true.
             bool isAvailable = true;
             foreach (var ib in _installedBoards)
             {
