@@ -119,6 +119,7 @@ namespace Matrox.MILExtension.MILMenuAndToolBar
             CreateMenuCommand((int)PkgCmdIDList.CmdidOpenExampleLauncherToolBar, CommandEventHandler);
             CreateMenuCommand((int)PkgCmdIDList.CmdidOpenMILConfig, CommandEventHandler);
             CreateMenuCommand((int)PkgCmdIDList.CmdidOpenMILConfigToolBar, CommandEventHandler);
+            CreateMenuCommand((int)PkgCmdIDList.CmdidOpenMILHelp, CommandEventHandler);
             CreateMenuCommand((int)PkgCmdIDList.CmdidOpenMILHelpToolBar, CommandEventHandler);
             CreateMenuCommand((int)PkgCmdIDList.CmdidOpenProfiler, CommandEventHandler);
             CreateMenuCommand((int)PkgCmdIDList.CmdidOpenProfilerToolBar, CommandEventHandler);
@@ -140,6 +141,7 @@ namespace Matrox.MILExtension.MILMenuAndToolBar
                 if (command.Enabled) {
                     switch ((uint)command.CommandID.ID) {
                         case PkgCmdIDList.CmdidCopilot:
+                        case PkgCmdIDList.CmdidCopilotToolbar:
                             Utilities.OpenCopilot();
                             break;
                         case PkgCmdIDList.CmdidDocumentation:
@@ -237,7 +239,7 @@ namespace Matrox.MILExtension.MILMenuAndToolBar
                 && commandId != PkgCmdIDList.CmdidVisionAcademy && commandId != PkgCmdIDList.CmdidVisionAcademyToolbar)
             {
                 // Copilot is checked by its own install path instead of through GetToolFromID.
-                if (commandId == PkgCmdIDList.CmdidCopilot) {
+                if (commandId == PkgCmdIDList.CmdidCopilot || commandId == PkgCmdIDList.CmdidCopilotToolbar) {
                     if (!Utilities.IsInstalled(System.IO.Path.Combine("MIL Copilot", "MILCopilot.exe"), false)) {
                         menuCommand.Enabled = false;
                     }
