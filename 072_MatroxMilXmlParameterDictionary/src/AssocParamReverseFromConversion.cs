@@ -159,9 +159,12 @@ namespace Matrox.MilXmlParameterDictionary
                             }
                         }
 
-                        // Throws NullReferenceException if no candidate was chosen above, for
+                        // The status stays Unresolved if no candidate was chosen above, for
                         // example when no object type matched.
-                        _paramResult.ResolvedStatus = GetDatagramReturnValue(_paramResult.ResolvedValue);
+                        if (_paramResult.ResolvedValue != null)
+                        {
+                            _paramResult.ResolvedStatus = GetDatagramReturnValue(_paramResult.ResolvedValue);
+                        }
                     }
                     else //look for previously resolved/unresolved values that is not defined in the XML file
                     {
