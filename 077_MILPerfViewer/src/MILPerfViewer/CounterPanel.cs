@@ -121,7 +121,7 @@ namespace MILPerfViewer
             Graphics Gr = this.CreateGraphics();
             
             /*Main Drawing*/
-            GraphicZone.Location = new Point(this.Location.X + 70, this.Location.Y + 40);
+            GraphicZone.Location = new Point(70, 40);
             // The plot area leaves a 70 px left and 40 px top margin for labels, and shrinks by
             // 110 by 80 px.
             GraphicZone.Size = new Size(this.Size.Width - 110, this.Size.Height - 80);
@@ -184,6 +184,7 @@ namespace MILPerfViewer
                     DrawReport(Gr);
                     break;
             }
+            Gr.Dispose();
         }
 
         /// <summary>
