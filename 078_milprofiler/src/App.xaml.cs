@@ -227,6 +227,8 @@ namespace milprofiler
                 {
                     // Remove extension from input file and replace it with ".log"
                     int extensionIndex = FileToLoadOnStartup.LastIndexOf('.');
+                    if (extensionIndex < FileToLoadOnStartup.LastIndexOfAny(new[] { '\\', '/' }))
+                        extensionIndex = -1;
                     // Example: "trace.v1.txt" becomes "trace.v1.log", and a name with no dot just
                     // gets ".log" appended.
                     DestinationFile = (extensionIndex >= 0 ? FileToLoadOnStartup.Substring(0, extensionIndex) : FileToLoadOnStartup) + ".log";
@@ -237,6 +239,8 @@ namespace milprofiler
                 {
                     // Remove extension from input file and replace it with ".log"
                     int extensionIndex = FileToLoadOnStartup.LastIndexOf('.');
+                    if (extensionIndex < FileToLoadOnStartup.LastIndexOfAny(new[] { '\\', '/' }))
+                        extensionIndex = -1;
                     DestinationFile = (extensionIndex >= 0 ? FileToLoadOnStartup.Substring(0, extensionIndex) : FileToLoadOnStartup) + ".log";
                     m_GenerateExampleXML = false;
                 }
