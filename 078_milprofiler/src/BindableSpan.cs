@@ -16,7 +16,8 @@ namespace milprofiler
             new UIPropertyMetadata((d, e) =>
                {
                ((BindableSpan)d).Inlines.Clear();
-               ((BindableSpan)d).Inlines.Add(e.NewValue as Inline);
+               if (e.NewValue is Inline)
+                  ((BindableSpan)d).Inlines.Add((Inline)e.NewValue);
                }));
 
       public Inline BoundInline
