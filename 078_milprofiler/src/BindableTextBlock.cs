@@ -18,7 +18,7 @@ namespace milprofiler
             new UIPropertyMetadata((d, e) =>
                {
                ((BindableTextBlock)d).Inlines.Clear();
-               ((BindableTextBlock)d).Inlines.Add(e.NewValue as Inline);
+               if (e.NewValue is Inline) ((BindableTextBlock)d).Inlines.Add((Inline)e.NewValue);
                }));
 
       public Inline BoundInline
