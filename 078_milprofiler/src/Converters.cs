@@ -108,9 +108,8 @@ namespace milprofiler
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture) {
             bool state = (bool)value;
             ProfilerSettings.TimeStampFormatsEnum target = (ProfilerSettings.TimeStampFormatsEnum)ProfilerSettings.TimeStampFormatsEnum.Parse(typeof(ProfilerSettings.TimeStampFormatsEnum), (String)parameter);
-            // An unchecked state returns the enum default rather than leaving the setting as it
-            // was.
-            return (state == true) ? target : default(ProfilerSettings.TimeStampFormatsEnum);
+            // An unchecked state leaves the setting as it was.
+            return (state == true) ? target : Binding.DoNothing;
         }
     }
 }
