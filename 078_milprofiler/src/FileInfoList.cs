@@ -83,7 +83,7 @@ namespace milprofiler
         public bool UpdateIfChanged(IEnumerable<FileInfo> source)
         {
             //Always update the contents if a file in the list no longer exists or there array are different lengths
-            if (Items.Where(i => !i.Exists).Count() > 0 ||
+            if (Items.Where(i => { i.Refresh(); return !i.Exists; }).Count() > 0 ||
                 source.Count() != Count)
             {
                 // A full rebuild happens when any listed file no longer exists or the counts
