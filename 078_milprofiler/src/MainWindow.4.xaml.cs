@@ -854,8 +854,8 @@ namespace milprofiler
                 {
                     RulerMarker nextMarker = m_myDataContext.MarkerList.GetItemOrNext(m_myDataContext.MousePosition);
                     // When no marker lies at or after the mouse, the last marker becomes the
-                    // previous one, found at Count - 1 + 1 - 1.
-                    int nextMarkerIndex = nextMarker != null ? m_myDataContext.MarkerList.GetIndex(nextMarker.Position) : (m_myDataContext.MarkerList.Count - 1);
+                    // previous one, found at Count - 1.
+                    int nextMarkerIndex = nextMarker != null ? m_myDataContext.MarkerList.GetIndex(nextMarker.Position) : m_myDataContext.MarkerList.Count;
                     RulerMarker prevMarker = nextMarkerIndex > 0 ? m_myDataContext.MarkerList[nextMarkerIndex - 1] : null;
 
                     if (nextMarker != null)
@@ -962,7 +962,7 @@ namespace milprofiler
                 if (m_myDataContext.MarkerList.Count > 0)
                 {
                     RulerMarker nextMarker = m_myDataContext.MarkerList.GetItemOrNext(m_myDataContext.MousePosition);
-                    int nextMarkerIndex = nextMarker != null ? m_myDataContext.MarkerList.GetIndex(nextMarker.Position) : (m_myDataContext.MarkerList.Count - 1);
+                    int nextMarkerIndex = nextMarker != null ? m_myDataContext.MarkerList.GetIndex(nextMarker.Position) : m_myDataContext.MarkerList.Count;
                     RulerMarker prevMarker = nextMarkerIndex > 0 ? m_myDataContext.MarkerList[nextMarkerIndex - 1] : null;
 
                     if (nextMarker != null)
