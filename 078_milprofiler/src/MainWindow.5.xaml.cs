@@ -358,15 +358,15 @@ namespace milprofiler
                     {
                         int Count = curTrace.Count;
                         int i = curTrace.GetIndex(TempNextNearestArg.TraceId);
-                        // i can reach Count here, and curTrace[i] below is then read at that
-                        // index.
+                        // i can reach Count here, so it is checked before curTrace[i] is read
+                        // below.
                         while (i < Count && TraceBlock.IsElementHidden(curTrace[i]) && curTrace[i].Depth != 0)
                         {
                             i++;
                         }
 
                         // must be a visible stop element.
-                        if (!TraceBlock.IsElementHidden(curTrace[i]) && curTrace[i].IsAStop)
+                        if (i < Count && !TraceBlock.IsElementHidden(curTrace[i]) && curTrace[i].IsAStop)
                         {
                             TempNextNearestArg = curTrace[i];
 
