@@ -548,15 +548,17 @@ namespace milprofiler
             // Context-menu handlers are rewired only on a tab transition. Entering the markers tab
             // attaches the marker handler to BookmarkContextMenu, and leaving it attaches the
             // element handler and detaches the marker handlers.
-            if (m_PreviouslySelectedTab != markersTab)
+            if (m_PreviouslySelectedTab != markersTab || currentTab != markersTab)
             {//We arrive from another tab.
                 if (currentTab == markersTab)
                 {//And the new selected pane is the markers pane. Add handler (Like context menu).
+                    (Application.Current.Resources["BookmarkContextMenu"] as ContextMenu).Opened -= QuickAccess_Markers_ContextMenu_Opened;
                     (Application.Current.Resources["BookmarkContextMenu"] as ContextMenu).Opened += QuickAccess_Markers_ContextMenu_Opened;
                 }
                 else
                 {//or we come from the marker pane.
                     ContextMenu contextMenu = (Application.Current.Resources["AddBookmarkOnElementContextMenu"] as ContextMenu);
+                    contextMenu.Opened -= QuickAccess_Elements_ContextMenu_Opened;
                     contextMenu.Opened += QuickAccess_Elements_ContextMenu_Opened;
                     contextMenu.Opened -= QuickAccess_Markers_ContextMenu_Opened;
                     (Application.Current.Resources["BookmarkContextMenu"] as ContextMenu).Opened -= QuickAccess_Markers_ContextMenu_Opened;
