@@ -123,6 +123,7 @@ namespace milprofiler
                                 mi.Visibility = Visibility.Collapsed;
                             else
                                 mi.Visibility = Visibility.Visible;
+                            mi.IsEnabled = true;
                             if (n_start != null)
                                 Wpf.Behaviours.SafeContextMenu.SetCommandParameter(mi, n_start);
                             else
@@ -133,6 +134,7 @@ namespace milprofiler
                                 mi.Visibility = Visibility.Collapsed;
                             else
                                 mi.Visibility = Visibility.Visible;
+                            mi.IsEnabled = true;
                             if (n_stop != null)
                                 Wpf.Behaviours.SafeContextMenu.SetCommandParameter(mi, n_stop);
                             else
@@ -143,6 +145,7 @@ namespace milprofiler
                                 mi.Visibility = Visibility.Collapsed;
                             else
                                 mi.Visibility = Visibility.Visible;
+                            mi.IsEnabled = true;
                             if (n_start != null)
                                 Wpf.Behaviours.SafeContextMenu.SetCommandParameter(mi, n_start);
                             else
