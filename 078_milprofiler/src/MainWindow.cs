@@ -138,6 +138,7 @@ namespace milprofiler
                    (MilVersion.GetCompatibilityVersion() < 4112))
                {
                   traceToOpen.SourceTracerType = new TracerType(2);
+                  param.TheSourceTracer = traceToOpen.SourceTracerType;
                   traceToOpen.MemStream = null;
                   filename = string.Empty;
                }
