@@ -410,7 +410,7 @@ namespace milprofiler
 
             // Invoked as static with a null target. A missing method or a failing call both report
             // false.
-            MethodInfo mtdinfo = parameterConverterDriverType.GetMethod("IsMilFunction", new[] { typeof(string) });
+            MethodInfo mtdinfo = parameterConverterDriverType?.GetMethod("IsMilFunction", new[] { typeof(string) });
             if (mtdinfo == null)
                 return false;
             
