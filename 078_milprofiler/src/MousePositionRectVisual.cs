@@ -51,7 +51,7 @@ namespace milprofiler
         {
             if (m_VisualForRect != null)
             {
-                RemoveLogicalChild(m_VisualForRect);
+                RemoveVisualChild(m_VisualForRect);
                 RemoveLogicalChild(m_VisualForRect);
                 m_VisualForRect = null;
             }
@@ -99,7 +99,7 @@ namespace milprofiler
         [System.Reflection.Obfuscation(Exclude = true)]
         protected override int VisualChildrenCount
         {
-            get { return 1; }
+            get { return m_VisualForRect != null ? 1 : 0; }
         }
 
         protected override Visual GetVisualChild(int index)
