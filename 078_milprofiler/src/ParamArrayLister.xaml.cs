@@ -474,8 +474,10 @@ namespace milprofiler
                     firstRow.Parameters[2] = strPreHexa + exceptionRecordDatagram.ExceptionRecord.ToString(formatHexBig);
                     firstRow.Parameters[3] = strPreHexa + exceptionRecordDatagram.ExceptionAddress.ToString(formatHexBig);
 
-                    // Row 0 is only added inside this loop. If ExceptionInformation is empty, the
-                    // grid gets headers but no rows, and the fixed fields are not shown.
+                    // Row 0 is added on its own when ExceptionInformation is empty, and otherwise
+                    // inside this loop.
+                    if (exceptionRecordDatagram.ExceptionInformation.Count == 0)
+                        dataFlipped.Add(firstRow);
                     for (int i = 0; i < exceptionRecordDatagram.ExceptionInformation.Count; i++)
                     {
                         ParamaterRowInfo data;
@@ -523,7 +525,9 @@ namespace milprofiler
                     firstRow.Parameters[2] = strPreHexa + exceptionRecordDatagram.ExceptionRecord.ToString(formatHexBig);
                     firstRow.Parameters[3] = strPreHexa + exceptionRecordDatagram.ExceptionAddress.ToString(formatHexBig);
 
-                    // As above, an empty ExceptionInformation list leaves the grid with no rows.
+                    // As above, an empty ExceptionInformation list gives row 0 alone.
+                    if (exceptionRecordDatagram.ExceptionInformation.Count == 0)
+                        dataFlipped.Add(firstRow);
                     for (int i = 0; i < exceptionRecordDatagram.ExceptionInformation.Count; i++)
                     {
                         ParamaterRowInfo data;
