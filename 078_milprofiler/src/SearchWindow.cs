@@ -384,6 +384,7 @@ namespace milprofiler
             cbi = new ComboBoxItem(); cbi.Content = milprofiler.Properties.Resources.Search_Parameter_StartTime; cbi.Tag = "Numeric"; ValueList.Add(cbi);
             cbi = new ComboBoxItem(); cbi.Content = milprofiler.Properties.Resources.Search_Parameter_EndTime; cbi.Tag = "Numeric"; ValueList.Add(cbi);
             cbi = new ComboBoxItem(); cbi.Content = milprofiler.Properties.Resources.Search_Parameter_Length; cbi.Tag = "Numeric"; ValueList.Add(cbi);
+            m_SearchCriteriaList.Add(TheTypeFlag.ToString(), ValueList);
 
             TheTypeFlag = new TraceElement.TraceTypes(4098UL);
             ValueList = new List<ComboBoxItem>();
