@@ -410,10 +410,10 @@ namespace milprofiler
                 }
                 else if (CommonData.TraceType.Category == M_TRACE_TYPE.M_TRACE_MIL_OBJECT_FUNCTION)
                 {
-                    // A non-start object-function event always takes the title of its paired
-                    // event, so it relies on OtherEnd being set.
+                    // A non-start object-function event takes the title of its paired event when
+                    // one exists, and falls back to the category name otherwise.
                     if (!IsAStart)
-                        return OtherEnd.Title;
+                        return OtherEnd != null ? OtherEnd.Title : CommonData.TraceType.Category.ToString();
                     else
                         return ((M_TRACE_OBJECT_MIL_FUNCTION_START)this.dataInfo).FunctionName;
                 }
@@ -649,8 +649,10 @@ namespace milprofiler
                         {
                             if (IsAStart)
                                 return dataInfo.AsObjectMilStart.Type;
-                            else
+                            else if (OtherEnd != null)
                                 return OtherEnd.dataInfo.AsObjectMilStart.Type;
+                            else
+                                return Type.Category.ToString();
                         }
                     case M_TRACE_TYPE.M_TRACE_MIL_OBJECT_ERROR_MESSAGE:
                         {
