@@ -130,11 +130,11 @@ namespace milprofiler
                // associated name is followed by a space, so the format keeps its spacing whether
                // or not a name is present.
                if (((M_TRACE_DATA_MIL_REMAINING_OBJECT)dataInfo).AtCreationPosition)
-                  sb.AppendFormat(String.Format(Properties.Resources.TraceElement_Description_Remaining_Short,
+                  sb.Append(String.Format(Properties.Resources.TraceElement_Description_Remaining_Short,
                                   (((M_TRACE_DATA_MIL_REMAINING_OBJECT)dataInfo).AssociatedName == "" ? "" : ((M_TRACE_DATA_MIL_REMAINING_OBJECT)dataInfo).AssociatedName + " "),
                                   ((M_TRACE_DATA_MIL_REMAINING_OBJECT)dataInfo).ObjectId, ((M_TRACE_DATA_MIL_REMAINING_OBJECT)dataInfo).ObjectType));
                else
-                  sb.AppendFormat(String.Format(Properties.Resources.TraceElement_Description_Remaining_Long,
+                  sb.Append(String.Format(Properties.Resources.TraceElement_Description_Remaining_Long,
                                   (((M_TRACE_DATA_MIL_REMAINING_OBJECT)dataInfo).AssociatedName == "" ? "" : ((M_TRACE_DATA_MIL_REMAINING_OBJECT)dataInfo).AssociatedName + " "),
                                   ((M_TRACE_DATA_MIL_REMAINING_OBJECT)dataInfo).ObjectId, ((M_TRACE_DATA_MIL_REMAINING_OBJECT)dataInfo).ObjectType, 
                                   ((M_TRACE_DATA_MIL_REMAINING_OBJECT)dataInfo).CreationTimestamp, ((M_TRACE_DATA_MIL_REMAINING_OBJECT)dataInfo).ThreadId));
@@ -158,9 +158,9 @@ namespace milprofiler
                sb.AppendFormat(dataInfo.AsObjectMilStart.FunctionName);
                break;
             case eTraceType.IMIL_ERROR:
-               // Here the error message is used as a format string, so braces inside the message
-               // are read as format items.
-               sb.AppendFormat(dataInfo.AsObjectMilErrorMessage.ErrorMessage);
+               // Here the error message is appended as plain text, so braces inside the message
+               // are kept as they are.
+               sb.Append(dataInfo.AsObjectMilErrorMessage.ErrorMessage);
                break;
             case eTraceType.IMIL_START:
             case eTraceType.IMIL_END:
