@@ -42,6 +42,8 @@ namespace milprofiler
 
         private long m_BaseMemoryUsage;
         private long m_PositionAfterHeader;
+        private TraceElement m_PreviousDefault;
+        private double m_ExclusiveTimeOfPreviousDefaultElement;
         public bool IgnoreHiddenElements { get; set; }
         public bool IsLowMemorySystem { get; set; }
 
@@ -946,6 +948,8 @@ namespace milprofiler
                 WorkParam.DepthList = new Stack<TraceElement>();
                 WorkParam.OtherIterator = 0;
                 WorkParam.MaximumDepth = 0;
+                m_PreviousDefault = null;
+                m_ExclusiveTimeOfPreviousDefaultElement = 0;
                 return false;
             }
 
@@ -958,8 +962,8 @@ namespace milprofiler
                 LoopCounter = 0;
                 TraceElement curEl = null;
                 TraceElement otherEl = null;
-                TraceElement previousDefault = null;
-                double ExclusiveTimeOfPreviousDefaultElement = 0;
+                TraceElement previousDefault = m_PreviousDefault;
+                double ExclusiveTimeOfPreviousDefaultElement = m_ExclusiveTimeOfPreviousDefaultElement;
 
                 // Within a thread, starts are pushed on DepthList and each stop pops the most
                 // recent start. DepthList and ElementIterator persist across calls, so a thread
@@ -1110,6 +1114,8 @@ namespace milprofiler
 
                     if (++LoopCounter == MiliSecBeforeWaiting)
                     {
+                        m_PreviousDefault = previousDefault;
+                        m_ExclusiveTimeOfPreviousDefaultElement = ExclusiveTimeOfPreviousDefaultElement;
                         if (m_UpdateStatusInfo != null)
                         {
                             m_UpdateStatusInfo(Resources.LoadingStatusMessage_AnalyzingTrace,
@@ -1132,6 +1138,8 @@ namespace milprofiler
                 {
                     WorkParam.ElementIterator = 0;
                     WorkParam.OtherIterator++;
+                    m_PreviousDefault = null;
+                    m_ExclusiveTimeOfPreviousDefaultElement = 0;
                     return false; // proceed to the next bunch...
                 }
 
@@ -1407,7 +1415,7 @@ namespace milprofiler
                 FileInfo SourceFileInfo = new FileInfo(workParam.filename);
                 valid = SourceFileInfo.Exists;
                 
-                if (workParam.TotalSize == 0)
+                if (valid && workParam.TotalSize == 0)
                 {
                     workParam.TotalSize = SourceFileInfo.Length;
                 }
@@ -1465,7 +1473,7 @@ namespace milprofiler
                     if (workParam.TotalSize * APPROXIMATE_MULTIPLIER_FOR_MEMORY_CONSUMPTION > workParam.MemoryInfo.AvailableMemory)
                     {
                         workParam.CurrentStep = WorkerParameter.WorkStep.Skipping;
-                        workParam.MemoryInfo.SizeToLoad = MAX_SIZE_TO_LOAD_IN_BYTES;
+                        workParam.MemoryInfo.SizeToLoad = (long)(workParam.MemoryInfo.AvailableMemory / APPROXIMATE_MULTIPLIER_FOR_MEMORY_CONSUMPTION);
                         // For a file smaller than SizeToLoad this goes negative. Initializing then
                         // treats it as no skip, because it is below PositionAfterHeader.
                         workParam.MemoryInfo.SizeSkippedBefore = workParam.TotalSize - workParam.MemoryInfo.SizeToLoad;
