@@ -47,9 +47,10 @@ namespace Wpf.Behaviours
                         DispatcherPriority.Background,
                         (o, a) =>
                         {
-                            // Closes through the attached IsOpen property, not popup.IsOpen, so
-                            // IsOpenChangedCallback also stops the timer instead of letting it
-                            // tick every 3 seconds.
+                            // Stops itself, so it does not tick every 3 seconds even when IsOpen
+                            // is already false, then closes through the attached IsOpen property,
+                            // not popup.IsOpen.
+                            timer.Stop();
                             SetIsOpen(d, false);
                         }, d.Dispatcher);
                     popup.Tag = timer;
@@ -121,6 +122,7 @@ namespace Wpf.Behaviours
                         DispatcherPriority.Background,
                         (o, a) =>
                         {
+                            timer.Stop();
                             SetIsOpen(d, false);
                         }, d.Dispatcher);
 
@@ -203,7 +205,7 @@ namespace Wpf.Behaviours
 
         /// <summary>
         /// Setting Title or Message is what creates the popup. SetPopup runs PopupChangedCallback,
-        /// which already sees the new value. Later changes update the existing BalloonInfo.
+        /// which already sees the new value. Later changes update the BalloonInfo shown.
         /// </summary>
         private static void TitleChangedCallback(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
@@ -217,7 +219,7 @@ namespace Wpf.Behaviours
             // Child is assigned only in PopupChangedCallback, always holding a BalloonInfo, so the
             // cast below holds whenever Child is a ContentControl.
             if (popup.Child is ContentControl)
-                ((popup.Child as ContentControl).Content as BalloonInfo).Title = e.NewValue as string;
+                (popup.Child as ContentControl).Content = new BalloonInfo(e.NewValue as string, GetMessage(d));
         }
 
 
