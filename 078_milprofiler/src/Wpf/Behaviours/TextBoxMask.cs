@@ -214,7 +214,7 @@ namespace Wpf.Behaviours
 
                 if (!handled)
                 {
-                    text = text.Substring(0, caret) + e.Text + (caret < _this.Text.Length ? text.Substring(caret) : string.Empty);
+                    text = text.Substring(0, caret) + e.Text + (caret < text.Length ? text.Substring(caret) : string.Empty);
                     caret++;
                 }
 
