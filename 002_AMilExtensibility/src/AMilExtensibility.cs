@@ -395,7 +395,7 @@ namespace AMilExtensibility90
 					SolutionManager.AddReferenceActiveX(LIBID_MILCHARACTERRECOGNITIONOCX, 9, 1);
 
 					for (int i = 0; i < iQuantity; i++)
-						CreateControlOnForm(Batch, Name);
+						CreateControlOnForm(Batch, i == 0 ? Name : "");
 				}
 			}
 			catch (Exception ex)
@@ -476,7 +476,7 @@ namespace AMilExtensibility90
 					SolutionManager.AddReferenceActiveX(LIBID_MILCALIBRATIONOCX, 9, 1);
 
 					for (int i = 0; i < iQuantity; i++)
-						CreateControlOnForm(Batch, Name);
+						CreateControlOnForm(Batch, i == 0 ? Name : "");
 				}
 			}
 			catch (Exception ex)

@@ -50,7 +50,7 @@ namespace AMilExtensibility90
                     // The reference is added once, before any control is created.
                     this.SolutionManager.AddReferenceActiveX(LIBID_MILOCX, 9, 1);
                     for (int i = 0; i < nQuantity; i++)
-                        CreateControlOnForm(bBatch, strName);
+                        CreateControlOnForm(bBatch, i == 0 ? strName : "");
                 }
             }
             catch (Exception Err)

@@ -56,7 +56,7 @@ namespace AMilExtensibility90
 				
 					for(int i =0; i<ctrlQuantity;i++)
 					{
-						CreateControlOnForm(batchProcess, Name);
+						CreateControlOnForm(batchProcess, i == 0 ? Name : "");
 					}
 				}
 

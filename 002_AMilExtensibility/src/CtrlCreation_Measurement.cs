@@ -81,10 +81,9 @@ namespace AMilExtensibility90
 					// The ActiveX reference is added once, before any control of that type is
 					// created on the form.
 					this.SolutionManager.AddReferenceActiveX(LIBID_MILMEASUREMENTOCX, 9, 1);
-					// With a non-empty name, every iteration asks for the same name. So for a
-					// quantity above 1, the outcome depends on how the designer host handles a
-					// duplicate name.
-					for (int i= 0; i < Qtt; i++) CreateControlOnForm(Batch, Name);
+					// With a non-empty name, only the first control takes it; the others are
+					// named by the designer host.
+					for (int i= 0; i < Qtt; i++) CreateControlOnForm(Batch, i == 0 ? Name : "");
 				}
 			}
 			catch(Exception e)

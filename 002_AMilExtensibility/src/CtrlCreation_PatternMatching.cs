@@ -79,9 +79,8 @@ namespace AMilExtensibility90
 				
 					for(int i = 0; i<Quantity; i++)
 					{
-						// When the same Name is used in several passes, the designer decides
-						// whether the repeated name is accepted.
-						CreateControlOnForm(Batch,Name);
+						// Only the first pass uses Name; the designer names the others.
+						CreateControlOnForm(Batch,i == 0 ? Name : "");
 					}
 				}
 			}
