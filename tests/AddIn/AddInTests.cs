@@ -329,3 +329,42 @@ namespace Tests.AddIn
         }
     }
 }
+
+namespace Tests.AddIn
+{
+    [Collection("MIL registry")]
+    public class SnippetFileTests
+    {
+        static CodeSnippet Snippet(string nameAndRelPath, string title)
+        {
+            CodeSnippet snippet = new CodeSnippet { NameAndRelPath = nameAndRelPath };
+            snippet.SnippetHeader.Title = title;
+            snippet.SnippetHeader.SnippetTypes.Add("Expansion");
+            snippet.SnippetEntry.CodeEntry.Format = "CData";
+            snippet.SnippetEntry.CodeEntry.Language = "CSharp";
+            snippet.SnippetEntry.CodeEntry.CDATA = "int " + title + " = 0;";
+            return snippet;
+        }
+
+        [Fact]
+        public void RenamingASnippetToATakenNameKeepsItsFile()
+        {
+            string snippets = AddInSetup.InstallAddIn() + @"ActiveMil\Containers\VStudio2008\AddIn\Snippets\";
+            new CodeManager(AddInSetup.SharedHost.Dte, "CSHARP");
+            XmlUtilityParser parser = new XmlUtilityParser();
+            CodeSnippet first = Snippet("User:First.xml", "first"), second = Snippet("User:Second.xml", "second");
+            Assert.True(parser.AddSnippetToFile(first));
+            Assert.True(parser.AddSnippetToFile(second));
+            CodeSnippet renamed = (CodeSnippet)first.Clone();
+            renamed.NameAndRelPath = second.NameAndRelPath;
+            bool result = true;
+
+            List<string> messages = AddInSetup.DismissingDialogs(() => result = parser.ModifySnippet(renamed, first));
+
+            Assert.False(result);
+            Assert.Contains(messages, m => m.Contains("already exists"));
+            Assert.Contains("int first = 0;", File.ReadAllText(snippets + @"User\First.xml"));
+            Assert.Contains("int second = 0;", File.ReadAllText(snippets + @"User\Second.xml"));
+        }
+    }
+}
