@@ -111,7 +111,7 @@ namespace Matrox.ActiveMIL.Calibration
 				{
 					// count is read before RemoveAt, so count > 1 means other sinks are still
 					// attached after this removal.
-					int count = this.m_aEventSinkHelpers.Count;
+					int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 					int index = 0;
 					if ((0 < count))
 					{
