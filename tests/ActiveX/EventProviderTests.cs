@@ -95,6 +95,32 @@ namespace Tests.ActiveX
             Assert.Equal(new[] { 101, 102 }, container.Point.Unadvised);
         }
 
+        [Theory]
+        [InlineData(typeof(Matrox.ActiveMIL.CodeReader.ICodeReaderEvents_Event))]
+        [InlineData(typeof(Matrox.ActiveMIL.EdgeFinder.IEdgeFinderEvents_Event))]
+        [InlineData(typeof(Matrox.ActiveMIL.BlobAnalysis.IBlobAnalysisEvents_Event))]
+        [InlineData(typeof(Matrox.ActiveMIL.Metrology.IMetrologyEvents_Event))]
+        [InlineData(typeof(Matrox.ActiveMIL.Registration.IRegistrationEvents_Event))]
+        [InlineData(typeof(Matrox.ActiveMIL.ModelFinder.IModelFinderEvents_Event))]
+        [InlineData(typeof(Matrox.ActiveMIL.CharacterRecognition.ICharacterRecognitionEvents_Event))]
+        [InlineData(typeof(Matrox.ActiveMIL.Calibration.ICalibrationEvents_Event))]
+        [InlineData(typeof(Matrox.ActiveMIL.PatternMatching.IPatternMatchingEvents_Event))]
+        public void Removing_a_handler_before_any_was_added_does_nothing(Type eventInterface)
+        {
+            var container = new Container();
+            var provider = Provider(eventInterface, container, out _);
+            var ev = eventInterface.GetEvent("ResultsModified");
+            Delegate handler = Delegate.CreateDelegate(ev.EventHandlerType, new Counter(), nameof(Counter.Hit));
+
+            ev.RemoveEventHandler(provider, handler);
+            Assert.Empty(container.Asked);
+
+            // The provider still advises the handler added afterwards.
+            ev.AddEventHandler(provider, handler);
+            Assert.Equal(new[] { 101 }, container.Point.Sinks.Keys);
+            Assert.Empty(container.Point.Unadvised);
+        }
+
         [Fact]
         public void ValidateString_verdict_of_the_handler_goes_back_to_the_server()
         {
