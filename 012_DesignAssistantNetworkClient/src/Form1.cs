@@ -310,8 +310,18 @@ namespace DesignAssistantNetworkClient
 						NetworkAPI.NetworkMessageReceived udpMessageReceived_CallBack = new NetworkAPI.NetworkMessageReceived(udpMessageReceived);
 						NetworkAPI.SocketEncoding encodingSelected = (NetworkAPI.SocketEncoding) Enum.Parse(typeof(NetworkAPI.SocketEncoding), udpEncodingCombo.Text);
 						// The port and encoding are read again on each re-arm, so edits to them
-						// apply from the next datagram without pressing Apply.
-						NetworkAPI.ReceiveMessages(udpMessageReceived_CallBack, Convert.ToInt32(udpInPortTextBox.Text), encodingSelected);
+						// apply from the next datagram without pressing Apply; an invalid port
+						// stops listening as a listener error does.
+						try
+						{
+							NetworkAPI.ReceiveMessages(udpMessageReceived_CallBack, Convert.ToInt32(udpInPortTextBox.Text), encodingSelected);
+						}
+						catch (Exception)
+						{
+							udpListenCheckBox.Checked = false;
+							udpIncomingMsgLabel.Enabled = false;
+							udpIncomingMsgListView.Enabled = false;
+						}
 					}
 
 					ListViewItem svListItem = new ListViewItem(new string[] {(udpIncomingMsgListView.Items.Count + 1).ToString(), from, GetStringWithEscapeSequences(msg)} );
