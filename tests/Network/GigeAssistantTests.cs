@@ -99,6 +99,42 @@ namespace Tests.Network
         }
 
         [Fact]
+        public void AReplyThatArrivesInTwoPartsIsReadWhole()
+        {
+            // The service's reply, sent in two writes with a pause between them.
+            string xml = (string)typeof(Svc.GigeService).GetMethod("Xml", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(service, null);
+            byte[] reply = System.Text.Encoding.ASCII.GetBytes(xml);
+            service.Dispose();
+            var listener = new TcpListener(System.Net.IPAddress.Loopback, 13000);
+            listener.Start();
+            var server = new System.Threading.Thread(() =>
+            {
+                using (TcpClient client = listener.AcceptTcpClient())
+                {
+                    NetworkStream stream = client.GetStream();
+                    byte[] request = new byte[525];
+                    for (int got = 0, n; got < request.Length && (n = stream.Read(request, got, request.Length - got)) > 0; got += n) { }
+                    stream.Write(reply, 0, reply.Length / 2);
+                    System.Threading.Thread.Sleep(300);
+                    stream.Write(reply, reply.Length / 2, reply.Length - reply.Length / 2);
+                }
+            });
+            server.Start();
+            try
+            {
+                Controller controller = new Controller();
+                Assert.True(controller.GetAndParseXmlFromService(false));
+                Assert.Equal(2, controller.GetNumberOfCameras());
+                Assert.Equal("B", controller.CamModel(1));
+            }
+            finally
+            {
+                server.Join();
+                listener.Stop();
+            }
+        }
+
+        [Fact]
         public void WithoutTheServiceRefreshFailsAndKeepsTheList()
         {
             Controller controller = new Controller();
