@@ -185,6 +185,15 @@ namespace Matrox.DesignAssistant.CustomSteps.ImageRotatorPackage
 
         protected override void MILFree()
         {
+            if (_imageRegion != null)
+            {
+                if (_imageRegionParent.IsAllocated)
+                {
+                    _imageRegion.Dispose();
+                }
+                _imageRegion = null;
+                _imageRegionParent = null;
+            }
             if (_outImage != null)
             {
                 _outImage.Dispose();
