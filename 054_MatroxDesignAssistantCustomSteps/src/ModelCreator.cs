@@ -527,6 +527,7 @@ namespace Matrox.DesignAssistant.CustomSteps.ModelCreatorPackage
         {
             if (_resultId != MIL.M_NULL)
                 MIL.MmodFree(_resultId);
+            _resultId = MIL.M_NULL;
         }
 
         internal MIL_ID ResultId
