@@ -725,12 +725,12 @@ namespace Matrox.DesignAssistant.CustomSteps.OCRPackage
                     MIL.MocrGetResult(resultId, ResultString, expectedString);
                     MIL.MocrGetResult(resultId, ResultStringScore, ref scoreOfString);
                     string rStr = expectedString.ToString();
-                    // All per-character arrays are sized from the returned text, so a 5-character
-                    // string gets 5 scores and 5 points.
-                    globalAccuracy = new double[rStr.Length];
-                    charPosX = new double[rStr.Length];
-                    charPosY = new double[rStr.Length];
-                    charAccuracy = new double[rStr.Length];
+                    // All per-character arrays are sized from the character count MIL reports, so a
+                    // 5-character string gets 5 scores and 5 points.
+                    globalAccuracy = new double[stringSize];
+                    charPosX = new double[stringSize];
+                    charPosY = new double[stringSize];
+                    charAccuracy = new double[stringSize];
                     // globalAccuracy receives the per-character scores, one per character of rStr.
                     MIL.MocrGetResult(resultId, ResultCharactersScore, globalAccuracy);
                     // Starts at -1 so that only a returned value of exactly 1 marks the string
