@@ -21,6 +21,7 @@ namespace Tests.DASteps
             Directory.CreateDirectory(Path.Combine(Root, "served", "pub"));
             Directory.CreateDirectory(Path.Combine(Root, "dest"));
             File.WriteAllText(Path.Combine(Root, "served", "pub", "hello.txt"), "hello over ftp\r\n");
+            File.WriteAllText(Path.Combine(Root, "served", "top.txt"), "top of the server\r\n");
             string script = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/FtpServer/ftp_server.py");
             _server = Process.Start(new ProcessStartInfo("/usr/bin/python3", "\"" + script + "\" \"" + Path.Combine(Root, "served") + "\"")
             {
@@ -64,6 +65,13 @@ namespace Tests.DASteps
         {
             Fetch("pub\\hello.txt");
             Assert.Equal("hello over ftp\r\n", File.ReadAllText(Path.Combine(_ftp.Root, "dest", "hello.txt")));
+        }
+
+        [Fact]
+        public void RunFetchesAFileNamedWithoutAFolder()
+        {
+            Fetch("top.txt");
+            Assert.Equal("top of the server\r\n", File.ReadAllText(Path.Combine(_ftp.Root, "dest", "top.txt")));
         }
 
         [Fact]

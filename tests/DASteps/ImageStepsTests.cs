@@ -179,6 +179,31 @@ namespace Tests.DASteps
             MIL.MmodFree(modelFinderContext);
         }
 
+        [Fact]
+        public void ModelCreatorDeletingOnItsFirstRunSavesTheContext()
+        {
+            MIL_ID modelFinderContext = MIL.M_NULL;
+            MIL.MmodAlloc(_project.System, MIL.M_DEFAULT, MIL.M_DEFAULT, ref modelFinderContext);
+            using (Image camera = _project.Load("delete", 200, 150, Blank(200, 150, 60, 50, 20, 20)))
+            {
+                _project.Context.Add("Camera", camera);
+                _project.Context.Add("ModelFinderContext", modelFinderContext);
+                CreateModel(new ModelCreator(), modelFinderContext, 50, 89);
+                string saved = Path.Combine(_project.ProjectDir, "MILStreams", "MainFlowchart", "ModelFinder.mmf");
+                File.Delete(saved);
+                Dictionary<string, object> outputs = StepHost.Execute(_project.Context, "ModelCreator2", new ModelCreator(), new[]
+                {
+                    In("Image", "Camera"), In("ModelFinderContextId", "ModelFinderContext"),
+                    In("Mode", "DeleteModelAtIndex"), In("ModelIndex", "0"),
+                });
+
+                Assert.Equal(Status.Success, outputs["Status"]);
+                Assert.Equal(0L, (long)MIL.MmodInquire(modelFinderContext, MIL.M_CONTEXT, 262446));
+                Assert.True(File.Exists(saved));
+            }
+            MIL.MmodFree(modelFinderContext);
+        }
+
         // Digits of 5x7 dots, drawn 2x2 in cells of 12x18 pixels.
         private static readonly Dictionary<char, string[]> Digits = new Dictionary<char, string[]>
         {
