@@ -149,9 +149,9 @@ namespace Matrox.MILExtension
             SnapshotPoint start = extent.Span.Start;
             SnapshotPoint end = extent.Span.End;
 
-            // A one-character extent is shrunk to an empty span at its start, so the completion
-            // list filters from nothing rather than from that single character.
-            if (extent.Span.Length == 1)
+            // A one-character extent that is not a letter or digit is shrunk to an empty span at
+            // its start, so the completion list filters from nothing rather than from it.
+            if (extent.Span.Length == 1 && !Char.IsLetterOrDigit(start.GetChar()))
             {
                 end -= 1;
             }

@@ -166,9 +166,9 @@ namespace Matrox.MILExtension.StatementCompletion
             SnapshotPoint start = extent.Span.Start;
             SnapshotPoint end = extent.Span.End;
 
-            // A one-character extent is trimmed to zero length, so a lone separator is not treated
-            // as the typed prefix and filtering starts from empty.
-            if (extent.Span.Length == 1)
+            // A one-character extent that is not a letter or digit is trimmed to zero length, so a
+            // lone separator is not treated as the typed prefix and filtering starts from empty.
+            if (extent.Span.Length == 1 && !char.IsLetterOrDigit(start.GetChar()))
             {
                 end = end - 1;
             }
