@@ -45,7 +45,7 @@ namespace Matrox.MILExtension
             object dwordValue = Microsoft.Win32.Registry.GetValue("HKEY_LOCAL_MACHINE\\SOFTWARE\\Matrox\\TordeTra\\runtime\\Settings\\Debug", "TracersType", 0);
             if (dwordValue != null)
             {
-                if ((int)dwordValue != 0)
+                if ((dwordValue is int && (int)dwordValue != 0) || (dwordValue is long && (long)dwordValue != 0))
                 {
                     Log("Logging Enabled via HKEY_LOCAL_MACHINE");
                     startLogging = true;
@@ -55,7 +55,7 @@ namespace Matrox.MILExtension
             dwordValue = Microsoft.Win32.Registry.GetValue("HKEY_CURRENT_USER\\SOFTWARE\\Matrox\\TordeTra\\runtime\\Settings\\Debug", "TracersType", 0);
             if (dwordValue != null)
             {
-                if ((int)dwordValue != 0)
+                if ((dwordValue is int && (int)dwordValue != 0) || (dwordValue is long && (long)dwordValue != 0))
                 {
                     Log("Logging Enabled via HKEY_CURRENT_USER");
                     startLogging = true;
