@@ -138,6 +138,7 @@ namespace Matrox.MILExtension.MILMenuAndToolBar
             CreateMenuCommand((int)PkgCmdIDList.CmdidOpenExampleLauncherToolBar, CommandEventHandler);
             CreateMenuCommand((int)PkgCmdIDList.CmdidOpenMILConfig, CommandEventHandler);
             CreateMenuCommand((int)PkgCmdIDList.CmdidOpenMILConfigToolBar, CommandEventHandler);
+            CreateMenuCommand((int)PkgCmdIDList.CmdidOpenMILHelp, CommandEventHandler);
             CreateMenuCommand((int)PkgCmdIDList.CmdidOpenMILHelpToolBar, CommandEventHandler);
             CreateMenuCommand((int)PkgCmdIDList.CmdidOpenProfiler, CommandEventHandler);
             CreateMenuCommand((int)PkgCmdIDList.CmdidOpenProfilerToolBar, CommandEventHandler);
