@@ -192,10 +192,19 @@ namespace Matrox.MILExtension
         {
             try
             {
+                if (_currentPoint.Position == 0)
+                {
+                    return "";
+                }
                 var lineStart = FindVBFunctionScope();
-                // Unlike the C-style path, reaching the buffer start is not treated as empty, so
-                // the text from position 1 onward is returned.
-                return _currentPoint.Snapshot.CreateTrackingSpan(lineStart.Position + 1, _currentPoint.Position - (lineStart.Position + 1), SpanTrackingMode.EdgeNegative).GetText(_currentPoint.Snapshot).Trim();
+                // When the scan reached the buffer start on a name character, the span starts at 0
+                // so that character is kept.
+                int start = lineStart.Position + 1;
+                if (lineStart.Position == 0 && (char.IsLetter(lineStart.GetChar()) || char.IsNumber(lineStart.GetChar()) || lineStart.GetChar() == '_'))
+                {
+                    start = 0;
+                }
+                return _currentPoint.Snapshot.CreateTrackingSpan(start, _currentPoint.Position - start, SpanTrackingMode.EdgeNegative).GetText(_currentPoint.Snapshot).Trim();
             }
             catch (Exception ex)
             {
