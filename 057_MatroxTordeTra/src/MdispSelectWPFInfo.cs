@@ -198,9 +198,16 @@ namespace Matrox.TordeTra
                     }
 
                     WindowsFormsHost displayHostStrongReference = GetDisplayHostStrongReference();
-                    if (displayHostStrongReference != null && displayHostStrongReference.Child == _winFormsUserControl)
+                    if (displayHostStrongReference != null)
                     {
-                        displayHostStrongReference.Child = null;
+                        // The host and the user control belong to the UI thread; the free hook
+                        // and the finalizer run on others.
+                        UserControl detachedControl = _winFormsUserControl;
+                        Action detach = () => { if (displayHostStrongReference.Child == detachedControl) displayHostStrongReference.Child = null; };
+                        if (displayHostStrongReference.Dispatcher.CheckAccess())
+                            detach();
+                        else
+                            displayHostStrongReference.Dispatcher.BeginInvoke(detach);
                     }
                     _displayHostWeakRef.Target = null;
 
@@ -209,7 +216,10 @@ namespace Matrox.TordeTra
                     _displayId = MIL.M_NULL;
                 }
 
-                _winFormsUserControl.Dispose();
+                if (_winFormsUserControl.InvokeRequired)
+                    _winFormsUserControl.BeginInvoke(new MethodInvoker(_winFormsUserControl.Dispose));
+                else
+                    _winFormsUserControl.Dispose();
                 _winFormsUserControl = null;
 
                 _disposed = true;
