@@ -250,14 +250,14 @@ namespace Matrox.MilDictionary
 
             // After substitution a plain number is returned normalized; otherwise simple
             // arithmetic is attempted.
-            if (double.TryParse(newstr, out doubleValue))
+            if (double.TryParse(newstr, System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.InvariantCulture, out doubleValue))
             {
-                return doubleValue.ToString();
+                return doubleValue.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
 
             if (EvaluateStrExpression(newstr, out doubleValue))
             {
-                return doubleValue.ToString();
+                return doubleValue.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             else
             {

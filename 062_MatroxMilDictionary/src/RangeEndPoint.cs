@@ -43,7 +43,7 @@ namespace Matrox.MilDictionary
 
             double dtemp = 0;
             // The hard limit stays null when it is missing or cannot be parsed.
-            if (Double.TryParse(this._xmlRangeEndPoint.HardLimit, out dtemp))
+            if (Double.TryParse(this._xmlRangeEndPoint.HardLimit, System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.InvariantCulture, out dtemp))
             {
                 this.HardLimit = dtemp;
             }

@@ -142,7 +142,7 @@ namespace Matrox.MilDictionary
                 string n = Regex.Matches(defineName, _matchString)[0].Groups[1].Value;
                 if (!string.IsNullOrEmpty(n))
                 {
-                    doubleResult = double.TryParse(n, out rangeValue);
+                    doubleResult = double.TryParse(n, System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.InvariantCulture, out rangeValue);
                 }
             }
             return doubleResult;

@@ -121,7 +121,7 @@ namespace Matrox.MilDictionary
             }
             else
             {
-                parsed &= System.Double.TryParse(_name, out doubleValue);
+                parsed &= System.Double.TryParse(_name, System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.InvariantCulture, out doubleValue);
             }
             return parsed;
         }
