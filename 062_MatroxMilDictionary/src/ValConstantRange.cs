@@ -56,7 +56,7 @@ namespace Matrox.MilDictionary
             base.Instantiate();  
 
             // Without a valid range no pattern is built and _matchString stays null, so IsMatch
-            // and GetRangeValue must not be called in that state.
+            // and GetRangeValue return false.
             if (IsConstantRangeValid())
             {
                 SetMatchString();
@@ -150,6 +150,8 @@ namespace Matrox.MilDictionary
 
         public bool IsMatch(string defineName)
         {
+            if (_matchString == null)
+                return false;
             var regMatchExp = new Regex(_matchString);
             return regMatchExp.IsMatch(defineName);
         }
