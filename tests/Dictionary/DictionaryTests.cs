@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Xml.Linq;
 using Matrox.MilDictionary;
 using Matrox.MilParameterConverter;
 using Matrox.MilTraceManager;
@@ -24,6 +25,22 @@ namespace Tests.Dictionary
             var buffer = MilObjectDictionary.Instance.GetMilObject("M_BUFFER");
 
             Assert.Equal("MbufInquire", buffer.InquireFunction);
+        }
+
+        [Fact]
+        public void ReadsTheXmlsDecimalNumbersWhateverTheMachinesCulture()
+        {
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                Assert.Equal(1.5, new XmlRangeEndPoint(XElement.Parse("<min><numeric>1.5</numeric></min>")).NumericValue);
+                Assert.Equal(1.5, new XmlValue(XElement.Parse("<value type=\"numeric\"><default-value value=\"1.5\"/></value>")).DefaultNumericValue);
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
     }
 
