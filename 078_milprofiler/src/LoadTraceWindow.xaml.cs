@@ -429,7 +429,7 @@ namespace milprofiler
                     // Check for existence of session file and with a correct checksum of the header
 
                     var index = file.LastIndexOf('.');
-                    if (index < 0)
+                    if (index <= file.LastIndexOfAny(new[] { '\\', '/' }))
                         index = file.Length;
                     // The session file shares the trace's name with its extension replaced. For
                     // example, "run.trc" becomes "run" plus the session extension. A name with no

@@ -37,9 +37,9 @@ namespace milprofiler
             Directory.CreateDirectory(dirName);
 
          // The session file takes the trace's name with its extension swapped; a name with no dot
-         // keeps its whole name and gets the session extension appended.
+         // after its last folder keeps its whole name and gets the session extension appended.
          int extensionStart = m_OpenedFileInfo.FileName.LastIndexOf('.');
-         if (extensionStart < 0)
+         if (extensionStart <= m_OpenedFileInfo.FileName.LastIndexOfAny(new[] { '\\', '/' }))
             extensionStart = m_OpenedFileInfo.FileName.Length;
          string filename = m_OpenedFileInfo.FileName.Substring(0, extensionStart) + Properties.Resources.Default_ProfilerSession_Extension;
          m_SessionManager.SaveSession(filename);

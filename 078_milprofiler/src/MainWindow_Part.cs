@@ -64,8 +64,9 @@ namespace milprofiler
             RefreshTitle(TraceElement.traceHeader.ProcessName + " - [" + args.filename + "]");
 
             // The text trace is looked for next to the loaded file, with everything after the last
-            // dot replaced by the text trace extension, or the extension appended when there is no dot.
-            string TextTraceBase = args.filename.LastIndexOf('.') >= 0 ? args.filename.Substring(0, args.filename.LastIndexOf('.')) : args.filename;
+            // dot replaced by the text trace extension, or the extension appended when there is no dot
+            // after the last folder.
+            string TextTraceBase = args.filename.LastIndexOf('.') > args.filename.LastIndexOfAny(new[] { '\\', '/' }) ? args.filename.Substring(0, args.filename.LastIndexOf('.')) : args.filename;
             if (File.Exists(TextTraceBase + Properties.Resources.Default_TextTrace_Extension))
             {
                m_TextTraceFilename = TextTraceBase + Properties.Resources.Default_TextTrace_Extension;
