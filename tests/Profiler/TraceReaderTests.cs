@@ -273,5 +273,25 @@ namespace Tests.Profiler
             trace.Element(0x401, 13.0, 1, 0, w => { w.Write(1L); w.Write(2L); w.Write((ushort)200); });
             Assert.Throws<TraceElement.CorruptedTraceException>(() => ReadAll(trace.Open(), AllTypes()));
         }
+
+        [Fact]
+        public void AnObjectErrorMessageWithBracesIsPrintedAsItIs()
+        {
+            var trace = new TraceWriter();
+            trace.Element(0x2000001, 13.0, 1, 0, w => w.Write(0x1000001UL), "Value {0} out of range {");
+            var element = ReadAll(trace.Open(), AllTypes())[0];
+            Assert.Equal("Value {0} out of range {", element.FullString(false));
+        }
+
+        [Fact]
+        public void AnObjectFunctionEndWithoutItsStartHasATitle()
+        {
+            var trace = new TraceWriter();
+            trace.Element(0x2000000001000001UL, 13.0, 1, 0, w => w.Write(0x1000001UL));
+            var element = ReadAll(trace.Open(), AllTypes())[0];
+            Assert.True(element.IsAStop);
+            Assert.Equal("M_TRACE_MIL_OBJECT_FUNCTION", element.Title);
+            Assert.Equal("M_TRACE_MIL_OBJECT_FUNCTION", element.StatsTitle);
+        }
     }
 }
