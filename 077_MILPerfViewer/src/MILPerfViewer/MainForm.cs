@@ -103,6 +103,7 @@ namespace MILPerfViewer
             // but only the first one is selected.
             if (CNTFile)
             {
+                LoadCNTFile(FileName);
                 String CatName = "Matrox";
                 m_tCountersTree.Nodes[0].Expand();
                 bool NodeSelected = false;
