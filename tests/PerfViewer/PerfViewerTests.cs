@@ -50,6 +50,23 @@ namespace Tests.PerfViewer
         }
 
         [Fact]
+        public void CounterFileChecksItsDefaultCountersUnderEveryInstance()
+        {
+            // The counter file (read by the MILPerf.dll stand-in) names the category, then the
+            // default counters.
+            string cnt = Temp(".cnt");
+            File.WriteAllLines(cnt, new[] { "Processor", "% Processor Time" });
+            using (MainForm form = new MainForm(cnt, true))
+            {
+                string saved = Temp(".lst");
+                form.SaveLSTFile(saved);
+                Assert.Contains(Total, File.ReadAllLines(saved));
+                File.Delete(saved);
+            }
+            File.Delete(cnt);
+        }
+
+        [Fact]
         public void RecordingWritesOneTabSeparatedRowPerSample()
         {
             using (MainForm form = Start(Total))
