@@ -10,7 +10,7 @@ namespace Matrox.TordeTra
     public partial class MIL
     {
         /* Constants (should match define in MILDef.h) */
-        // M_FEATURE_NAME is defined in MIL.43.cs (one copy in the build)
+        // M_FEATURE_NAME is defined in MIL.M3dgeo.M3dim.Overloads.cs (one copy in the build)
 
         /* Methods adding fixed sized array output parameters as resizable lists */
         #region M3dimGetListVector

@@ -20,7 +20,7 @@ namespace Matrox.TordeTra
 		/// Used as a sentinel for ArraySize in M3dmapCalibrateMultiple, meaning "use the full list
 		/// length".
 		/// </summary>
-		// M_DEFAULT is defined in MIL.31.cs (one copy in the build)
+		// M_DEFAULT is defined in MIL.Macros.Mapp.Overloads.cs (one copy in the build)
 
 		/// <summary>
 		/// Calibrates several 3D map contexts in one native call. The three lists are read in

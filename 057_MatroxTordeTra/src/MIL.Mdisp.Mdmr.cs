@@ -11,12 +11,12 @@ namespace Matrox.TordeTra
 		/// The value is 1048576 = 2^20 = 0x100000, a single bit. MdispAlloc compares InitFlag to it
 		/// for exact equality, not with a bit test.
 		/// </summary>
-		// M_FEATURE_UNIT is defined in MIL.18.cs (one copy in the build)
+		// M_FEATURE_UNIT is defined in MIL.Mcom.Mdig.cs (one copy in the build)
 		/// <summary>
 		/// This field is never assigned, so it holds default(MIL_ID). Allocation results are
 		/// compared against it to detect a failed allocation.
 		/// </summary>
-		// M_NULL is defined in MIL.49.cs (one copy in the build)
+		// M_NULL is defined in MIL.Uuid.Mstr.Msys.Overloads.cs (one copy in the build)
 
 		/// <summary>Allocates a display (frame-grabber) buffer.</summary>
 		///<param name="SystemId">Identifier of the MIL system on which to allocate the display (frame-grabber) buffer.</param>

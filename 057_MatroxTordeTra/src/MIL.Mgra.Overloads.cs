@@ -12,7 +12,7 @@ namespace Matrox.TordeTra
 {
 public partial class MIL
 {
-    // M_DEFAULT is defined in MIL.31.cs (one copy in the build)
+    // M_DEFAULT is defined in MIL.Macros.Mapp.Overloads.cs (one copy in the build)
 
     ///<summary>
     /// Edge accessor MedgePut functions that automatically resize the arrays to NumEdgels.

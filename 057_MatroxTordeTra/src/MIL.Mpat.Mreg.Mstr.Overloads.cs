@@ -17,7 +17,7 @@ namespace Matrox.TordeTra
         public const int M_ACCEPTANCE = 200;
         public const int M_ACCURACY = 106;
         public const int M_CERTAINTY = 202;
-        // M_NUMBER is defined in MIL.32.cs (one copy in the build)
+        // M_NUMBER is defined in MIL.Mblob.Overloads.cs (one copy in the build)
         public const int M_REFERENCE_X = 100;
         public const int M_REFERENCE_Y = 101;
         public const int M_SEARCH_OFFSET_X = 102;

@@ -23,7 +23,7 @@ public partial class MIL
     /// Result type that the obsolete MpatGetNumber overloads point callers to, through
     /// MpatGetResult(M_NUMBER).
     /// </summary>
-    // M_NUMBER is defined in MIL.32.cs (one copy in the build)
+    // M_NUMBER is defined in MIL.Mblob.Overloads.cs (one copy in the build)
 
 #endregion
 

@@ -10,7 +10,7 @@ namespace Matrox.TordeTra
         /// InitFlag is compared against this value to decide whether the 3D display allocators
         /// attach a display surface.
         /// </summary>
-        // M_FEATURE_UNIT is defined in MIL.18.cs (one copy in the build)
+        // M_FEATURE_UNIT is defined in MIL.Mcom.Mdig.cs (one copy in the build)
 
         public static MIL_ID M3dblobAlloc(MIL_ID SysId, long ContextType, long ControlFlag, ref MIL_ID Context3dblobIdPtr)
         //************************
