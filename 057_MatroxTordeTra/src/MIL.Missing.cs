@@ -36,7 +36,7 @@ namespace Matrox.TordeTra
             }
             bool addChannelData = (options & M_FEATURE_NAME) == M_FEATURE_NAME &&
                 (component == MIL.M_DEFAULT ||
-                 MbufInquireContainer(containerOrImageBufId, component, 1005L, (IntPtr)MIL.M_NULL) > (MIL_INT)1);
+                 MbufInquireContainer(containerOrImageBufId, component, M_SIZE_BAND, (IntPtr)MIL.M_NULL) > (MIL_INT)1);
 
             MIL_INT myArraySize = M3dimGet(containerOrImageBufId, component, (MIL_INT)MIL.M_NULL, options, (IntPtr)MIL.M_NULL, (IntPtr)MIL.M_NULL, (IntPtr)MIL.M_NULL);
             if (myArraySize == 0)
