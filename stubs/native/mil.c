@@ -600,7 +600,7 @@ void McomWrite(MI id, const char *entry, MI off, MI n, void *a)
     }
 }
 
-/* ---- Design Assistant custom steps (issue 9): image rotation, model finder, OCR ----
+/* ---- Design Assistant custom steps: image rotation, model finder, OCR ----
  * Stands in for the mil.dll calls that the ImageRotator, ModelCreator and OCR steps (053, 034, 055)
  * and their annotations make: MimRotate; Mmod* (models defined from image regions, found by
  * normalized correlation at angle 0 and scale 1); Mocr* (fonts of character cells copied from an
