@@ -5,7 +5,7 @@ namespace Matrox.ActiveMIL.Measurement
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    // The interfaces of the measurement library that Temp.cs does not hold: the interfaces of its
+    // The interfaces of the measurement library that Measurement.Classes.cs does not hold: the interfaces of its
     // coclasses (with the members each coclass implements), the control interface and the event
     // interface that the AxHost wrapper reaches, and the enums they name. No file gives the GUIDs
     // of these interfaces, so they are not imported; enum values no file gives are left out.
