@@ -9,7 +9,7 @@ namespace Matrox.MilParameterConverter
 {
     /// <summary>
     /// The conversion context. The wrapper allocates it raw (one byte, as an empty native class)
-    /// and constructs it with Module1.vri; its only setting, the conversion buffer size, is fixed.
+    /// and constructs it with Module1.Construct; its only setting, the conversion buffer size, is fixed.
     /// </summary>
     [StructLayout(LayoutKind.Sequential)]
     public struct ParameterConverter
@@ -72,52 +72,52 @@ namespace Matrox.MilParameterConverter
         }
 
         /// <summary>Constructs the conversion context in place.</summary>
-        public static ParameterConverter* vri(ParameterConverter* pThis)
+        public static ParameterConverter* Construct(ParameterConverter* pThis)
         {
             *pThis = new ParameterConverter();
             return pThis;
         }
 
         /// <summary>Strips the ASCII and the Unicode client bits.</summary>
-        public static long vrb(Macro2Def* pThis, long macroValue)
+        public static long StripASCIIOrUnicodeClientBits(Macro2Def* pThis, long macroValue)
         {
             return macroValue & ~(M_CLIENT_ASCII_MODE | M_CLIENT_UNICODE_MODE);
         }
 
         /// <summary>Strips only the client ASCII mode bit.</summary>
-        public static long vrc(Macro2Def* pThis, long macroValue)
+        public static long StripCLIENT_ASCII_MODE_BIT(Macro2Def* pThis, long macroValue)
         {
             return macroValue & ~M_CLIENT_ASCII_MODE;
         }
 
         /// <summary>Reserved id (M_xxx): M_DEFAULT with a naked id and a variant, nothing else.</summary>
-        public static bool vre(long value)
+        public static bool isReservedID(long value)
         {
             return value > 0 && (value & M_DEFAULT_ID) != 0
                 && (value & ~(NAKED_ID_MASK | M_DEFAULT_ID | RESERVED_VARIANT_MASK)) == 0;
         }
 
         /// <summary>Pseudo id (MF_xxx): the pseudo flag with a naked id, nothing else.</summary>
-        public static bool vrf(long value)
+        public static bool isPseudoID(long value)
         {
             return value > 0 && (value & PSEUDO_ID_FLAG) != 0
                 && (value & ~(NAKED_ID_MASK | PSEUDO_ID_FLAG)) == 0;
         }
 
         /// <summary>The naked id: the id without its reserved, pseudo or variant bits.</summary>
-        public static long vrg(Macro2Def* pThis, long paramVal)
+        public static long GetNakedID(Macro2Def* pThis, long paramVal)
         {
             return paramVal & NAKED_ID_MASK;
         }
 
         /// <summary>The default (reserved, variant-free) id of a naked id.</summary>
-        public static long vrh(Macro2Def* pThis, long paramVal)
+        public static long MakeDefaultID(Macro2Def* pThis, long paramVal)
         {
             return (paramVal & NAKED_ID_MASK) | M_DEFAULT_ID;
         }
 
         /// <summary>The size of the conversion buffer.</summary>
-        public static int vrm(ParameterConverter* pThis)
+        public static int GetBufferSize(ParameterConverter* pThis)
         {
             return CONVERSION_BUFFER_SIZE;
         }

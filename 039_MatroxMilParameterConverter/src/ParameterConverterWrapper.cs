@@ -18,7 +18,7 @@ namespace Matrox.MilParameterConverter
             MilParameterConverter.ParameterConverter* constructed;
             try
             {
-                constructed = pParameterConverter != null ? MilParameterConverter.Module1.vri(pParameterConverter) : null;
+                constructed = pParameterConverter != null ? MilParameterConverter.Module1.Construct(pParameterConverter) : null;
                 deallocationNeeded = true;
             }
             finally
@@ -64,7 +64,7 @@ namespace Matrox.MilParameterConverter
             // Unboxing needs the boxed value to be exactly a long. An int or another type throws
             // InvalidCastException.
             long signedInput = (long)MacroValue; 
-            long returnVal = MilParameterConverter.Module1.vrb(_m2def, signedInput);
+            long returnVal = MilParameterConverter.Module1.StripASCIIOrUnicodeClientBits(_m2def, signedInput);
             GC.KeepAlive(this);
             return returnVal;
         }
@@ -72,7 +72,7 @@ namespace Matrox.MilParameterConverter
         public unsafe long StripCLIENT_ASCII_MODE_BIT(ValueType MacroValue)
         {
             long signedInput = (long)MacroValue; 
-            long returnVal = MilParameterConverter.Module1.vrc(_m2def, signedInput);
+            long returnVal = MilParameterConverter.Module1.StripCLIENT_ASCII_MODE_BIT(_m2def, signedInput);
             GC.KeepAlive(this);
             return returnVal;
         }
@@ -84,7 +84,7 @@ namespace Matrox.MilParameterConverter
         public unsafe int GetBufferSize()
         {
             var allocated_pc = _pc;
-            int bufferSize = MilParameterConverter.Module1.vrm(allocated_pc);
+            int bufferSize = MilParameterConverter.Module1.GetBufferSize(allocated_pc);
             GC.KeepAlive(this);
             return bufferSize;
         }
@@ -95,7 +95,7 @@ namespace Matrox.MilParameterConverter
         [return: MarshalAs(UnmanagedType.U1)]
         public bool isReservedID(long Value)
         {
-            bool returnVal = MilParameterConverter.Module1.vre(Value);
+            bool returnVal = MilParameterConverter.Module1.isReservedID(Value);
             GC.KeepAlive(this);
             return returnVal;
         }
@@ -103,21 +103,21 @@ namespace Matrox.MilParameterConverter
         [return: MarshalAs(UnmanagedType.U1)]
         public bool isPseudoID(long Value)
         {
-            bool returnVal = MilParameterConverter.Module1.vrf(Value);
+            bool returnVal = MilParameterConverter.Module1.isPseudoID(Value);
             GC.KeepAlive(this);
             return returnVal;
         }
 
         public unsafe long GetNakedID(long ParamVal)
         {
-            long returnVal = MilParameterConverter.Module1.vrg(_m2def, ParamVal);
+            long returnVal = MilParameterConverter.Module1.GetNakedID(_m2def, ParamVal);
             GC.KeepAlive(this);
             return returnVal;
         }
 
         public unsafe long MakeDefaultID(long ParamVal)
         {
-            long returnVal = MilParameterConverter.Module1.vrh(_m2def, ParamVal);
+            long returnVal = MilParameterConverter.Module1.MakeDefaultID(_m2def, ParamVal);
             GC.KeepAlive(this);
             return returnVal;
         }
