@@ -58,14 +58,14 @@ public class CScriptManager
         LoadedReferences = new ConcurrentDictionary<string, Assembly>();
         //
         AssemblyLoadHandler = new ResolveEventHandler(OnAssemblyResolve);
-        // Registered for the lifetime of the singleton; only fz removes it.
+        // Registered for the lifetime of the singleton; only OnFinalize removes it.
         AppDomain.CurrentDomain.AssemblyResolve += AssemblyLoadHandler; // keep it to be called when we control need it
         GC.KeepAlive(this);
     } // CScriptManager
     //
     // Helper routines
     // 
-    private void fz()
+    private void OnFinalize()
     {
         AppDomain.CurrentDomain.AssemblyResolve -= AssemblyLoadHandler;
         ScriptMap.Clear();
@@ -96,12 +96,12 @@ public class CScriptManager
     // Standard IDispose stuff
     //
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-    protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
+    protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
     {
-        if (!A_0)
+        if (!disposing)
         {
             // Finalizer
-            fz();
+            OnFinalize();
         }
     }
     // IDispose

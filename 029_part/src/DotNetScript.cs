@@ -76,11 +76,11 @@ public class DotNetScript : IDisposable
     //
     // Helper routines
     // 
-    private void fx()
+    private void OnFinalize()
     {
         Free();
     }
-    private void fy()
+    private void OnDispose()
     {
         Free();
     }
@@ -351,17 +351,17 @@ public class DotNetScript : IDisposable
     // Standard IDispose stuff
     //
     [HandleProcessCorruptedStateExceptions]
-    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
-        if (A_0)
+        if (disposing)
         {
             // IDisposable
-            fy();
+            OnDispose();
         }
         else
         {
             // Finalizer
-            fx();
+            OnFinalize();
         }
     }
     public void Dispose()
