@@ -226,22 +226,16 @@ namespace milprofiler
                 else if ((GenerateTextAndClose == true && FileToLoadOnStartup != "" && DestinationFile == "") && TestingLoop == false)
                 {
                     // Remove extension from input file and replace it with ".log"
-                    int extensionIndex = FileToLoadOnStartup.LastIndexOf('.');
-                    if (extensionIndex < FileToLoadOnStartup.LastIndexOfAny(new[] { '\\', '/' }))
-                        extensionIndex = -1;
                     // Example: "trace.v1.txt" becomes "trace.v1.log", and a name with no dot just
                     // gets ".log" appended.
-                    DestinationFile = (extensionIndex >= 0 ? FileToLoadOnStartup.Substring(0, extensionIndex) : FileToLoadOnStartup) + ".log";
+                    DestinationFile = System.IO.Path.ChangeExtension(FileToLoadOnStartup, ".log");
                     // A command-line conversion never also produces example XML.
                     m_GenerateExampleXML = false;
                 }
                 else if ((!string.IsNullOrEmpty(XmlDictOutputFile) && FileToLoadOnStartup != "" && DestinationFile == "") && TestingLoop == false)
                 {
                     // Remove extension from input file and replace it with ".log"
-                    int extensionIndex = FileToLoadOnStartup.LastIndexOf('.');
-                    if (extensionIndex < FileToLoadOnStartup.LastIndexOfAny(new[] { '\\', '/' }))
-                        extensionIndex = -1;
-                    DestinationFile = (extensionIndex >= 0 ? FileToLoadOnStartup.Substring(0, extensionIndex) : FileToLoadOnStartup) + ".log";
+                    DestinationFile = System.IO.Path.ChangeExtension(FileToLoadOnStartup, ".log");
                     m_GenerateExampleXML = false;
                 }
                 else if ((GenerateTextAndClose == false && DestinationFile != ""))

@@ -428,13 +428,10 @@ namespace milprofiler
                 {
                     // Check for existence of session file and with a correct checksum of the header
 
-                    var index = file.LastIndexOf('.');
-                    if (index <= file.LastIndexOfAny(new[] { '\\', '/' }))
-                        index = file.Length;
                     // The session file shares the trace's name with its extension replaced. For
                     // example, "run.trc" becomes "run" plus the session extension. A name with no
                     // dot gets the extension appended.
-                    string sessionFile = file.Substring(0, index) + Properties.Resources.Default_ProfilerSession_Extension;
+                    string sessionFile = Path.ChangeExtension(file, Properties.Resources.Default_ProfilerSession_Extension);
 #pragma warning disable SEC0116 // Path Tampering Unvalidated File Path
                     if (File.Exists(sessionFile) && m_TheSessionManager.LoadSession(sessionFile))
                     {

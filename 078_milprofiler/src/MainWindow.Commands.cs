@@ -322,11 +322,8 @@ namespace milprofiler
                 // The opened file's extension is replaced by the text extension; for example,
                 // "run.mtp" becomes "run" followed by Default_TextTrace_Extension. A name with no
                 // dot after its last folder gets the extension appended.
-                int extensionStart = m_OpenedFileInfo.FileName.LastIndexOf('.');
-                if (extensionStart <= m_OpenedFileInfo.FileName.LastIndexOfAny(new[] { '\\', '/' }))
-                    extensionStart = m_OpenedFileInfo.FileName.Length;
-                saveFileDialog.FileName = m_OpenedFileInfo.FileName.Substring(
-                    0, extensionStart) + milprofiler.Properties.Resources.Default_TextTrace_Extension;
+                saveFileDialog.FileName = Path.ChangeExtension(
+                    m_OpenedFileInfo.FileName, milprofiler.Properties.Resources.Default_TextTrace_Extension);
             }
             else
             {

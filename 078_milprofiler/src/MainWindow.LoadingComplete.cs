@@ -66,10 +66,9 @@ namespace milprofiler
             // The text trace is looked for next to the loaded file, with everything after the last
             // dot replaced by the text trace extension, or the extension appended when there is no dot
             // after the last folder.
-            string TextTraceBase = args.filename.LastIndexOf('.') > args.filename.LastIndexOfAny(new[] { '\\', '/' }) ? args.filename.Substring(0, args.filename.LastIndexOf('.')) : args.filename;
-            if (File.Exists(TextTraceBase + Properties.Resources.Default_TextTrace_Extension))
+            if (File.Exists(Path.ChangeExtension(args.filename, Properties.Resources.Default_TextTrace_Extension)))
             {
-               m_TextTraceFilename = TextTraceBase + Properties.Resources.Default_TextTrace_Extension;
+               m_TextTraceFilename = Path.ChangeExtension(args.filename, Properties.Resources.Default_TextTrace_Extension);
             }
 
             {

@@ -38,10 +38,7 @@ namespace milprofiler
 
          // The session file takes the trace's name with its extension swapped; a name with no dot
          // after its last folder keeps its whole name and gets the session extension appended.
-         int extensionStart = m_OpenedFileInfo.FileName.LastIndexOf('.');
-         if (extensionStart <= m_OpenedFileInfo.FileName.LastIndexOfAny(new[] { '\\', '/' }))
-            extensionStart = m_OpenedFileInfo.FileName.Length;
-         string filename = m_OpenedFileInfo.FileName.Substring(0, extensionStart) + Properties.Resources.Default_ProfilerSession_Extension;
+         string filename = Path.ChangeExtension(m_OpenedFileInfo.FileName, Properties.Resources.Default_ProfilerSession_Extension);
          m_SessionManager.SaveSession(filename);
       }
       #endregion //Saving Commands
