@@ -276,8 +276,10 @@ namespace AMilExtensibility90
 							node.ImageIndex = 2;
 							node.SelectedImageIndex = 2;
 						}
-						Tag_Snippet++;
 					}
+					// Advanced for a skipped duplicate too, so later Tags still match their array
+					// index.
+					Tag_Snippet++;
 				
 				}
 				// Sorting reorders nodes only. Tags travel with their nodes, so the array mapping

@@ -366,5 +366,31 @@ namespace Tests.AddIn
             Assert.Contains("int first = 0;", File.ReadAllText(snippets + @"User\First.xml"));
             Assert.Contains("int second = 0;", File.ReadAllText(snippets + @"User\Second.xml"));
         }
+
+        [Fact]
+        public void SnippetsAfterASkippedDuplicateTitleKeepTheirOwnTags()
+        {
+            // Root files are listed before folders: two "Allocate an image" files, then Sub/Other.xml.
+            // Each is listed from the folder under its backslash name and read from the slashed one.
+            string dir = AddInSetup.InstallAddIn(), snippets = dir + @"ActiveMil\Containers\VStudio2008\AddIn\Snippets\";
+            string read = dir + "ActiveMil/Containers/VStudio2008/AddIn/Snippets/", text = File.ReadAllText(read + "Image/AllocateImage.xml");
+            Directory.CreateDirectory(snippets + "/Sub");
+            Directory.CreateDirectory(read + "Sub");
+            foreach (string name in new[] { "A.xml", "B.xml", "Sub/Other.xml" })
+            {
+                string snippet = name.StartsWith("Sub") ? text.Replace("Allocate an image", "Other") : text;
+                File.WriteAllText(snippets + "/" + name, snippet);
+                File.WriteAllText(read + name, snippet);
+            }
+            new CodeManager(AddInSetup.SharedHost.Dte, "CSHARP");
+            CodeSnippet[] parsed = new XmlUtilityParser().ParseSnippetFiles();
+            TreeView tree = new TreeView();
+
+            Assert.True(new SnippetManager().InitSnippetTree(tree));
+
+            Assert.Equal("Sub", tree.Nodes[1].Text);
+            TreeNode other = tree.Nodes[1].Nodes[0];
+            Assert.Equal("Other", parsed[(int)other.Tag - 1].SnippetHeader.Title);
+        }
     }
 }
