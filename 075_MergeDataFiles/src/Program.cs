@@ -212,13 +212,13 @@ namespace MergeDataFiles
                     logMessage("Found toc file in sub directory: " + targetTocPath, "success");
                     List <ToCEntry> tocJSONData = loadJsonToCFile(targetTocPath);
 
-                    // Each entry may throw if subEntries or pageUrl is null, because Count() and
-                    // StartsWith are called on them directly.
+                    // An entry without subEntries or pageUrl is kept as it is; neither is read
+                    // before its null check.
                     foreach (ToCEntry folder in tocJSONData)
                     {
                         List < ToCEntry > subList2 = new List<ToCEntry >();
 
-                        if (folder.subEntries.Count() > 0)
+                        if (folder.subEntries != null && folder.subEntries.Count() > 0)
                         {
                             foreach (ToCEntry subEntry in folder.subEntries)
                             {
@@ -238,7 +238,7 @@ namespace MergeDataFiles
                                             // Only URLs rooted with a slash or backslash and not
                                             // already starting with "content" are rewritten, so a
                                             // URL is never prefixed twice.
-                                            if (!si.pageUrl.StartsWith("content") && !string.IsNullOrEmpty(si.pageUrl) && (si.pageUrl.StartsWith("\\") || si.pageUrl.StartsWith("/")))
+                                            if (!string.IsNullOrEmpty(si.pageUrl) && !si.pageUrl.StartsWith("content") && (si.pageUrl.StartsWith("\\") || si.pageUrl.StartsWith("/")))
                                             {
                                                 // find project sub folder and endpoint path for this level
                                                 string parentFolder = Directory.GetParent(targetDir).FullName;
@@ -254,12 +254,12 @@ namespace MergeDataFiles
                                                     // "content\\guide/a.htm".
                                                     string folder2 = parentFolder.Split(new string[] { contentOrHtmlOutput }, StringSplitOptions.None)[1];
 
-                                                    if (si.subEntries.Count() > 0)
+                                                    if (si.subEntries != null && si.subEntries.Count() > 0)
                                                     {
                                                         for (int i = 0; i < si.subEntries.Count(); i++)
                                                         {
                                                             ToCEntry tmpSE = si.subEntries[i];
-                                                            if (!si.subEntries[i].pageUrl.StartsWith("content") && !string.IsNullOrEmpty(si.subEntries[i].pageUrl) && (si.subEntries[i].pageUrl.StartsWith("\\") || si.subEntries[i].pageUrl.StartsWith("/")))
+                                                            if (!string.IsNullOrEmpty(si.subEntries[i].pageUrl) && !si.subEntries[i].pageUrl.StartsWith("content") && (si.subEntries[i].pageUrl.StartsWith("\\") || si.subEntries[i].pageUrl.StartsWith("/")))
                                                             {
                                                                 si.subEntries[i].pageUrl = "content" + folder2 + si.subEntries[i].pageUrl;
                                                             }
@@ -292,7 +292,7 @@ namespace MergeDataFiles
                                     // The expanded children replace the originals before the
                                     // parent's own URL is checked.
                                     subEntry.subEntries = subList3;
-                                    if (!subEntry.pageUrl.StartsWith("content") && !string.IsNullOrEmpty(subEntry.pageUrl) && (subEntry.pageUrl.StartsWith("\\") || subEntry.pageUrl.StartsWith("/")))
+                                    if (!string.IsNullOrEmpty(subEntry.pageUrl) && !subEntry.pageUrl.StartsWith("content") && (subEntry.pageUrl.StartsWith("\\") || subEntry.pageUrl.StartsWith("/")))
                                     {
                                         // find project sub folder and endpoint path for this level
                                         string parentFolder = Directory.GetParent(targetDir).FullName;
@@ -326,7 +326,7 @@ namespace MergeDataFiles
 
                         // The top entry's direct children are prefixed here before the entry
                         // itself, using the same parent-folder rule.
-                        if (!folder.pageUrl.StartsWith("content") && !string.IsNullOrEmpty(folder.pageUrl) && (folder.pageUrl.StartsWith("\\") || folder.pageUrl.StartsWith("/")))
+                        if (!string.IsNullOrEmpty(folder.pageUrl) && !folder.pageUrl.StartsWith("content") && (folder.pageUrl.StartsWith("\\") || folder.pageUrl.StartsWith("/")))
                         {
                             // find project sub folder and endpoint path for this level
                             string parentFolder = Directory.GetParent(targetDir).FullName;
@@ -334,12 +334,12 @@ namespace MergeDataFiles
                             {
                                 string folder2 = parentFolder.Split(new string[] { contentOrHtmlOutput }, StringSplitOptions.None)[1];
 
-                                if (folder.subEntries.Count() > 0)
+                                if (folder.subEntries != null && folder.subEntries.Count() > 0)
                                 {
                                     for (int i = 0; i < folder.subEntries.Count(); i++)
                                     {
                                         ToCEntry tmpSE = folder.subEntries[i];
-                                        if (!folder.subEntries[i].pageUrl.StartsWith("content") && !string.IsNullOrEmpty(folder.subEntries[i].pageUrl) && (folder.subEntries[i].pageUrl.StartsWith("\\") || folder.subEntries[i].pageUrl.StartsWith("/")))
+                                        if (!string.IsNullOrEmpty(folder.subEntries[i].pageUrl) && !folder.subEntries[i].pageUrl.StartsWith("content") && (folder.subEntries[i].pageUrl.StartsWith("\\") || folder.subEntries[i].pageUrl.StartsWith("/")))
                                         {
                                             folder.subEntries[i].pageUrl = "content" + folder2 + folder.subEntries[i].pageUrl;
                                         }
@@ -373,6 +373,10 @@ namespace MergeDataFiles
             logMessage("RecursiveToCStubCheck: parentID = " + parentID, "status");
             List<ToCEntry> finalEntries = new List<ToCEntry>();
 
+            // An entry without children keeps none.
+            if (subEntries == null)
+                return null;
+
             foreach (ToCEntry entry in subEntries)
             {
                 logMessage("Evaluating subentry " + entry.id, "status");
@@ -380,8 +384,7 @@ namespace MergeDataFiles
                 if (entry.title != null)
                 {
                     logMessage("Not a stub.", "status");
-                    // Recursion passes entry.subEntries as is; a titled entry with null subEntries
-                    // throws in the foreach.
+                    // Recursion passes entry.subEntries as is; null comes back as null.
                     List<ToCEntry> tmpEntriesCBE = RecursiveToCStubCheck(entry.subEntries, targetDir, entry.id);
 
                     entry.subEntries = tmpEntriesCBE;

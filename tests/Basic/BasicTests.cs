@@ -41,6 +41,26 @@ namespace Tests.Basic
             foreach (string name in new[] { "merged_toc.js", "merged_search.js", "merged_index.js", "merged_index.htm" })
                 Assert.True(File.Exists(Path.Combine(output, name + ".gz")), name);
         }
+
+        [Fact]
+        public void MergesTocEntriesWithoutSubEntriesOrPageUrl()
+        {
+            string root = Path.Combine(Path.GetTempPath(), "merge-" + Guid.NewGuid().ToString("N"));
+            string content = Path.Combine(root, "content"), output = Path.Combine(root, "out");
+            Directory.CreateDirectory(output);
+            Directory.CreateDirectory(Path.Combine(content, "a"));
+            File.WriteAllText(Path.Combine(content, "a", "toc.json"),
+                "[{\"id\":\"a\",\"title\":\"Ta\",\"pageUrl\":\"/a.htm\",\"subEntries\":[{\"id\":\"s\",\"title\":\"Ts\",\"pageUrl\":\"/s.htm\",\"subEntries\":[" +
+                "{\"id\":\"l\",\"title\":\"Leaf\",\"pageUrl\":\"/leaf.htm\"},{\"id\":\"n\",\"title\":\"NoUrl\"},{\"id\":\"r\",\"title\":\"Rel\",\"pageUrl\":\"rel.htm\"}]}]}," +
+                "{\"id\":\"b\",\"title\":\"Tb\",\"pageUrl\":\"/b.htm\"}]");
+
+            typeof(MergeDataFiles.ToCEntry).Assembly.EntryPoint.Invoke(null, new object[] {
+                new[] { "-contentFolder", content, "-outputFolder", output, "-topLevelFolders", "a" } });
+
+            string toc = File.ReadAllText(Path.Combine(output, "merged_toc.js"));
+            foreach (string part in new[] { "content/leaf.htm", "NoUrl", "\"rel.htm\"", "content/b.htm" })
+                Assert.Contains(part, toc);
+        }
     }
 
     [Collection("Mono registry")]
