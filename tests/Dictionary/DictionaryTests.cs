@@ -42,6 +42,14 @@ namespace Tests.Dictionary
                 System.Threading.Thread.CurrentThread.CurrentCulture = culture;
             }
         }
+
+        [Fact]
+        public void StringTypeIsNotAnIntegerType()
+        {
+            var type = Matrox.MilDictionary.Interfaces.DataType.MIL_STRING;
+
+            Assert.False(type > Matrox.MilDictionary.Interfaces.DataType.IntegerStart && type < Matrox.MilDictionary.Interfaces.DataType.IntegerEnd);
+        }
     }
 
     public class ParameterConverterTests
