@@ -308,8 +308,8 @@ namespace Matrox.MilDictionary
 
             Regex regObj = new Regex(@"(M_[A-Z0-9_]+n?[A-Z0-9_]*m?)+(?!\.)");
 
-            potentialValStr = FilterForPlusN(potentialValStr);
             addFromPlusN = GetAddedValToDefine(potentialValStr);
+            potentialValStr = FilterForPlusN(potentialValStr);
 
             var MatchResults = regObj.Matches(potentialValStr);
             foreach (Match match in MatchResults)
@@ -337,8 +337,8 @@ namespace Matrox.MilDictionary
 
             Regex regObj = new Regex(@"(M_[A-Z0-9_]+n?[A-Z0-9_]*m?)+(?!\.)");
 
-            potentialValStr = FilterForPlusN(potentialValStr);
             addFromPlusN = GetAddedValToDefine(potentialValStr);
+            potentialValStr = FilterForPlusN(potentialValStr);
 
             var MatchResults = regObj.Matches(potentialValStr);
             foreach (Match match in MatchResults)

@@ -50,6 +50,20 @@ namespace Tests.Dictionary
 
             Assert.False(type > Matrox.MilDictionary.Interfaces.DataType.IntegerStart && type < Matrox.MilDictionary.Interfaces.DataType.IntegerEnd);
         }
+
+        [Fact]
+        public void DefineNameAddsItsPlusNumberSuffix()
+        {
+            var defines = MilDefineValuesDict.GetInstance();
+            long image = 0, total = 0;
+            double totalDouble = 0;
+
+            Assert.True(defines.GetValFromSingleDefineName("M_IMAGE", ref image));
+            Assert.True(defines.GetValFromDefineName("M_IMAGE + 4", ref total, false));
+            Assert.Equal(image + 4, total);
+            Assert.True(defines.GetValFromDefineName("M_IMAGE + 4", ref totalDouble, false));
+            Assert.Equal(image + 4, totalDouble);
+        }
     }
 
     public class ParameterConverterTests
