@@ -296,8 +296,8 @@ namespace Matrox.MilDictionary
         }
 
         /// <summary>
-        /// The success flag reflects only the last matched name, and a failed lookup adds -1 to the
-        /// total; a "+N" suffix is added only when isCombo is false.
+        /// A failed lookup adds -1 to the total and stops with false, so success means every
+        /// matched name was found; a "+N" suffix is added only when isCombo is false.
         /// </summary>
         public bool GetValFromDefineName(string potentialValStr, ref long totalDefineValue, bool isCombo)
         {
@@ -318,6 +318,10 @@ namespace Matrox.MilDictionary
                 long result = -1;
                 wasSuccessful = GetValFromSingleDefineName(definedValue, ref result);
                 totalDefineValue += result;
+                if (!wasSuccessful)
+                {
+                    break;
+                }
             }
 
             if (isCombo == false)

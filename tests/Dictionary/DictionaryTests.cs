@@ -64,6 +64,14 @@ namespace Tests.Dictionary
             Assert.True(defines.GetValFromDefineName("M_IMAGE + 4", ref totalDouble, false));
             Assert.Equal(image + 4, totalDouble);
         }
+
+        [Fact]
+        public void CombinedDefineNameWithAnUnknownNameFails()
+        {
+            long total = 0;
+
+            Assert.False(MilDefineValuesDict.GetInstance().GetValFromDefineName("M_NO_SUCH_DEFINE+M_IMAGE", ref total, true));
+        }
     }
 
     public class ParameterConverterTests
