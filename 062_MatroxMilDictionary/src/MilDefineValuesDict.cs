@@ -351,6 +351,10 @@ namespace Matrox.MilDictionary
                 double result = -1;
                 wasSuccessful = GetValFromSingleDefineName(definedValue, ref result);
                 totalDefineValue += result;
+                if (!wasSuccessful)
+                {
+                    break;
+                }
             }
 
             if (isCombo == false)

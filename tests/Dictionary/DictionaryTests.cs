@@ -69,8 +69,10 @@ namespace Tests.Dictionary
         public void CombinedDefineNameWithAnUnknownNameFails()
         {
             long total = 0;
+            double totalDouble = 0;
 
             Assert.False(MilDefineValuesDict.GetInstance().GetValFromDefineName("M_NO_SUCH_DEFINE+M_IMAGE", ref total, true));
+            Assert.False(MilDefineValuesDict.GetInstance().GetValFromDefineName("M_NO_SUCH_DEFINE+M_IMAGE", ref totalDouble, true));
         }
     }
 
