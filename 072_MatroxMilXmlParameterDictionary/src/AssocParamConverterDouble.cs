@@ -94,7 +94,7 @@ namespace Matrox.MilXmlParameterDictionary
                         //else - get remaining value and unresolved data
                         else //try to find a combination of values possibly
                         {
-                            resolvedString.Clear();
+                            // resolvedString is cleared below, once the remainder check has read it.
                         }
                     }
                     catch (Exception e)
@@ -110,10 +110,9 @@ namespace Matrox.MilXmlParameterDictionary
                     if ((remainder < Results.BestRemainderValue) && (remainder > 0))
                     {
                         Results.BestRemainderValue = remainder;
-                        // Reads resolvedString after it was cleared for a failed candidate, so the
-                        // stored best string can be empty.
                         Results.BestResolvedString = resolvedString.ToString();
                     }
+                    resolvedString.Clear();
                 }
 
                 //text return

@@ -1,4 +1,10 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Remoting.Messaging;
+using System.Runtime.Remoting.Proxies;
+using System.Text;
 using Matrox.MilDatagram;
+using Matrox.MilDictionary.Interfaces;
 using Matrox.MilXmlParameterDictionary;
 using Xunit;
 
@@ -55,6 +61,47 @@ namespace Tests.Dictionary
 
             Assert.Equal("M_DEFAULT", Translate("MappControl", new[] { "268435456", "1073741824", "0" }, 0, out status));
             Assert.Equal("M_ERROR", Translate("MappControl", new[] { "268435456", "1073741824", "0" }, 1, out status));
+        }
+
+        [Fact]
+        public void DoubleAssociationKeepsTheTextOfItsClosestPartialMatch()
+        {
+            // A value named 8 fails on 10 but leaves the smallest remainder, 2, so its text is the best partial one.
+            var value = Stub<IValueExpert>.Of((name, args) =>
+            {
+                if (name != "ResolveForValueType") return name == "get_ClassType" ? (object)ClassType.ValValue : OS.None;
+                ((StringBuilder)args[1]).Append("8");
+                args[2] = 8L;
+                return false;
+            });
+            var values = new SortedDictionary<string, IValueExpert> { { "8", value } };
+            var param = Stub<IMilParamExpert>.Of((name, args) => name == "get_Offset" ? 2 : name == "get_Values_Expert" ? values : null);
+            var funcResult = new ConverterFuncResult(new StringParameters("MbufControl", new[] { "1", "2", "10" }), 0, OS.None);
+
+            new AssocDouble(funcResult, param, 10).Resolve();
+
+            Assert.Equal(2, funcResult.ParameterResults[2].BestRemainderValue);
+            Assert.Equal("8", funcResult.ParameterResults[2].BestResolvedString);
+        }
+
+        class AssocDouble : AssocParamConverterDouble
+        {
+            public AssocDouble(ConverterFuncResult result, IMilParamExpert param, double value) : base(result, param, value) { }
+            public void Resolve() { ResolveParameterValue(); }
+        }
+
+        class Stub<T> : RealProxy
+        {
+            readonly Func<string, object[], object> _answer;
+            Stub(Func<string, object[], object> answer) : base(typeof(T)) { _answer = answer; }
+            public static T Of(Func<string, object[], object> answer) { return (T)new Stub<T>(answer).GetTransparentProxy(); }
+            public override IMessage Invoke(IMessage msg)
+            {
+                var call = (IMethodCallMessage)msg;
+                object[] args = call.Args;
+                object ret = _answer(call.MethodName, args);
+                return new ReturnMessage(ret, args, args.Length, call.LogicalCallContext, call);
+            }
         }
     }
 }
