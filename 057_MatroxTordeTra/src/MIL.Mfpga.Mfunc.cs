@@ -295,22 +295,24 @@ namespace Matrox.TordeTra
       return __retval;
     }
     /// <summary>
-    /// The native result is discarded, so this wrapper only triggers the call and its error check.
+    /// Returns the host address of the buffer, as the native call gives it.
     /// </summary>
-    public static void MfuncBufHostAddress(MIL_BUFFER_INFO BufferInfoHandle)
+    public static IntPtr MfuncBufHostAddress(MIL_BUFFER_INFO BufferInfoHandle)
     {
       MILExceptionHandler.RegisterMILCall();
-      MILRaw.MfuncBufHostAddress(BufferInfoHandle);
+      IntPtr __retval = MILRaw.MfuncBufHostAddress(BufferInfoHandle);
       MILExceptionHandler.CheckForMILError("MfuncBufHostAddress");
+      return __retval;
     }
     /// <summary>
-    /// As with MfuncBufHostAddress, the native result is not returned to the caller.
+    /// As with MfuncBufHostAddress, for one band of the buffer.
     /// </summary>
-    public static void MfuncBufHostAddressBand(MIL_BUFFER_INFO BufferInfoHandle, MIL_INT Band)
+    public static IntPtr MfuncBufHostAddressBand(MIL_BUFFER_INFO BufferInfoHandle, MIL_INT Band)
     {
       MILExceptionHandler.RegisterMILCall();
-      MILRaw.MfuncBufHostAddressBand(BufferInfoHandle, Band.value);
+      IntPtr __retval = MILRaw.MfuncBufHostAddressBand(BufferInfoHandle, Band.value);
       MILExceptionHandler.CheckForMILError("MfuncBufHostAddressBand");
+      return __retval;
     }
     public static MIL_ID MfuncBufId(MIL_BUFFER_INFO BufferInfoHandle)
     {

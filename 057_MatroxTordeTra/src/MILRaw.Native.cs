@@ -3313,9 +3313,9 @@ namespace Matrox.TordeTra
         [DllImport("mil.dll", EntryPoint = "MfuncBufFormat", CallingConvention = CallingConvention.Winapi)]
         internal static extern long MfuncBufFormat(MIL_BUFFER_INFO a1);
         [DllImport("mil.dll", EntryPoint = "MfuncBufHostAddress", CallingConvention = CallingConvention.Winapi)]
-        internal static extern void MfuncBufHostAddress(MIL_BUFFER_INFO a1);
+        internal static extern IntPtr MfuncBufHostAddress(MIL_BUFFER_INFO a1);
         [DllImport("mil.dll", EntryPoint = "MfuncBufHostAddressBand", CallingConvention = CallingConvention.Winapi)]
-        internal static extern void MfuncBufHostAddressBand(MIL_BUFFER_INFO a1, long a2);
+        internal static extern IntPtr MfuncBufHostAddressBand(MIL_BUFFER_INFO a1, long a2);
         [DllImport("mil.dll", EntryPoint = "MfuncBufId", CallingConvention = CallingConvention.Winapi)]
         internal static extern long MfuncBufId(MIL_BUFFER_INFO a1);
         [DllImport("mil.dll", EntryPoint = "MfuncBufMaxValue", CallingConvention = CallingConvention.Winapi)]
