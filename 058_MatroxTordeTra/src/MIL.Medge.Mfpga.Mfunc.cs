@@ -1151,25 +1151,27 @@ namespace Matrox.TordeTra
         }
         /*************************************************************************/
         /// <include file='MFunc.xml' path='MIL/Function[@name="MfuncBufHostAddress1"]/*' />
-        public static void MfuncBufHostAddress(
+        public static IntPtr MfuncBufHostAddress(
             IntPtr BufferInfoHandle)
         {
             MILExceptionHandler.RegisterMILCall();
-            MILRaw.MfuncBufHostAddress(
+            IntPtr _retVal = (IntPtr)MILRaw.MfuncBufHostAddress(
                 BufferInfoHandle);
             MILExceptionHandler.CheckForMILError("MfuncBufHostAddress");
+            return _retVal;
         }
         /*************************************************************************/
         /// <include file='MFunc.xml' path='MIL/Function[@name="MfuncBufHostAddressBand1"]/*' />
-        public static void MfuncBufHostAddressBand(
+        public static IntPtr MfuncBufHostAddressBand(
             IntPtr BufferInfoHandle,
             MIL_INT Band)
         {
             MILExceptionHandler.RegisterMILCall();
-            MILRaw.MfuncBufHostAddressBand(
+            IntPtr _retVal = (IntPtr)MILRaw.MfuncBufHostAddressBand(
                 BufferInfoHandle,
                 Band.value);
             MILExceptionHandler.CheckForMILError("MfuncBufHostAddressBand");
+            return _retVal;
         }
         /*************************************************************************/
         /// <include file='MFunc.xml' path='MIL/Function[@name="MfuncBufId1"]/*' />
