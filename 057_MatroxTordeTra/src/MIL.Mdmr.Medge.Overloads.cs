@@ -234,27 +234,25 @@ namespace Matrox.TordeTra
                                     ref MIL_INT ValuePtr,
                                     MIL_INT64 ControlFlag)
         {
-            // Here ValuePtr carries the size. It is reset, then overwritten by the size query, so
-            // whatever value the caller passed in is lost.
-            ValuePtr = 0L;
+            // As above, the size query reports the size the name needs in ValueSizeByte, so the
+            // caller's ValuePtr is left as it was.
+            MIL_INT ValueSizeByte = 0;
             MdmrName(ContextDmrId,
                      Operation,
                      LabelOrIndex,
                      (IntPtr)M_NULL,
-                     ref ValuePtr,
+                     ref ValueSizeByte,
                      ControlFlag);
-            // After the query, ValuePtr holds the name size and not a value. The caller sees that
-            // size when the method returns.
-            if (ValuePtr > 0)
+            if (ValueSizeByte > 0)
             {
-                Name.EnsureCapacity((int) ValuePtr);
+                Name.EnsureCapacity((int) ValueSizeByte);
                 MILExceptionHandler.RegisterMILCall();
-                // The value argument is null on this pass, so only the name is written.
+                // The caller's ValuePtr is forwarded on this second pass, with the name.
                 MILRaw.MdmrName(ContextDmrId.id,
                          Operation,
                          LabelOrIndex,
                          Name,
-                         (IntPtr)M_NULL,
+                         ref ValuePtr.value,
                          ControlFlag);
                 MILExceptionHandler.CheckForMILError("MdmrName");
             }

@@ -3103,6 +3103,8 @@ namespace Matrox.TordeTra
         [DllImport("mil.dll", EntryPoint = "MdmrName", CallingConvention = CallingConvention.Winapi)]
         internal static extern void MdmrName(long a1, long a2, long a3, System.Text.StringBuilder a4, IntPtr a5, long a6);
         [DllImport("mil.dll", EntryPoint = "MdmrName", CallingConvention = CallingConvention.Winapi)]
+        internal static extern void MdmrName(long a1, long a2, long a3, System.Text.StringBuilder a4, ref long a5, long a6);
+        [DllImport("mil.dll", EntryPoint = "MdmrName", CallingConvention = CallingConvention.Winapi)]
         internal static extern void MdmrName(long a1, long a2, long a3, string a4, ref long a5, long a6);
         [DllImport("mil.dll", EntryPoint = "MdmrName", CallingConvention = CallingConvention.Winapi)]
         internal static extern void MdmrName(long a1, long a2, long a3, string a4, IntPtr a5, long a6);
