@@ -21,6 +21,21 @@ namespace Matrox.ActiveMIL {
 		[return: MarshalAs(UnmanagedType.BStr)]
 		string Name_Deprecated();
 
+		[DispId(2)]
+		bool AutomaticAllocation { [DispId(2), TypeLibFunc((short)4)] set; [DispId(2), TypeLibFunc((short)4)] get; }
+
+		[DispId(3)]
+		bool PropertyValidation { [DispId(3), TypeLibFunc((short)4)] set; [DispId(3), TypeLibFunc((short)4)] get; }
+
+		[DispId(4)]
+		bool IsAllocated { [DispId(4), TypeLibFunc((short)4)] get; }
+
+		[DispId(5)]
+		object OwnerSystem { [DispId(5), TypeLibFunc((short)0x400)] [param: MarshalAs(UnmanagedType.IDispatch)] set; [DispId(5), TypeLibFunc((short)0x400)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
+
+		[DispId(6)]
+		string OwnerSystemName { [DispId(6), TypeLibFunc((short)4)] [param: MarshalAs(UnmanagedType.BStr)] set; [DispId(6), TypeLibFunc((short)4)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+
 		[DispId(7)]
 		void Allocate();
 		
@@ -29,6 +44,12 @@ namespace Matrox.ActiveMIL {
 		
 		[DispId(9)]
 		void Modified([In] int ModificationType = 268435456);
+
+		[DispId(10)]
+		ThreadingThreads Threads { [DispId(10), TypeLibFunc((short)0x0400)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		[DispId(11)]
+		ThreadingEvents Events { [DispId(11), TypeLibFunc((short)0x0400)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 		
 		[DispId(12)]
 		void ShowPropertyPages([In] ThrPropertyPagesConstants Pages = ThrPropertyPagesConstants.thrAllPropertyPages, [In, MarshalAs(UnmanagedType.BStr)] string Caption = "", [In] int hWndParent = 0, [In] bool Reserved = true);

@@ -101,6 +101,16 @@ namespace Matrox.ActiveMIL
             [param: In]
             set;
         }
+        extern bool IThreadingControl.AutomaticAllocation
+        {
+            [TypeLibFunc((short)4)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)4)]
+            [param: In]
+            set;
+        }
         /// <summary>
         /// This is declared the same way as AutomaticAllocation: bindable, with a getter and a
         /// setter.
@@ -115,11 +125,27 @@ namespace Matrox.ActiveMIL
             [param: In]
             set;
         }
+        extern bool IThreadingControl.PropertyValidation
+        {
+            [TypeLibFunc((short)4)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [TypeLibFunc((short)4)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
         /// <summary>
         /// This property is read-only; no setter is declared, so it cannot be assigned through
         /// IThreading.
         /// </summary>
         extern bool IThreading.IsAllocated
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)4)]
+            get;
+        }
+        extern bool IThreadingControl.IsAllocated
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [TypeLibFunc((short)4)]
@@ -144,11 +170,33 @@ namespace Matrox.ActiveMIL
             [TypeLibFunc((short)0x400)]
             set;
         }
+        extern object IThreadingControl.OwnerSystem
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)0x400)]
+            get;
+            [param: MarshalAs(UnmanagedType.IDispatch), In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)0x400)]
+            set;
+        }
         /// <summary>
         /// This is a BStr property. It is bindable like AutomaticAllocation, and unlike
         /// OwnerSystem, which is only non-browsable.
         /// </summary>
         extern string IThreading.OwnerSystemName
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [TypeLibFunc((short)4)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [param: MarshalAs(UnmanagedType.BStr), In]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)4)]
+            set;
+        }
+        extern string IThreadingControl.OwnerSystemName
         {
             [return: MarshalAs(UnmanagedType.BStr)]
             [TypeLibFunc((short)4)]
@@ -179,7 +227,19 @@ namespace Matrox.ActiveMIL
             [TypeLibFunc((short)0x400), MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
+        extern ThreadingThreads IThreadingControl.Threads
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [TypeLibFunc((short)0x400), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
         extern ThreadingEvents IThreading.Events
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short)0x400)]
+            get;
+        }
+        extern ThreadingEvents IThreadingControl.Events
         {
             [return: MarshalAs(UnmanagedType.Interface)]
             [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short)0x400)]
