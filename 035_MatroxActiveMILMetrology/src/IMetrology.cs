@@ -236,13 +236,20 @@ namespace Matrox.ActiveMIL.Metrology
     }
 
     /// <summary>
-    /// Interop does not place inherited members in a derived interface's vtable. The methods this
+    /// Interop does not place inherited members in a derived interface's vtable. The members this
     /// interface needs are therefore re-declared with new, in slot order.
     /// </summary>
     [ComImport, Guid("6C90BB28-DB50-4E1C-8DE2-5A0C354BCE89"), TypeLibType(4176), InterfaceType(ComInterfaceType.InterfaceIsDual)]
     public interface IMetrologyControl 
         : IMetrology
     {
+        [DispId(1)]
+        new int MilID
+        {
+            [TypeLibFunc((short)(FUNCFLAGS.FUNCFLAG_FBINDABLE)), DispId(1)]
+            get;
+        }
+
         /// <summary>
         /// 1088 is FUNCFLAG_FHIDDEN | FUNCFLAG_FNONBROWSABLE (0x40 | 0x400), the same flags as the
         /// base declaration.
@@ -253,6 +260,79 @@ namespace Matrox.ActiveMIL.Metrology
         [TypeLibFunc((short)1088), DispId(2)]
         [return: MarshalAs(UnmanagedType.BStr)]
         new string Name_Deprecated();
+
+        [DispId(3)]
+        new bool AutomaticAllocation
+        {
+            [TypeLibFunc((short)(FUNCFLAGS.FUNCFLAG_FBINDABLE)), DispId(3)]
+            get;
+            [TypeLibFunc((short)(FUNCFLAGS.FUNCFLAG_FBINDABLE)), DispId(3)]
+            [param: In] set;
+        }
+
+        [DispId(4)]
+        new bool PropertyValidation
+        {
+            [TypeLibFunc((short)(FUNCFLAGS.FUNCFLAG_FBINDABLE)), DispId(4)]
+            get;
+            [TypeLibFunc((short)(FUNCFLAGS.FUNCFLAG_FBINDABLE)), DispId(4)]
+            [param: In]
+            set;
+        }
+
+        [DispId(5)]
+        new bool IsAllocated { [TypeLibFunc((short)(FUNCFLAGS.FUNCFLAG_FBINDABLE)), DispId(5)] get; }
+
+        [DispId(6)]
+        new object OwnerSystem
+        {
+            [TypeLibFunc((short)(FUNCFLAGS.FUNCFLAG_FNONBROWSABLE)), DispId(6)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+            [TypeLibFunc((short)(FUNCFLAGS.FUNCFLAG_FNONBROWSABLE)), DispId(6)]
+            [param: In, MarshalAs(UnmanagedType.IDispatch)]
+            set; }
+
+        [DispId(7)]
+        new string OwnerSystemName
+        {
+            [TypeLibFunc((short)(FUNCFLAGS.FUNCFLAG_FBINDABLE)), DispId(7)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [TypeLibFunc((short)(FUNCFLAGS.FUNCFLAG_FBINDABLE)), DispId(7)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(8)]
+        new object Image
+        {
+            [TypeLibFunc((short)(FUNCFLAGS.FUNCFLAG_FNONBROWSABLE)), DispId(8)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+            [TypeLibFunc((short)(FUNCFLAGS.FUNCFLAG_FNONBROWSABLE)), DispId(8)]
+            [param: In, MarshalAs(UnmanagedType.IDispatch)]
+            set;
+        }
+
+        [DispId(9)]
+        new string ImageName
+        {
+            [TypeLibFunc((short)(FUNCFLAGS.FUNCFLAG_FBINDABLE)), DispId(9)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [TypeLibFunc((short)(FUNCFLAGS.FUNCFLAG_FBINDABLE)), DispId(9)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(10)]
+        new MetrologyResults Results
+        {
+            [TypeLibFunc((short)(FUNCFLAGS.FUNCFLAG_FNONBROWSABLE)), DispId(10)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
 
         [DispId(11)]
         new void Allocate();
@@ -270,6 +350,25 @@ namespace Matrox.ActiveMIL.Metrology
         [DispId(15)]
         new void Modified([In] int ModificationType = 0x10000000);
 
+        [DispId(16)]
+        new string ScriptText
+        {
+            [TypeLibFunc((short)(FUNCFLAGS.FUNCFLAG_FHIDDEN | FUNCFLAGS.FUNCFLAG_FNONBROWSABLE)), DispId(16)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [TypeLibFunc((short)(FUNCFLAGS.FUNCFLAG_FHIDDEN | FUNCFLAGS.FUNCFLAG_FNONBROWSABLE)), DispId(16)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(17)]
+        new object Script
+        {
+            [TypeLibFunc((short)(FUNCFLAGS.FUNCFLAG_FHIDDEN | FUNCFLAGS.FUNCFLAG_FNONBROWSABLE)), DispId(17)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
         [DispId(18)]
         new void ShowPropertyPages([In]MetPropertyPagesConstants Pages = MetPropertyPagesConstants.metAllPropertyPages, [In, MarshalAs(UnmanagedType.BStr)]string Caption = "", [In]int hWndParent = 0, [In]bool Reserved = true);
 
@@ -279,8 +378,26 @@ namespace Matrox.ActiveMIL.Metrology
         [TypeLibFunc((short)64), DispId(19)]
         new bool CanChangePropertyNow([In, MarshalAs(UnmanagedType.BStr)] string PropertyName);
 
+        [DispId(20)]
+        new MetrologyFeatures Features
+        {
+            [TypeLibFunc((short)(FUNCFLAGS.FUNCFLAG_FNONBROWSABLE)), DispId(20)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
         [TypeLibFunc((short)(FUNCFLAGS.FUNCFLAG_FBINDABLE)), DispId(21)]
         new int StreamSize([In] double Version);
+
+        [DispId(22)]
+        new double Timeout
+        {
+            [TypeLibFunc((short)(FUNCFLAGS.FUNCFLAG_FBINDABLE)), DispId(22)]
+            get;
+            [TypeLibFunc((short)(FUNCFLAGS.FUNCFLAG_FBINDABLE)), DispId(22)]
+            [param: In]
+            set;
+        }
 
         [DispId(23)]
         new void Calculate();
@@ -297,8 +414,31 @@ namespace Matrox.ActiveMIL.Metrology
         [DispId(27)]
         new void SaveStream([In, Out, MarshalAs(UnmanagedType.Struct)]ref object ArrayOfBytesOrFileName, [In]MetStreamTypeConstants StreamType, [In]double Version);
 
+        [DispId(28)]
+        new MetrologyTemplateImage TemplateImage
+        {
+            [TypeLibFunc((short)(FUNCFLAGS.FUNCFLAG_FHIDDEN | FUNCFLAGS.FUNCFLAG_FNONBROWSABLE)), DispId(28)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
         [TypeLibFunc((short)64), DispId(29)]
         new void AssignTemplateImage([In, MarshalAs(UnmanagedType.IDispatch)] object TemplateImage);
+
+        [DispId(30)]
+        new MetrologyTolerances Tolerances {
+
+            [TypeLibFunc((short)(FUNCFLAGS.FUNCFLAG_FNONBROWSABLE)), DispId(30)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [DispId(31)]
+        new MetrologyTemplateReferenceImage TemplateReferenceImage {
+            [TypeLibFunc((short)(FUNCFLAGS.FUNCFLAG_FNONBROWSABLE)), DispId(31)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
 
         [DispId(32)]
         new void AssignTemplateReferenceImage([In, MarshalAs(UnmanagedType.IDispatch)] object TemplateReferenceImage);

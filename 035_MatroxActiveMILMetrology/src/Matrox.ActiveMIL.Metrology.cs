@@ -263,6 +263,12 @@ namespace Matrox.ActiveMIL.Metrology {
             [TypeLibFunc(TypeLibFuncFlags.FBindable)]
             get;
         }
+
+        extern int Matrox.ActiveMIL.Metrology.IMetrologyControl.MilID {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FBindable)]
+            get;
+        }
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
@@ -285,8 +291,28 @@ namespace Matrox.ActiveMIL.Metrology {
             [param: In()]
             set;
         }
+
+        extern bool Matrox.ActiveMIL.Metrology.IMetrologyControl.AutomaticAllocation {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FBindable)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FBindable)]
+            [param: In()]
+            set;
+        }
         
         extern bool Matrox.ActiveMIL.Metrology.IMetrology.PropertyValidation {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FBindable)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FBindable)]
+            [param: In()]
+            set;
+        }
+
+        extern bool Matrox.ActiveMIL.Metrology.IMetrologyControl.PropertyValidation {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [TypeLibFunc(TypeLibFuncFlags.FBindable)]
             get;
@@ -301,8 +327,26 @@ namespace Matrox.ActiveMIL.Metrology {
             [TypeLibFunc(TypeLibFuncFlags.FBindable)]
             get;
         }
+
+        extern bool Matrox.ActiveMIL.Metrology.IMetrologyControl.IsAllocated {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FBindable)]
+            get;
+        }
         
         extern object Matrox.ActiveMIL.Metrology.IMetrology.OwnerSystem {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
+            [param: In()]
+            [param: MarshalAs(UnmanagedType.IDispatch)]
+            set;
+        }
+
+        extern object Matrox.ActiveMIL.Metrology.IMetrologyControl.OwnerSystem {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [return: MarshalAs(UnmanagedType.IDispatch)]
@@ -325,8 +369,32 @@ namespace Matrox.ActiveMIL.Metrology {
             [param: MarshalAs(UnmanagedType.BStr)]
             set;
         }
+
+        extern string Matrox.ActiveMIL.Metrology.IMetrologyControl.OwnerSystemName {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FBindable)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FBindable)]
+            [param: In()]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
         
         extern object Matrox.ActiveMIL.Metrology.IMetrology.Image {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
+            [param: In()]
+            [param: MarshalAs(UnmanagedType.IDispatch)]
+            set;
+        }
+
+        extern object Matrox.ActiveMIL.Metrology.IMetrologyControl.Image {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [return: MarshalAs(UnmanagedType.IDispatch)]
@@ -349,8 +417,27 @@ namespace Matrox.ActiveMIL.Metrology {
             [param: MarshalAs(UnmanagedType.BStr)]
             set;
         }
+
+        extern string Matrox.ActiveMIL.Metrology.IMetrologyControl.ImageName {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FBindable)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FBindable)]
+            [param: In()]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
         
         extern MetrologyResults Matrox.ActiveMIL.Metrology.IMetrology.Results {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        extern MetrologyResults Matrox.ActiveMIL.Metrology.IMetrologyControl.Results {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [return: MarshalAs(UnmanagedType.Interface)]
@@ -389,8 +476,27 @@ namespace Matrox.ActiveMIL.Metrology {
             [param: MarshalAs(UnmanagedType.BStr)]
             set;
         }
+
+        extern string Matrox.ActiveMIL.Metrology.IMetrologyControl.ScriptText {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
+            [param: In()]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
         
         extern object Matrox.ActiveMIL.Metrology.IMetrology.Script {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern object Matrox.ActiveMIL.Metrology.IMetrologyControl.Script {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
             [return: MarshalAs(UnmanagedType.IDispatch)]
@@ -415,6 +521,13 @@ namespace Matrox.ActiveMIL.Metrology {
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
+
+        extern MetrologyFeatures Matrox.ActiveMIL.Metrology.IMetrologyControl.Features {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [TypeLibFunc(TypeLibFuncFlags.FBindable)]
@@ -425,6 +538,16 @@ namespace Matrox.ActiveMIL.Metrology {
         /// no range check.
         /// </summary>
         extern double Matrox.ActiveMIL.Metrology.IMetrology.Timeout {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FBindable)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FBindable)]
+            [param: In()]
+            set;
+        }
+
+        extern double Matrox.ActiveMIL.Metrology.IMetrologyControl.Timeout {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [TypeLibFunc(TypeLibFuncFlags.FBindable)]
             get;
@@ -455,6 +578,13 @@ namespace Matrox.ActiveMIL.Metrology {
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
+
+        extern MetrologyTemplateImage Matrox.ActiveMIL.Metrology.IMetrologyControl.TemplateImage {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [TypeLibFunc(TypeLibFuncFlags.FHidden)]
@@ -466,8 +596,22 @@ namespace Matrox.ActiveMIL.Metrology {
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
+
+        extern MetrologyTolerances Matrox.ActiveMIL.Metrology.IMetrologyControl.Tolerances {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
         
         extern MetrologyTemplateReferenceImage Matrox.ActiveMIL.Metrology.IMetrology.TemplateReferenceImage {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        extern MetrologyTemplateReferenceImage Matrox.ActiveMIL.Metrology.IMetrologyControl.TemplateReferenceImage {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [return: MarshalAs(UnmanagedType.Interface)]
