@@ -232,6 +232,22 @@ namespace Matrox.ActiveMIL
     [TypeLibType((short)0x1050)]
     public interface IGraphicContextControl : IGraphicContext
     {
+        [DispId(1)]
+        new GraBackgroundModeConstants BackgroundMode { [DispId(1)] [TypeLibFunc((short)4)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1)] [TypeLibFunc((short)4)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(2)]
+        new double FontScaleX { [DispId(2)] [TypeLibFunc((short)4)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(2)] [TypeLibFunc((short)4)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(3)]
+        new double FontScaleY { [DispId(3)] [TypeLibFunc((short)4)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(3)] [TypeLibFunc((short)4)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(4)]
+        new int MilID { [DispId(4)] [TypeLibFunc((short)4)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(5)]
+        new GraFontConstants Font { [TypeLibFunc((short)4)] [DispId(5)] [MethodImpl(MethodImplOptions.InternalCall)] get; [TypeLibFunc((short)4)] [DispId(5)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [ComAliasName("stdole.OLE_COLOR")]
+        [DispId(6)]
+        new uint BackgroundColor { [DispId(6)] [TypeLibFunc((short)4)] [MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; [DispId(6)] [TypeLibFunc((short)4)] [param: ComAliasName("stdole.OLE_COLOR")] [param: In] [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(7)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        new uint ForegroundColor { [TypeLibFunc((short)4)] [DispId(7)] [return: ComAliasName("stdole.OLE_COLOR")] [MethodImpl(MethodImplOptions.InternalCall)] get; [TypeLibFunc((short)4)] [DispId(7)] [param: ComAliasName("stdole.OLE_COLOR")] [param: In] [MethodImpl(MethodImplOptions.InternalCall)] set; }
         /// <summary>
         /// This redeclares the DispId 8 setter and getter pair in the same order as the base
         /// interface, so the slot positions match.
@@ -245,6 +261,22 @@ namespace Matrox.ActiveMIL
         [TypeLibFunc((short)0x440)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string Name_Deprecated();
+        [DispId(9)]
+        new bool AutomaticAllocation { [DispId(9)] [TypeLibFunc((short)4)] [MethodImpl(MethodImplOptions.InternalCall)] get; [TypeLibFunc((short)4)] [DispId(9)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(10)]
+        new bool PropertyValidation { [DispId(10)] [TypeLibFunc((short)4)] [MethodImpl(MethodImplOptions.InternalCall)] get; [TypeLibFunc((short)4)] [DispId(10)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(11)]
+        new RegionOfInterestDouble DrawingRegion { [TypeLibFunc((short)0x404)] [DispId(11)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(12)]
+        new object OwnerSystem { [DispId(12)] [TypeLibFunc((short)0x404)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] get; [DispId(12)] [TypeLibFunc((short)0x404)] [param: MarshalAs(UnmanagedType.IDispatch)] [param: In] [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(13)]
+        new object Buffer { [DispId(13)] [TypeLibFunc((short)0x440)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Struct)] get; [TypeLibFunc((short)0x440)] [param: MarshalAs(UnmanagedType.Struct)] [param: In] [DispId(13)] [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(14)]
+        new double ForegroundShade { [DispId(14)] [TypeLibFunc((short)4)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(14)] [TypeLibFunc((short)4)] [param: In] [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(15)]
+        new double BackgroundShade { [DispId(15)] [TypeLibFunc((short)4)] [MethodImpl(MethodImplOptions.InternalCall)] get; [TypeLibFunc((short)4)] [param: In] [DispId(15)] [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(16)]
+        new bool IsAllocated { [TypeLibFunc((short)4)] [DispId(16)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(17)]
@@ -298,10 +330,20 @@ namespace Matrox.ActiveMIL
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(29)]
         new void Arc([In] double StartAngle = 0.0, [In] double EndAngle = 360.0, [In] bool FillRegion = false);
+        [DispId(30)]
+        new object Image { [TypeLibFunc((short)0x400)] [DispId(30)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] get; [TypeLibFunc((short)0x400)] [param: MarshalAs(UnmanagedType.IDispatch)] [param: In] [DispId(30)] [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(31)]
+        new string ScriptText { [TypeLibFunc((short)0x440)] [DispId(31)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc((short)0x440)] [DispId(31)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(32)]
+        new object Script { [TypeLibFunc((short)0x440)] [DispId(32)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
 
         [DispId(33)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         new void ShowPropertyPages([In] GraPropertyPagesConstants Pages = GraPropertyPagesConstants.graAllPropertyPages, [In][MarshalAs(UnmanagedType.BStr)] string Caption = "", [In] int hWndParent = 0, [In] bool Reserved = true);
+        [DispId(34)]
+        new string OwnerSystemName { [DispId(34)] [return: MarshalAs(UnmanagedType.BStr)] [TypeLibFunc((short)4)] [MethodImpl(MethodImplOptions.InternalCall)] get; [TypeLibFunc((short)4)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] [DispId(34)] set; }
+        [DispId(35)]
+        new string ImageName { [TypeLibFunc((short)4)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] [DispId(35)] get; [TypeLibFunc((short)4)] [DispId(35)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(36)]
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -13,6 +13,27 @@ namespace Matrox.ActiveMIL
 	[ComImport]
 	public interface IImageControl : IImage
 	{
+		[DispId(1)]
+		int SizeX { [MethodImpl(MethodImplOptions.InternalCall), DispId(1), TypeLibFunc((short) 4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1), TypeLibFunc((short) 4)] [param: In] set; }
+
+		[DispId(2)]
+		int SizeY { [MethodImpl(MethodImplOptions.InternalCall), DispId(2), TypeLibFunc((short) 4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(2), TypeLibFunc((short) 4)] [param: In] set; }
+
+		[DispId(3)]
+		bool CanGrab { [MethodImpl(MethodImplOptions.InternalCall), DispId(3), TypeLibFunc((short) 4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(3), TypeLibFunc((short) 4)] [param: In] set; }
+
+		[DispId(4)]
+		bool CanProcess { [MethodImpl(MethodImplOptions.InternalCall), DispId(4), TypeLibFunc((short) 4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(4), TypeLibFunc((short) 4)] [param: In] set; }
+
+		[DispId(5)]
+		ImFileFormatConstants FileFormat { [MethodImpl(MethodImplOptions.InternalCall), DispId(5), TypeLibFunc((short) 4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(5), TypeLibFunc((short) 4)] [param: In] set; }
+
+		[DispId(6)]
+		ImLocationConstants Location { [MethodImpl(MethodImplOptions.InternalCall), DispId(6), TypeLibFunc((short) 4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(6), TypeLibFunc((short) 4)] [param: In] set; }
+
+		[DispId(7)]
+		bool CanDisplay { [MethodImpl(MethodImplOptions.InternalCall), DispId(7), TypeLibFunc((short) 4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(7), TypeLibFunc((short) 4)] [param: In] set; }
+
 		/// <summary>
 		/// Setter half of a property pair; both halves share DispId 8, so the two methods must keep
 		/// the same DispId and stay adjacent.
@@ -27,6 +48,72 @@ namespace Matrox.ActiveMIL
 		[DispId(8)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		string Name_Deprecated();
+
+		[DispId(9)]
+		bool AutomaticAllocation { [MethodImpl(MethodImplOptions.InternalCall), DispId(9), TypeLibFunc((short) 4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(9), TypeLibFunc((short) 4)] [param: In] set; }
+
+		[DispId(10)]
+		ImBandConstants Band { [MethodImpl(MethodImplOptions.InternalCall), DispId(10), TypeLibFunc((short) 1024)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(10), TypeLibFunc((short) 1024)] [param: In] set; }
+
+		[DispId(11)]
+		int DataDepth { [MethodImpl(MethodImplOptions.InternalCall), DispId(11), TypeLibFunc((short) 4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(11), TypeLibFunc((short) 4)] [param: In] set; }
+
+		[DispId(12)]
+		ImDataTypeConstants DataType { [MethodImpl(MethodImplOptions.InternalCall), DispId(12), TypeLibFunc((short) 4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(12), TypeLibFunc((short) 4)] [param: In] set; }
+
+		[DispId(13)]
+		ImFormatConstants Format { [MethodImpl(MethodImplOptions.InternalCall), DispId(13), TypeLibFunc((short) 4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(13), TypeLibFunc((short) 4)] [param: In] set; }
+
+		[DispId(14)]
+		int MilID { [MethodImpl(MethodImplOptions.InternalCall), DispId(14), TypeLibFunc((short) 4)] get; }
+
+		[DispId(15)]
+		int NumberOfBands { [MethodImpl(MethodImplOptions.InternalCall), DispId(15), TypeLibFunc((short) 4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(15), TypeLibFunc((short) 4)] [param: In] set; }
+
+		[DispId(16)]
+		bool PropertyValidation { [MethodImpl(MethodImplOptions.InternalCall), DispId(16), TypeLibFunc((short) 4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(16), TypeLibFunc((short) 4)] [param: In] set; }
+
+		[DispId(17)]
+		bool ModifiedEvent { [MethodImpl(MethodImplOptions.InternalCall), DispId(17), TypeLibFunc((short) 1088)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(17), TypeLibFunc((short) 1088)] [param: In] set; }
+
+		[DispId(18)]
+		bool IsAllocated { [MethodImpl(MethodImplOptions.InternalCall), DispId(18), TypeLibFunc((short) 4)] get; }
+
+		[DispId(19)]
+		int HostAddress { [MethodImpl(MethodImplOptions.InternalCall), DispId(19), TypeLibFunc((short) 4)] get; }
+
+		[DispId(20)]
+		int PhysicalAddress { [MethodImpl(MethodImplOptions.InternalCall), DispId(20), TypeLibFunc((short) 4)] get; }
+
+		[DispId(21)]
+		int PitchByte { [MethodImpl(MethodImplOptions.InternalCall), DispId(21), TypeLibFunc((short) 4)] get; }
+
+		[DispId(22)]
+		int DataSize { [MethodImpl(MethodImplOptions.InternalCall), DispId(22), TypeLibFunc((short) 4)] get; }
+
+		[DispId(23)]
+		ImCompressionTypeConstants CompressionType { [MethodImpl(MethodImplOptions.InternalCall), DispId(23), TypeLibFunc((short) 4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(23), TypeLibFunc((short) 4)] [param: In] set; }
+
+		[DispId(24)]
+		int ModificationCount { [MethodImpl(MethodImplOptions.InternalCall), DispId(24), TypeLibFunc((short) 4)] get; }
+
+		[DispId(25)]
+		bool LUTEnabled { [MethodImpl(MethodImplOptions.InternalCall), DispId(25), TypeLibFunc((short) 4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(25), TypeLibFunc((short) 4)] [param: In] set; }
+
+		[DispId(26)]
+		LUT LUT { [MethodImpl(MethodImplOptions.InternalCall), DispId(26), TypeLibFunc((short) 1024)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		[DispId(27)]
+		object OwnerSystem { [MethodImpl(MethodImplOptions.InternalCall), DispId(27), TypeLibFunc((short) 1024)] [return: MarshalAs(UnmanagedType.IDispatch)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(27), TypeLibFunc((short) 1024)] [param: In, MarshalAs(UnmanagedType.IDispatch)] set; }
+
+		[DispId(28)]
+		object ParentImage { [MethodImpl(MethodImplOptions.InternalCall), DispId(28), TypeLibFunc((short) 1024)] [return: MarshalAs(UnmanagedType.IDispatch)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(28), TypeLibFunc((short) 1024)] [param: In, MarshalAs(UnmanagedType.IDispatch)] set; }
+
+		[DispId(29)]
+		ChildRegion ChildRegion { [MethodImpl(MethodImplOptions.InternalCall), DispId(29), TypeLibFunc((short) 1024)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		[DispId(30)]
+		JPEGAlgorithm JPEGAlgorithm { [MethodImpl(MethodImplOptions.InternalCall), DispId(30), TypeLibFunc((short) 1024)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
 		/// <summary>
 		/// Queries a file on disk rather than this image's own buffer.
@@ -148,6 +235,15 @@ namespace Matrox.ActiveMIL
 		[return: MarshalAs(UnmanagedType.IDispatch)]
 		object CreateChildImage([In] ImBandConstants Band, [In] int OffsetX, [In] int OffsetY, [In] int SizeX, [In] int SizeY);
 
+		[DispId(53)]
+		object Calibration { [MethodImpl(MethodImplOptions.InternalCall), DispId(53), TypeLibFunc((short) 1024)] [return: MarshalAs(UnmanagedType.IDispatch)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(53), TypeLibFunc((short) 1024)] [param: In, MarshalAs(UnmanagedType.IDispatch)] set; }
+
+		[DispId(54)]
+		ImageCalibrationInfo CalibrationInfo { [MethodImpl(MethodImplOptions.InternalCall), DispId(54), TypeLibFunc((short) 1024)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		[DispId(55)]
+		object Picture { [MethodImpl(MethodImplOptions.InternalCall), DispId(55), TypeLibFunc((short) 1088)] [return: MarshalAs(UnmanagedType.IDispatch)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(55), TypeLibFunc((short) 1088)] [param: In, MarshalAs(UnmanagedType.IDispatch)] set; }
+
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(56)]
 		void CopyToClipboard();
@@ -156,9 +252,27 @@ namespace Matrox.ActiveMIL
 		[DispId(57)]
 		void PasteFromClipboard([In] bool AdjustImage = false);
 
+		[DispId(58)]
+		string ScriptText { [MethodImpl(MethodImplOptions.InternalCall), DispId(58), TypeLibFunc((short) 1088)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(58), TypeLibFunc((short) 1088)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(59)]
+		object Script { [MethodImpl(MethodImplOptions.InternalCall), DispId(59), TypeLibFunc((short) 1088)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
+
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(60)]
 		void ShowPropertyPages([In] ImPropertyPagesConstants Pages = ImPropertyPagesConstants.imAllPropertyPages, [In][MarshalAs(UnmanagedType.BStr)] string Caption = "", [In] int hWndParent = 0, [In] bool Reserved = true);
+
+		[DispId(61)]
+		string OwnerSystemName { [MethodImpl(MethodImplOptions.InternalCall), DispId(61), TypeLibFunc((short) 4)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(61), TypeLibFunc((short) 4)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(62)]
+		string ParentImageName { [MethodImpl(MethodImplOptions.InternalCall), DispId(62), TypeLibFunc((short) 4)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(62), TypeLibFunc((short) 4)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(63)]
+		string CalibrationName { [MethodImpl(MethodImplOptions.InternalCall), DispId(63), TypeLibFunc((short) 4)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(63), TypeLibFunc((short) 4)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(64)]
+		object Data { [MethodImpl(MethodImplOptions.InternalCall), DispId(64), TypeLibFunc((short) 1088)] [return: MarshalAs(UnmanagedType.Struct)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(64), TypeLibFunc((short) 1088)] [param: In, MarshalAs(UnmanagedType.Struct)] set; }
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(65)]
@@ -178,10 +292,22 @@ namespace Matrox.ActiveMIL
 		[DispId(66)]
 		float WhiteBalanceCoefficients([In] ImBandConstants Band);
 
+		[DispId(67)]
+		JPEG2000Algorithm JPEG2000Algorithm { [MethodImpl(MethodImplOptions.InternalCall), DispId(67), TypeLibFunc((short) 1024)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(68)]
 		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		bool CanChangePropertyNow([In][MarshalAs(UnmanagedType.BStr)] string PropertyName);
+
+		[DispId(69)]
+		bool ContentModifiedEvent { [MethodImpl(MethodImplOptions.InternalCall), DispId(69), TypeLibFunc((short) 4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(69), TypeLibFunc((short) 4)] [param: In] set; }
+
+		[DispId(70)]
+		int AllocationOverscanSize { [MethodImpl(MethodImplOptions.InternalCall), DispId(70), TypeLibFunc((short) 4)] get; }
+
+		[DispId(71)]
+		bool AllocationOverscanEnabled { [MethodImpl(MethodImplOptions.InternalCall), DispId(71), TypeLibFunc((short) 4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(71), TypeLibFunc((short) 4)] [param: In] set; }
 
 		/// <summary>
 		/// Setter half of an indexed property keyed by band. Its getter shares DispId 72.
@@ -195,6 +321,27 @@ namespace Matrox.ActiveMIL
 		[TypeLibFunc(TypeLibFuncFlags.FBindable)]
 		[DispId(72)]
 		float GammaCorrectionExponents([In] ImBandConstants Band);
+
+		[DispId(73)]
+		ImOnBoardMemoryLocationConstants OnBoardMemoryLocation { [MethodImpl(MethodImplOptions.InternalCall), DispId(73), TypeLibFunc((short) 4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(73), TypeLibFunc((short) 4)] [param: In] set; }
+
+		[DispId(74)]
+		double MaximumPixelValue { [MethodImpl(MethodImplOptions.InternalCall), DispId(74), TypeLibFunc((short) 4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(74), TypeLibFunc((short) 4)] [param: In] set; }
+
+		[DispId(75)]
+		double MinimumPixelValue { [MethodImpl(MethodImplOptions.InternalCall), DispId(75), TypeLibFunc((short) 4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(75), TypeLibFunc((short) 4)] [param: In] set; }
+
+		[DispId(76)]
+		bool MappingToHostMemoryEnabled { [MethodImpl(MethodImplOptions.InternalCall), DispId(76), TypeLibFunc((short) 4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(76), TypeLibFunc((short) 4)] [param: In] set; }
+
+		[DispId(77)]
+		int RemoteHostAddress { [MethodImpl(MethodImplOptions.InternalCall), DispId(77), TypeLibFunc((short) 4)] get; }
+
+		[DispId(78)]
+		int RemotePhysicalAddress { [MethodImpl(MethodImplOptions.InternalCall), DispId(78), TypeLibFunc((short) 4)] get; }
+
+		[DispId(79)]
+		ImDemosaicingAlgorithmConstants DemosaicingAlgorithm { [MethodImpl(MethodImplOptions.InternalCall), DispId(79), TypeLibFunc((short) 4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(79), TypeLibFunc((short) 4)] [param: In] set; }
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(80)]
@@ -216,6 +363,9 @@ namespace Matrox.ActiveMIL
 		[DispId(83)]
 		int GetArc([In][Out][MarshalAs(UnmanagedType.Struct)] ref object UserArray, [In] int XCenter, [In] int YCenter, [In] int XRadius, [In] int YRadius, [In] int StartAngle, [In] int EndAngle);
 
+		[DispId(84)]
+		ImFPGAMemoryLocationConstants FPGAMemoryLocation { [MethodImpl(MethodImplOptions.InternalCall), DispId(84), TypeLibFunc((short) 4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(84), TypeLibFunc((short) 4)] [param: In] set; }
+
 		/// <summary>
 		/// Scale defaults to false, and the source and destination rectangles are given separately.
 		/// </summary>
@@ -223,9 +373,24 @@ namespace Matrox.ActiveMIL
 		[DispId(85)]
 		void CopyRegionEx([In][MarshalAs(UnmanagedType.IDispatch)] object SourceImage, [In] int SourceOffsetX, [In] int SourceOffsetY, [In] int SourceSizeX, [In] int SourceSizeY, [In] ImBandConstants SourceBand, [In] int OffsetX, [In] int OffsetY, [In] int SizeX, [In] int SizeY, [In] ImBandConstants Band = ImBandConstants.imAllBands, [In] bool Scale = false, [In] ImTransferModeConstants TransferMode = ImTransferModeConstants.imOptimalMode);
 
+		[DispId(86)]
+		int PitchPixel { [MethodImpl(MethodImplOptions.InternalCall), DispId(86), TypeLibFunc((short) 4)] get; }
+
+		[DispId(87)]
+		int AssociatedStream { [MethodImpl(MethodImplOptions.InternalCall), DispId(87), TypeLibFunc((short) 4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(87), TypeLibFunc((short) 4)] [param: In] set; }
+
+		[DispId(88)]
+		ImFrameTypeConstants FrameType { [MethodImpl(MethodImplOptions.InternalCall), DispId(88), TypeLibFunc((short) 4)] get; }
+
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(89)]
 		void AlphaBlend([In][MarshalAs(UnmanagedType.IDispatch)] object SourceImage, [In] int SourceOffsetX, [In] int SourceOffsetY, [In] int SourceSizeX, [In] int SourceSizeY, [In] ImBandConstants SourceBand, [In] int OffsetX, [In] int OffsetY, [In] int SizeX, [In] int SizeY, [In] ImBandConstants Band, [In] int AlphaBlendingValue, [In][MarshalAs(UnmanagedType.IDispatch)] object OverlayImage, [In] ImTransferModeConstants TransferMode = ImTransferModeConstants.imOptimalMode);
+
+		[DispId(90)]
+		object AssociatedAudioBuffer { [MethodImpl(MethodImplOptions.InternalCall), DispId(90), TypeLibFunc((short) 1024)] [return: MarshalAs(UnmanagedType.IDispatch)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(90), TypeLibFunc((short) 1024)] [param: In, MarshalAs(UnmanagedType.IDispatch)] set; }
+
+		[DispId(91)]
+		int BayerBitShift { [MethodImpl(MethodImplOptions.InternalCall), DispId(91), TypeLibFunc((short) 4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(91), TypeLibFunc((short) 4)] [param: In] set; }
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(92)]

@@ -301,6 +301,30 @@ namespace Matrox.ActiveMIL
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)4176)]
     public interface IApplicationDefaultsControl : global::Matrox.ActiveMIL.IApplicationDefaults
     {
+        [global::System.Runtime.InteropServices.DispIdAttribute(1)]
+        bool ProcessingCompensation
+        {
+            [global::System.Runtime.InteropServices.DispIdAttribute(1)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute((short)4)]
+            get;
+            [global::System.Runtime.InteropServices.DispIdAttribute(1)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute((short)4)]
+            [param: global::System.Runtime.InteropServices.In()]
+            set;
+        }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(2)]
+        bool MemoryCompensation
+        {
+            [global::System.Runtime.InteropServices.DispIdAttribute(2)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute((short)4)]
+            get;
+            [global::System.Runtime.InteropServices.DispIdAttribute(2)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute((short)4)]
+            [param: global::System.Runtime.InteropServices.In()]
+            set;
+        }
+
         /// <summary>
         /// Property put/get pair split into two methods under DispId 3, mirroring the base
         /// declaration. Both halves must remain.
@@ -313,6 +337,24 @@ namespace Matrox.ActiveMIL
         [global::System.Runtime.InteropServices.TypeLibFuncAttribute((short)1088)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         string Name_Deprecated();
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(4)]
+        global::Matrox.ActiveMIL.AvailableSystems AvailableSystems
+        {
+            [global::System.Runtime.InteropServices.DispIdAttribute(4)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute((short)1024)]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(5)]
+        global::Matrox.ActiveMIL.ApplicationTimer Timer
+        {
+            [global::System.Runtime.InteropServices.DispIdAttribute(5)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute((short)1024)]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
 
         [global::System.Runtime.InteropServices.DispIdAttribute(6)]
         void Control(
@@ -335,11 +377,32 @@ namespace Matrox.ActiveMIL
         void Modified(
                         [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.Optional()] [global::System.Runtime.InteropServices.DefaultParameterValue((int)0x10000000)] int ModificationType);
 
+        [global::System.Runtime.InteropServices.DispIdAttribute(10)]
+        bool MultiThreadedEvents
+        {
+            [global::System.Runtime.InteropServices.DispIdAttribute(10)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute((short)1088)]
+            get;
+            [global::System.Runtime.InteropServices.DispIdAttribute(10)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute((short)1088)]
+            [param: global::System.Runtime.InteropServices.In()]
+            set;
+        }
+
         [global::System.Runtime.InteropServices.DispIdAttribute(11)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)]
         object CreateObject(
                         [global::System.Runtime.InteropServices.In(), global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string ProgID, 
                         [global::System.Runtime.InteropServices.In()] bool Allocate);
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(12)]
+        global::Matrox.ActiveMIL.IGraphicContext DefaultGraphicContext
+        {
+            [global::System.Runtime.InteropServices.DispIdAttribute(12)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute((short)1024)]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
 
         [global::System.Runtime.InteropServices.DispIdAttribute(13)]
         void ShowPropertyPages(
@@ -352,6 +415,82 @@ namespace Matrox.ActiveMIL
         [global::System.Runtime.InteropServices.TypeLibFuncAttribute((short)64)]
         bool CanChangePropertyNow(
                         [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string PropertyName);
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(15)]
+        bool ResultsValidation
+        {
+            [global::System.Runtime.InteropServices.DispIdAttribute(15)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute((short)4)]
+            get;
+            [global::System.Runtime.InteropServices.DispIdAttribute(15)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute((short)4)]
+            [param: global::System.Runtime.InteropServices.In()]
+            set;
+        }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(16)]
+        string ActiveMILImagesPath
+        {
+            [global::System.Runtime.InteropServices.DispIdAttribute(16)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute((short)4)]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+        }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(17)]
+        double Version
+        {
+            [global::System.Runtime.InteropServices.DispIdAttribute(17)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute((short)4)]
+            get;
+        }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(18)]
+        global::Matrox.ActiveMIL.NonPagedMemory NonPagedMemory
+        {
+            [global::System.Runtime.InteropServices.DispIdAttribute(18)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute((short)1024)]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(19)]
+        int DirectXVersion
+        {
+            [global::System.Runtime.InteropServices.DispIdAttribute(19)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute((short)4)]
+            get;
+        }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(20)]
+        bool UseRemotePath
+        {
+            [global::System.Runtime.InteropServices.DispIdAttribute(20)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute((short)4)]
+            get;
+            [global::System.Runtime.InteropServices.DispIdAttribute(20)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute((short)4)]
+            [param: global::System.Runtime.InteropServices.In()]
+            set;
+        }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(21)]
+        global::Matrox.ActiveMIL.MultiProcesing MultiProcessing
+        {
+            [global::System.Runtime.InteropServices.DispIdAttribute(21)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute((short)1024)]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(22)]
+        string ActiveMILContextsPath
+        {
+            [global::System.Runtime.InteropServices.DispIdAttribute(22)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute((short)4)]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+        }
 
         /// <summary>
         /// Redeclared with DispId -552 so the derived vtable keeps this slot.
@@ -366,6 +505,14 @@ namespace Matrox.ActiveMIL
         [global::System.Runtime.InteropServices.DispIdAttribute(10001)]
         [global::System.Runtime.InteropServices.TypeLibFuncAttribute((short)64)]
         void CreationBeginning();
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(10002)]
+        bool IsNewObject
+        {
+            [global::System.Runtime.InteropServices.DispIdAttribute(10002)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute((short)1088)]
+            get;
+        }
     }
     
     /// <summary>

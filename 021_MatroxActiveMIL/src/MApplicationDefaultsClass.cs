@@ -69,7 +69,25 @@ namespace Matrox.ActiveMIL
             set;
         }
 
+        extern bool IApplicationDefaultsControl.ProcessingCompensation
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            [param: In]
+            set;
+        }
+
         extern bool IApplicationDefaults.MemoryCompensation
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            [param: In]
+            set;
+        }
+
+        extern bool IApplicationDefaultsControl.MemoryCompensation
         {
             [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
             get;
@@ -96,7 +114,21 @@ namespace Matrox.ActiveMIL
             get;
         }
 
+        extern AvailableSystems IApplicationDefaultsControl.AvailableSystems
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x400)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
         extern ApplicationTimer IApplicationDefaults.Timer
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x400)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        extern ApplicationTimer IApplicationDefaultsControl.Timer
         {
             [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x400)]
             [return: MarshalAs(UnmanagedType.Interface)]
@@ -128,11 +160,27 @@ namespace Matrox.ActiveMIL
             set;
         }
 
+        extern bool IApplicationDefaultsControl.MultiThreadedEvents
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+            [param: In]
+            set;
+        }
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         extern object IApplicationDefaults.CreateObject([In] [MarshalAs(UnmanagedType.BStr)] string ProgID, [In] bool Allocate);
 
         extern IGraphicContext IApplicationDefaults.DefaultGraphicContext
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x400)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        extern IGraphicContext IApplicationDefaultsControl.DefaultGraphicContext
         {
             [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x400)]
             [return: MarshalAs(UnmanagedType.Interface)]
@@ -154,10 +202,26 @@ namespace Matrox.ActiveMIL
             set;
         }
 
+        extern bool IApplicationDefaultsControl.ResultsValidation
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            [param: In]
+            set;
+        }
+
         /// <summary>
         /// This path and ActiveMILContextsPath are read-only; neither has a setter.
         /// </summary>
         extern string IApplicationDefaults.ActiveMILImagesPath
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        extern string IApplicationDefaultsControl.ActiveMILImagesPath
         {
             [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
             [return: MarshalAs(UnmanagedType.BStr)]
@@ -170,7 +234,20 @@ namespace Matrox.ActiveMIL
             get;
         }
 
+        extern double IApplicationDefaultsControl.Version
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            get;
+        }
+
         extern NonPagedMemory IApplicationDefaults.NonPagedMemory
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x400)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        extern NonPagedMemory IApplicationDefaultsControl.NonPagedMemory
         {
             [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x400)]
             [return: MarshalAs(UnmanagedType.Interface)]
@@ -183,7 +260,22 @@ namespace Matrox.ActiveMIL
             get;
         }
 
+        extern int IApplicationDefaultsControl.DirectXVersion
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            get;
+        }
+
         extern bool IApplicationDefaults.UseRemotePath
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            [param: In]
+            set;
+        }
+
+        extern bool IApplicationDefaultsControl.UseRemotePath
         {
             [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
             get;
@@ -204,7 +296,21 @@ namespace Matrox.ActiveMIL
             get;
         }
 
+        extern MultiProcesing IApplicationDefaultsControl.MultiProcessing
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x400)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
         extern string IApplicationDefaults.ActiveMILContextsPath
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        extern string IApplicationDefaultsControl.ActiveMILContextsPath
         {
             [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
             [return: MarshalAs(UnmanagedType.BStr)]
@@ -221,6 +327,12 @@ namespace Matrox.ActiveMIL
         extern void IApplicationDefaults.CreationBeginning();
 
         extern bool IApplicationDefaults.IsNewObject
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+            get;
+        }
+
+        extern bool IApplicationDefaultsControl.IsNewObject
         {
             [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
             get;

@@ -132,7 +132,26 @@ namespace Matrox.ActiveMIL
             set;
         }
 
+        extern string IDisplayControl.Format
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            get;
+            [param: MarshalAs(UnmanagedType.BStr), In]
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            set;
+        }
+
         extern bool IDisplay.OverlapEnabled
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            [param: In]
+            set;
+        }
+
+        extern bool IDisplayControl.OverlapEnabled
         {
             [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
             get;
@@ -150,7 +169,25 @@ namespace Matrox.ActiveMIL
             set;
         }
 
+        extern bool IDisplayControl.MoveEnabled
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            [param: In]
+            set;
+        }
+
         extern bool IDisplay.Display16To8_Deprecated
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+            [param: In]
+            set;
+        }
+
+        extern bool IDisplayControl.Display16To8_Deprecated
         {
             [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
             get;
@@ -168,7 +205,25 @@ namespace Matrox.ActiveMIL
             set;
         }
 
+        extern int IDisplayControl.Display16To8Shift_Deprecated
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+            [param: In]
+            set;
+        }
+
         extern bool IDisplay.OverlayDestructive_Deprecated
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+            [param: In]
+            set;
+        }
+
+        extern bool IDisplayControl.OverlayDestructive_Deprecated
         {
             [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
             get;
@@ -186,7 +241,25 @@ namespace Matrox.ActiveMIL
             set;
         }
 
+        extern bool IDisplayControl.OverlayFlicker_Deprecated
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+            [param: In]
+            set;
+        }
+
         extern bool IDisplay.OverlayVisible
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            [param: In]
+            set;
+        }
+
+        extern bool IDisplayControl.OverlayVisible
         {
             [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
             get;
@@ -204,7 +277,25 @@ namespace Matrox.ActiveMIL
             set;
         }
 
+        extern bool IDisplayControl.PaletteCollapse_Deprecated
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+            [param: In]
+            set;
+        }
+
         extern int IDisplay.SnapX_Deprecated
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+            [param: In]
+            set;
+        }
+
+        extern int IDisplayControl.SnapX_Deprecated
         {
             [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
             get;
@@ -222,6 +313,15 @@ namespace Matrox.ActiveMIL
             set;
         }
 
+        extern int IDisplayControl.SnapY_Deprecated
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+            [param: In]
+            set;
+        }
+
         extern int IDisplay.ThreadPriority_Deprecated
         {
             [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
@@ -231,7 +331,25 @@ namespace Matrox.ActiveMIL
             set;
         }
 
+        extern int IDisplayControl.ThreadPriority_Deprecated
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+            [param: In]
+            set;
+        }
+
         extern bool IDisplay.UpdateEnabled
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            [param: In]
+            set;
+        }
+
+        extern bool IDisplayControl.UpdateEnabled
         {
             [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
             get;
@@ -250,7 +368,19 @@ namespace Matrox.ActiveMIL
             get;
         }
 
+        extern int IDisplayControl.DesktopSizeX
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            get;
+        }
+
         extern int IDisplay.DesktopSizeY
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            get;
+        }
+
+        extern int IDisplayControl.DesktopSizeY
         {
             [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
             get;
@@ -262,13 +392,34 @@ namespace Matrox.ActiveMIL
             get;
         }
 
+        extern int IDisplayControl.SizeX
+        {
+            [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
         extern int IDisplay.SizeY
         {
             [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
+        extern int IDisplayControl.SizeY
+        {
+            [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
         extern bool IDisplay.ResizeEnabled
+        {
+            [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            [param: In]
+            set;
+        }
+
+        extern bool IDisplayControl.ResizeEnabled
         {
             [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)]
             get;
@@ -290,10 +441,25 @@ namespace Matrox.ActiveMIL
             set;
         }
 
+        extern bool IDisplayControl.AutomaticAllocation
+        {
+            [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            [param: In]
+            set;
+        }
+
         /// <summary>
         /// Read-only offsets; move the view with Pan or PanX and PanY instead.
         /// </summary>
         extern int IDisplay.OffsetX
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            get;
+        }
+
+        extern int IDisplayControl.OffsetX
         {
             [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
             get;
@@ -305,13 +471,34 @@ namespace Matrox.ActiveMIL
             get;
         }
 
+        extern int IDisplayControl.OffsetY
+        {
+            [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
         extern bool IDisplay.OverlayKeySupported_Deprecated
         {
             [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
             get;
         }
 
+        extern bool IDisplayControl.OverlayKeySupported_Deprecated
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+            get;
+        }
+
         extern double IDisplay.PanX
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            [param: In]
+            set;
+        }
+
+        extern double IDisplayControl.PanX
         {
             [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
             get;
@@ -329,6 +516,15 @@ namespace Matrox.ActiveMIL
             set;
         }
 
+        extern double IDisplayControl.PanY
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            [param: In]
+            set;
+        }
+
         extern double IDisplay.ZoomX
         {
             [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
@@ -338,7 +534,25 @@ namespace Matrox.ActiveMIL
             set;
         }
 
+        extern double IDisplayControl.ZoomX
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            [param: In]
+            set;
+        }
+
         extern double IDisplay.ZoomY
+        {
+            [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            [param: In]
+            set;
+        }
+
+        extern double IDisplayControl.ZoomY
         {
             [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)]
             get;
@@ -363,7 +577,27 @@ namespace Matrox.ActiveMIL
             set;
         }
 
+        [ComAliasName("stdole.OLE_COLOR")]
+        extern uint IDisplayControl.OverlayKeyColor
+        {
+            [return: ComAliasName("stdole.OLE_COLOR")]
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            [param: In, ComAliasName("stdole.OLE_COLOR")]
+            set;
+        }
+
         extern int IDisplay.OverlayKeyCondition_Deprecated
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+            [param: In]
+            set;
+        }
+
+        extern int IDisplayControl.OverlayKeyCondition_Deprecated
         {
             [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
             get;
@@ -381,6 +615,15 @@ namespace Matrox.ActiveMIL
             set;
         }
 
+        extern int IDisplayControl.PaletteMode_Deprecated
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+            [param: In]
+            set;
+        }
+
         extern IImage IDisplay.OverlayBuffer
         {
             [return: MarshalAs(UnmanagedType.Interface)]
@@ -388,7 +631,23 @@ namespace Matrox.ActiveMIL
             get;
         }
 
+        extern IImage IDisplayControl.OverlayBuffer
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
         extern bool IDisplay.OverlayWriting
+        {
+            [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            [param: In]
+            set;
+        }
+
+        extern bool IDisplayControl.OverlayWriting
         {
             [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)]
             get;
@@ -406,7 +665,25 @@ namespace Matrox.ActiveMIL
             set;
         }
 
+        extern bool IDisplayControl.FrameStartEvent
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            [param: In]
+            set;
+        }
+
         extern bool IDisplay.HardwareZoom
+        {
+            [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+            [param: In]
+            set;
+        }
+
+        extern bool IDisplayControl.HardwareZoom
         {
             [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
             get;
@@ -424,7 +701,22 @@ namespace Matrox.ActiveMIL
             set;
         }
 
+        extern bool IDisplayControl.HardwarePan
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+            [param: In]
+            set;
+        }
+
         extern int IDisplay.DataDepth
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            get;
+        }
+
+        extern int IDisplayControl.DataDepth
         {
             [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
             get;
@@ -436,7 +728,22 @@ namespace Matrox.ActiveMIL
             get;
         }
 
+        extern DispDataTypeConstants IDisplayControl.DataType
+        {
+            [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
         extern bool IDisplay.DesktopLocked_Deprecated
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+            [param: In]
+            set;
+        }
+
+        extern bool IDisplayControl.DesktopLocked_Deprecated
         {
             [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
             get;
@@ -454,6 +761,15 @@ namespace Matrox.ActiveMIL
             set;
         }
 
+        extern int IDisplayControl.DeviceNumber
+        {
+            [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            [param: In]
+            set;
+        }
+
         extern bool IDisplay.DirectWriting_Deprecated
         {
             [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
@@ -463,7 +779,25 @@ namespace Matrox.ActiveMIL
             set;
         }
 
+        extern bool IDisplayControl.DirectWriting_Deprecated
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+            [param: In]
+            set;
+        }
+
         extern DispInitializationFlagConstants IDisplay.InitializationFlag
+        {
+            [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            [param: In]
+            set;
+        }
+
+        extern DispInitializationFlagConstants IDisplayControl.InitializationFlag
         {
             [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)]
             get;
@@ -482,7 +816,19 @@ namespace Matrox.ActiveMIL
             get;
         }
 
+        extern int IDisplayControl.MilID
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            get;
+        }
+
         extern int IDisplay.NumberOfBands
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            get;
+        }
+
+        extern int IDisplayControl.NumberOfBands
         {
             [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
             get;
@@ -501,7 +847,25 @@ namespace Matrox.ActiveMIL
             set;
         }
 
+        extern int IDisplayControl.UserWindow
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x404)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x404)]
+            [param: In]
+            set;
+        }
+
         extern bool IDisplay.ReservedColorsOptimization_Deprecated
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+            [param: In]
+            set;
+        }
+
+        extern bool IDisplayControl.ReservedColorsOptimization_Deprecated
         {
             [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
             get;
@@ -519,6 +883,15 @@ namespace Matrox.ActiveMIL
             set;
         }
 
+        extern bool IDisplayControl.PropertyValidation
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            [param: In]
+            set;
+        }
+
         extern DispDisplayTypeConstants IDisplay.DisplayType
         {
             [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)]
@@ -528,7 +901,23 @@ namespace Matrox.ActiveMIL
             set;
         }
 
+        extern DispDisplayTypeConstants IDisplayControl.DisplayType
+        {
+            [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
         extern IImage IDisplay.DirectBuffer_Deprecated
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+            get;
+        }
+
+        extern IImage IDisplayControl.DirectBuffer_Deprecated
         {
             [return: MarshalAs(UnmanagedType.Interface)]
             [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
@@ -545,8 +934,20 @@ namespace Matrox.ActiveMIL
             [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
             get;
         }
+        extern bool IDisplayControl.IsAllocated
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            get;
+        }
 
         extern ExternalWindow IDisplay.ExternalWindow
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            get;
+        }
+
+        extern ExternalWindow IDisplayControl.ExternalWindow
         {
             [return: MarshalAs(UnmanagedType.Interface)]
             [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
@@ -558,6 +959,16 @@ namespace Matrox.ActiveMIL
         /// at run time that it is a system it can use.
         /// </summary>
         extern object IDisplay.OwnerSystem
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x400)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x400)]
+            [param: In, MarshalAs(UnmanagedType.IDispatch)]
+            set;
+        }
+
+        extern object IDisplayControl.OwnerSystem
         {
             [return: MarshalAs(UnmanagedType.IDispatch)]
             [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x400)]
@@ -581,7 +992,24 @@ namespace Matrox.ActiveMIL
             set;
         }
 
+        extern object IDisplayControl.Buffer
+        {
+            [return: MarshalAs(UnmanagedType.Struct)]
+            [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+            [param: In, MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
         extern LUT IDisplay.LUT
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        extern LUT IDisplayControl.LUT
         {
             [return: MarshalAs(UnmanagedType.Interface)]
             [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)]
@@ -621,6 +1049,15 @@ namespace Matrox.ActiveMIL
             [param: MarshalAs(UnmanagedType.IDispatch), In]
             set;
         }
+        extern object IDisplayControl.Image
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x400)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x400)]
+            [param: MarshalAs(UnmanagedType.IDispatch), In]
+            set;
+        }
 
         extern IImage IDisplay.OverlayImage
         {
@@ -629,7 +1066,21 @@ namespace Matrox.ActiveMIL
             get;
         }
 
+        extern IImage IDisplayControl.OverlayImage
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [TypeLibFunc((short) 0x400), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
         extern IImage IDisplay.DirectImage_Deprecated
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        extern IImage IDisplayControl.DirectImage_Deprecated
         {
             [return: MarshalAs(UnmanagedType.Interface)]
             [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
@@ -645,11 +1096,28 @@ namespace Matrox.ActiveMIL
             set;
         }
 
+        extern bool IDisplayControl.LUTEnabled
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            [param: In]
+            set;
+        }
+
         [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
         extern void IDisplay.OverlayLUTEnabled_Deprecated([In] bool retval);
         [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
         extern bool IDisplay.OverlayLUTEnabled_Deprecated();
         extern DispViewModeConstants IDisplay.ViewMode
+        {
+            [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            [param: In]
+            set;
+        }
+        extern DispViewModeConstants IDisplayControl.ViewMode
         {
             [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)]
             get;
@@ -671,6 +1139,15 @@ namespace Matrox.ActiveMIL
             set;
         }
 
+        extern int IDisplayControl.ViewBitShift
+        {
+            [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            [param: In]
+            set;
+        }
+
         extern string IDisplay.ScriptText
         {
             [return: MarshalAs(UnmanagedType.BStr)]
@@ -681,7 +1158,24 @@ namespace Matrox.ActiveMIL
             set;
         }
 
+        extern string IDisplayControl.ScriptText
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
         extern object IDisplay.Script
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+            get;
+        }
+
+        extern object IDisplayControl.Script
         {
             [return: MarshalAs(UnmanagedType.IDispatch)]
             [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
@@ -699,12 +1193,28 @@ namespace Matrox.ActiveMIL
             [TypeLibFunc((short) 0x404), MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
+        extern int IDisplayControl.hWnd
+        {
+            [TypeLibFunc((short) 0x404), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
         /// <summary>
         /// Packed OLE colour like OverlayKeyColor; the same conversion rules apply.
         /// </summary>
         [ComAliasName("stdole.OLE_COLOR")]
         extern uint IDisplay.BackColor
+        {
+            [return: ComAliasName("stdole.OLE_COLOR")]
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            [param: In, ComAliasName("stdole.OLE_COLOR")]
+            set;
+        }
+
+        [ComAliasName("stdole.OLE_COLOR")]
+        extern uint IDisplayControl.BackColor
         {
             [return: ComAliasName("stdole.OLE_COLOR")]
             [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
@@ -728,7 +1238,27 @@ namespace Matrox.ActiveMIL
             set;
         }
 
+        extern string IDisplayControl.OwnerSystemName
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
         extern string IDisplay.ImageName
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.BStr), In]
+            set;
+        }
+
+        extern string IDisplayControl.ImageName
         {
             [return: MarshalAs(UnmanagedType.BStr)]
             [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)]
@@ -750,12 +1280,29 @@ namespace Matrox.ActiveMIL
             [param: In]
             set;
         }
+        extern DispSyncType IDisplayControl.SyncType
+        {
+            [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            [param: In]
+            set;
+        }
 
         /// <summary>
         /// NoTearing is kept hidden for compatibility; NoTearingMode below is the browsable
         /// setting.
         /// </summary>
         extern bool IDisplay.NoTearing
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+            [param: In]
+            set;
+        }
+
+        extern bool IDisplayControl.NoTearing
         {
             [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
             get;
@@ -774,8 +1321,25 @@ namespace Matrox.ActiveMIL
             [param: In]
             set;
         }
+        extern DispOverlayKeyModeConstants IDisplayControl.OverlayKeyMode
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+            [param: In]
+            set;
+        }
 
         extern bool IDisplay.FillDisplay
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            [param: In]
+            set;
+        }
+
+        extern bool IDisplayControl.FillDisplay
         {
             [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
             get;
@@ -793,7 +1357,25 @@ namespace Matrox.ActiveMIL
             set;
         }
 
+        extern DispInterpolationModeConstants IDisplayControl.InterpolationMode
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            [param: In]
+            set;
+        }
+
         extern bool IDisplay.CenterDisplay
+        {
+            [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            [param: In]
+            set;
+        }
+
+        extern bool IDisplayControl.CenterDisplay
         {
             [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)]
             get;
@@ -811,7 +1393,25 @@ namespace Matrox.ActiveMIL
             set;
         }
 
+        extern DispSelectedLUTConstants IDisplayControl.SelectedLUT
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            [param: In]
+            set;
+        }
+
         extern bool IDisplay.OverlayGDIEnabled
+        {
+            [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        extern bool IDisplayControl.OverlayGDIEnabled
         {
             [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)]
             get;
@@ -829,7 +1429,25 @@ namespace Matrox.ActiveMIL
             set;
         }
 
+        extern DispNoTearingModeConstants IDisplayControl.NoTearingMode
+        {
+            [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            [param: In]
+            set;
+        }
+
         extern DispSynchronizationModeConstants IDisplay.UpdateSynchronizationMode
+        {
+            [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            [param: In]
+            set;
+        }
+
+        extern DispSynchronizationModeConstants IDisplayControl.UpdateSynchronizationMode
         {
             [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)]
             get;
@@ -843,6 +1461,13 @@ namespace Matrox.ActiveMIL
         /// while the reference is used.
         /// </summary>
         extern DisplayRegionOfInterest IDisplay.RegionOfInterest
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x400)]
+            get;
+        }
+
+        extern DisplayRegionOfInterest IDisplayControl.RegionOfInterest
         {
             [return: MarshalAs(UnmanagedType.Interface)]
             [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x400)]
@@ -863,7 +1488,25 @@ namespace Matrox.ActiveMIL
             set;
         }
 
+        extern bool IDisplayControl.ROIChangeEvent
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            [param: In]
+            set;
+        }
+
         extern bool IDisplay.ROIChangeEndEvent
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            get;
+            [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        extern bool IDisplayControl.ROIChangeEndEvent
         {
             [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
             get;
@@ -883,6 +1526,13 @@ namespace Matrox.ActiveMIL
             get;
         }
 
+        extern DisplayRemote IDisplayControl.Remote
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x400)]
+            get;
+        }
+
         /// <summary>
         /// Divides the update rate, so a value of 2 with a 60 Hz source refreshes about 30 times
         /// per second.
@@ -896,11 +1546,29 @@ namespace Matrox.ActiveMIL
             set;
         }
 
+        extern int IDisplayControl.UpdateRateDivider
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
+            get;
+            [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
         /// <summary>
         /// Setter is declared before the getter here; the order of accessors does not change the
         /// COM vtable, which follows the interface declaration.
         /// </summary>
         extern bool IDisplay.ScaleDisplay
+        {
+            [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+            [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        extern bool IDisplayControl.ScaleDisplay
         {
             [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]

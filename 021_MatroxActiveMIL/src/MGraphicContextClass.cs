@@ -181,8 +181,30 @@ namespace Matrox.ActiveMIL
             [param: System.Runtime.InteropServices.InAttribute()]
             set;
         }
+
+        extern GraBackgroundModeConstants IGraphicContextControl.BackgroundMode
+        {
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
         
         extern double IGraphicContext.FontScaleX
+        {
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+
+        extern double IGraphicContextControl.FontScaleX
         {
             [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
             [MethodImpl(MethodImplOptions.InternalCall)]
@@ -203,6 +225,17 @@ namespace Matrox.ActiveMIL
             [param: System.Runtime.InteropServices.InAttribute()]
             set;
         }
+
+        extern double IGraphicContextControl.FontScaleY
+        {
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
         
         /// <summary>
         /// Read-only identifier exposed by the native object. There is no setter, so it can only be
@@ -214,8 +247,26 @@ namespace Matrox.ActiveMIL
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
+
+        extern int IGraphicContextControl.MilID
+        {
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
         
         extern GraFontConstants IGraphicContext.Font
+        {
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+
+        extern GraFontConstants IGraphicContextControl.Font
         {
             [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
             [MethodImpl(MethodImplOptions.InternalCall)]
@@ -243,9 +294,37 @@ namespace Matrox.ActiveMIL
             [param: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
             set;
         }
+
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        extern uint IGraphicContextControl.BackgroundColor
+        {
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+            [return: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+            set;
+        }
         
         [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
         extern uint IGraphicContext.ForegroundColor
+        {
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+            [return: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+            set;
+        }
+
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        extern uint IGraphicContextControl.ForegroundColor
         {
             [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
             [return: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
@@ -281,8 +360,30 @@ namespace Matrox.ActiveMIL
             [param: System.Runtime.InteropServices.InAttribute()]
             set;
         }
+
+        extern bool IGraphicContextControl.AutomaticAllocation
+        {
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
         
         extern bool IGraphicContext.PropertyValidation
+        {
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+
+        extern bool IGraphicContextControl.PropertyValidation
         {
             [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
             [MethodImpl(MethodImplOptions.InternalCall)]
@@ -304,12 +405,33 @@ namespace Matrox.ActiveMIL
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
+
+        extern RegionOfInterestDouble IGraphicContextControl.DrawingRegion
+        {
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
         
         /// <summary>
         /// Marshalled as IDispatch, so any automation object can be assigned. Its type is checked
         /// by the native side, not by the compiler.
         /// </summary>
         extern object IGraphicContext.OwnerSystem
+        {
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+            set;
+        }
+
+        extern object IGraphicContextControl.OwnerSystem
         {
             [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
@@ -338,11 +460,35 @@ namespace Matrox.ActiveMIL
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
         }
+
+        extern object IGraphicContextControl.Buffer
+        {
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            set;
+        }
         
         /// <summary>
         /// Shade values are doubles, kept separate from the OLE_COLOR colour properties.
         /// </summary>
         extern double IGraphicContext.ForegroundShade
+        {
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+
+        extern double IGraphicContextControl.ForegroundShade
         {
             [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
             [MethodImpl(MethodImplOptions.InternalCall)]
@@ -363,8 +509,26 @@ namespace Matrox.ActiveMIL
             [param: System.Runtime.InteropServices.InAttribute()]
             set;
         }
+
+        extern double IGraphicContextControl.BackgroundShade
+        {
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
         
         extern bool IGraphicContext.IsAllocated
+        {
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        extern bool IGraphicContextControl.IsAllocated
         {
             [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
             [MethodImpl(MethodImplOptions.InternalCall)]
@@ -434,6 +598,19 @@ namespace Matrox.ActiveMIL
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
             set;
         }
+
+        extern object IGraphicContextControl.Image
+        {
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+            set;
+        }
         
         /// <summary>
         /// ScriptText is a BSTR string, while Script is a read-only IDispatch object. Both are
@@ -451,8 +628,29 @@ namespace Matrox.ActiveMIL
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
         }
+
+        extern string IGraphicContextControl.ScriptText
+        {
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
         
         extern object IGraphicContext.Script
+        {
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        extern object IGraphicContextControl.Script
         {
             [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
@@ -479,8 +677,34 @@ namespace Matrox.ActiveMIL
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
         }
+
+        extern string IGraphicContextControl.OwnerSystemName
+        {
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
         
         extern string IGraphicContext.ImageName
+        {
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IGraphicContextControl.ImageName
         {
             [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]

@@ -2,6 +2,7 @@ namespace Matrox.ActiveMIL
 {
     using System;
     using System.ComponentModel;
+    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     
     
@@ -15,6 +16,243 @@ namespace Matrox.ActiveMIL
     [System.Runtime.InteropServices.GuidAttribute("03BA1693-8408-4CAC-9B6D-70736A3604C4")]
     public interface IDigitizerControl : Matrox.ActiveMIL.IDigitizer
     {
+        [DispId(1)]
+        int DeviceNumber { [MethodImpl(MethodImplOptions.InternalCall), DispId(1), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(2)]
+        DigInitializationFlagConstants InitializationFlag { [MethodImpl(MethodImplOptions.InternalCall), DispId(2), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(2), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(3)]
+        bool GrabFrameStartEvent { [MethodImpl(MethodImplOptions.InternalCall), DispId(3), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(3), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(4)]
+        bool GrabEndEvent { [MethodImpl(MethodImplOptions.InternalCall), DispId(4), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(4), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(5)]
+        bool GrabStartEvent { [MethodImpl(MethodImplOptions.InternalCall), DispId(5), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(5), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(6)]
+        bool GrabFrameEndEvent { [MethodImpl(MethodImplOptions.InternalCall), DispId(6), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(6), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(7)]
+        bool GrabFieldEndEvent { [MethodImpl(MethodImplOptions.InternalCall), DispId(7), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(7), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(8)]
+        bool GrabFieldEndOddEvent { [MethodImpl(MethodImplOptions.InternalCall), DispId(8), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(8), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(9)]
+        bool GrabFieldEndEvenEvent { [MethodImpl(MethodImplOptions.InternalCall), DispId(9), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(9), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(10)]
+        bool FrameStartEvent { [MethodImpl(MethodImplOptions.InternalCall), DispId(10), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(10), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(11)]
+        bool FieldStartEvent { [MethodImpl(MethodImplOptions.InternalCall), DispId(11), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(11), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(12)]
+        bool FieldStartOddEvent { [MethodImpl(MethodImplOptions.InternalCall), DispId(12), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(12), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(13)]
+        bool FieldStartEvenEvent { [MethodImpl(MethodImplOptions.InternalCall), DispId(13), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(13), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(14)]
+        double ScaleX { [MethodImpl(MethodImplOptions.InternalCall), DispId(14), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(14), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(15)]
+        double ScaleY { [MethodImpl(MethodImplOptions.InternalCall), DispId(15), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(15), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(0x10)]
+        int GrabFieldNumber { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x10), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x10), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(0x11)]
+        bool GrabHaltOnNextField { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x11), TypeLibFunc((short)0x440)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x11), TypeLibFunc((short)0x440)] [param: In] set; }
+
+        [DispId(0x12)]
+        DigSignalSourceConstants TriggerSource { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x12), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x12), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(0x13)]
+        bool UserBit0 { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x13), TypeLibFunc((short)0x440)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x13), TypeLibFunc((short)0x440)] [param: In] set; }
+
+        [DispId(20)]
+        bool UserBit2 { [MethodImpl(MethodImplOptions.InternalCall), DispId(20), TypeLibFunc((short)0x440)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(20), TypeLibFunc((short)0x440)] [param: In] set; }
+
+        [DispId(0x15)]
+        bool UserBit3 { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x15), TypeLibFunc((short)0x440)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x15), TypeLibFunc((short)0x440)] [param: In] set; }
+
+        [DispId(0x16)]
+        bool UserBit4 { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x16), TypeLibFunc((short)0x440)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x16), TypeLibFunc((short)0x440)] [param: In] set; }
+
+        [DispId(0x17)]
+        bool UserBit5 { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x17), TypeLibFunc((short)0x440)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x17), TypeLibFunc((short)0x440)] [param: In] set; }
+
+        [DispId(0x18)]
+        bool TriggerEnabled { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x18), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x18), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(0x19)]
+        DigGrabStartModeConstants GrabStartMode { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x19), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x19), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(0x1a)]
+        DigGrabModeConstants GrabMode { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1a), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1a), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(0x1b)]
+        bool UserBit1 { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1b), TypeLibFunc((short)0x440)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1b), TypeLibFunc((short)0x440)] [param: In] set; }
+
+        [DispId(0x1c)]
+        DigSignalModeConstants TriggerMode { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1c), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1c), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(0x1d)]
+        DigInputGainConstants InputGain { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1d), TypeLibFunc((short)0x440)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1d), TypeLibFunc((short)0x440)] [param: In] set; }
+
+        [DispId(0x1e)]
+        bool Exposure1Enabled { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1e), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1e), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(0x1f)]
+        DigSignalSourceConstants Exposure1Source { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1f), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1f), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(0x20)]
+        bool ExposureBypass { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x20), TypeLibFunc((short)0x440)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x20), TypeLibFunc((short)0x440)] [param: In] set; }
+
+        [DispId(0x21)]
+        DigUserFormatConstants UserInFormat { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x21), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x21), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(0x22)]
+        DigUserFormatConstants UserOutFormat { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x22), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x22), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(0x23)]
+        DigLUTPaletteConstants LUTPalette { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x23), TypeLibFunc((short)0x440)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x23), TypeLibFunc((short)0x440)] [param: In] set; }
+
+        [DispId(0x24)]
+        bool InputTypeVCR { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x24), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x24), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(0x25)]
+        bool ExternalChrominance { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x25), TypeLibFunc((short)0x440)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x25), TypeLibFunc((short)0x440)] [param: In] set; }
+
+        [DispId(0x26)]
+        DigSignalModeConstants Exposure1Mode { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x26), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x26), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(0x27)]
+        double BlackReference { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x27), TypeLibFunc((short)0x400)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x27), TypeLibFunc((short)0x400)] [param: In] set; }
+
+        [DispId(40)]
+        double WhiteReference { [MethodImpl(MethodImplOptions.InternalCall), DispId(40), TypeLibFunc((short)0x400)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(40), TypeLibFunc((short)0x400)] [param: In] set; }
+
+        [DispId(0x29)]
+        int Brightness { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x29), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x29), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(0x2a)]
+        int Contrast { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2a), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2a), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(0x2b)]
+        int Hue { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2b), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2b), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(0x2c)]
+        int Saturation { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2c), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2c), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(0x2d)]
+        int SoundVolume { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2d), TypeLibFunc((short)0x440)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2d), TypeLibFunc((short)0x440)] [param: In] set; }
+
+        [DispId(0x2e)]
+        int SoundBass { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2e), TypeLibFunc((short)0x440)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2e), TypeLibFunc((short)0x440)] [param: In] set; }
+
+        [DispId(0x2f)]
+        int SoundTreble { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2f), TypeLibFunc((short)0x440)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2f), TypeLibFunc((short)0x440)] [param: In] set; }
+
+        [DispId(0x30)]
+        DigSoundTypeConstants SoundType { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x30), TypeLibFunc((short)0x440)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x30), TypeLibFunc((short)0x440)] [param: In] set; }
+
+        [DispId(0x31)]
+        bool Exposure2Enabled { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x31), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x31), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(50)]
+        DigSignalModeConstants Exposure2Mode { [MethodImpl(MethodImplOptions.InternalCall), DispId(50), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(50), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(0x33)]
+        DigSignalSourceConstants Exposure2Source { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x33), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x33), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(0x34)]
+        double Exposure1Time { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x34), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x34), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(0x35)]
+        double Exposure2Time { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x35), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x35), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(0x36)]
+        double Exposure2TimeDelay { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x36), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x36), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(0x37)]
+        double Exposure1TimeDelay { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x37), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x37), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(0x38)]
+        bool GrabInProgress { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x38), TypeLibFunc((short)4)] get; }
+
+        [DispId(0x39)]
+        int SizeX { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x39), TypeLibFunc((short)4)] get; }
+
+        [DispId(0x3a)]
+        int SizeY { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3a), TypeLibFunc((short)4)] get; }
+
+        [DispId(0x3b)]
+        int NumberOfBands { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3b), TypeLibFunc((short)4)] get; }
+
+        [DispId(60)]
+        int DataDepth { [MethodImpl(MethodImplOptions.InternalCall), DispId(60), TypeLibFunc((short)4)] get; }
+
+        [DispId(0x3d)]
+        DigDataTypeConstants DataType { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3d), TypeLibFunc((short)4)] get; }
+
+        [DispId(0x3e)]
+        DigColorModeConstants ColorMode { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3e), TypeLibFunc((short)4)] get; }
+
+        [DispId(0x3f)]
+        DigScanModeConstants ScanMode { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3f), TypeLibFunc((short)4)] get; }
+
+        [DispId(0x40)]
+        DigInputModeConstants InputMode { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40), TypeLibFunc((short)4)] get; }
+
+        [DispId(0x41)]
+        DigSignalSourceConstants InputSignalSource { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x41), TypeLibFunc((short)0x440)] get; }
+
+        [DispId(0x42)]
+        bool InputSignalPresent { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x42), TypeLibFunc((short)0x440)] get; }
+
+        [DispId(0x43)]
+        DigChannelConstants SignalChannel { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x43), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x43), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(0x44)]
+        DigChannelConstants SyncChannel { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x44), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x44), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(0x45)]
+        int TunerChannel_Deprecated { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x45), TypeLibFunc((short)0x440)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x45), TypeLibFunc((short)0x440)] [param: In] set; }
+
+        [DispId(70)]
+        int TunerBand_Deprecated { [MethodImpl(MethodImplOptions.InternalCall), DispId(70), TypeLibFunc((short)0x440)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(70), TypeLibFunc((short)0x440)] [param: In] set; }
+
+        [DispId(0x47)]
+        bool GrabReservedColors { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x47), TypeLibFunc((short)0x440)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x47), TypeLibFunc((short)0x440)] [param: In] set; }
+
+        [DispId(0x48)]
+        int GrabTimeout { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x48), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x48), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(0x49)]
+        DigGrabFailCheckConstants GrabFailCheck { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x49), TypeLibFunc((short)0x440)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x49), TypeLibFunc((short)0x440)] [param: In] set; }
+
+        [DispId(0x4a)]
+        int GrabFailRetryNumber { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x4a), TypeLibFunc((short)0x440)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x4a), TypeLibFunc((short)0x440)] [param: In] set; }
+
+        [DispId(0x4b)]
+        int MilID { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x4b), TypeLibFunc((short)4)] get; }
+
+        [DispId(0x4c)]
+        DigChannelConstants Channel { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x4c), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x4c), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(0x4d)]
+        bool AutomaticAllocation { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x4d), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x4d), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(0x4e)]
+        bool PropertyValidation { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x4e), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x4e), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(0x4f)]
+        string Format { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x4f), TypeLibFunc((short)4)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x4f), TypeLibFunc((short)4)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
         [System.Runtime.InteropServices.DispIdAttribute(80)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
         void Name_Deprecated([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string retval);
@@ -28,6 +266,27 @@ namespace Matrox.ActiveMIL
         [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string Name_Deprecated();
+
+        [DispId(0x51)]
+        DigChannelConstants ReferenceChannel { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x51), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x51), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(0x52)]
+        int GrabFrameNumber { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x52), TypeLibFunc((short)0x440)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x52), TypeLibFunc((short)0x440)] [param: In] set; }
+
+        [DispId(0x53)]
+        object OwnerSystem { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x53), TypeLibFunc((short)0x400)] [return: MarshalAs(UnmanagedType.IDispatch)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x53), TypeLibFunc((short)0x400)] [param: In, MarshalAs(UnmanagedType.IDispatch)] set; }
+
+        [DispId(0x54)]
+        LUT LUT { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x54), TypeLibFunc((short)0x400)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(0x55)]
+        object Buffer { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x55), TypeLibFunc((short)0x440)] [return: MarshalAs(UnmanagedType.Struct)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x55), TypeLibFunc((short)0x440)] [param: In, MarshalAs(UnmanagedType.Struct)] set; }
+
+        [DispId(0x56)]
+        RegionOfInterest InputRegion { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x56), TypeLibFunc((short)0x400)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(0x57)]
+        bool IsAllocated { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x57), TypeLibFunc((short)4)] get; }
         
         /// <summary>
         /// ControlType is a C# long, which is 64 bits wide. The Value object goes out as a VARIANT,
@@ -72,6 +331,12 @@ namespace Matrox.ActiveMIL
         
         [System.Runtime.InteropServices.DispIdAttribute(97)]
         void SendTrigger([System.Runtime.InteropServices.In()] Matrox.ActiveMIL.DigSoftwareTriggerTypeConstants SoftwareTriggerType = Matrox.ActiveMIL.DigSoftwareTriggerTypeConstants.digGrabTrigger);
+
+        [DispId(0x62)]
+        object Image { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x62), TypeLibFunc((short)0x400)] [return: MarshalAs(UnmanagedType.IDispatch)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x62), TypeLibFunc((short)0x400)] [param: In, MarshalAs(UnmanagedType.IDispatch)] set; }
+
+        [DispId(0x63)]
+        FocusParameters FocusParameters { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x63), TypeLibFunc((short)0x400)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         
         /// <summary>
         /// Each optional argument has a default that callers get when they leave it out:
@@ -80,6 +345,42 @@ namespace Matrox.ActiveMIL
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(100)]
         int Focus([System.Runtime.InteropServices.In()] Matrox.ActiveMIL.DigFocusModeConstants ProcessingMode = Matrox.ActiveMIL.DigFocusModeConstants.digSmartScan, [System.Runtime.InteropServices.In()] bool AutoGrab = true, [System.Runtime.InteropServices.In()] bool Subsample = true, [System.Runtime.InteropServices.In()] bool Filter = true);
+
+        [DispId(0x65)]
+        DigGrabDirectionConstants GrabDirectionX { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x65), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x65), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(0x66)]
+        DigGrabDirectionConstants GrabDirectionY { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x66), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x66), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(0x67)]
+        bool LUTEnabled { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x67), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x67), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(0x68)]
+        bool AutomaticInputGain { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68), TypeLibFunc((short)0x440)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68), TypeLibFunc((short)0x440)] [param: In] set; }
+
+        [DispId(0x69)]
+        SerialPort SerialPort { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x69), TypeLibFunc((short)4)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(0x6a)]
+        bool SerialPortDataEvent { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6a), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6a), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(0x6b)]
+        bool UserBit6 { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6b), TypeLibFunc((short)0x440)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6b), TypeLibFunc((short)0x440)] [param: In] set; }
+
+        [DispId(0x6c)]
+        bool UserBit7 { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6c), TypeLibFunc((short)0x440)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6c), TypeLibFunc((short)0x440)] [param: In] set; }
+
+        [DispId(0x6d)]
+        bool UserBit8 { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6d), TypeLibFunc((short)0x440)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6d), TypeLibFunc((short)0x440)] [param: In] set; }
+
+        [DispId(110)]
+        object Calibration { [MethodImpl(MethodImplOptions.InternalCall), DispId(110), TypeLibFunc((short)0x400)] [return: MarshalAs(UnmanagedType.IDispatch)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(110), TypeLibFunc((short)0x400)] [param: In, MarshalAs(UnmanagedType.IDispatch)] set; }
+
+        [DispId(0x6f)]
+        string ScriptText { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6f), TypeLibFunc((short)0x440)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6f), TypeLibFunc((short)0x440)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(0x70)]
+        object Script { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x70), TypeLibFunc((short)0x440)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
         
         /// <summary>
         /// With every default left in place, all pages are shown with an empty caption and
@@ -88,6 +389,24 @@ namespace Matrox.ActiveMIL
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(113)]
         void ShowPropertyPages([System.Runtime.InteropServices.In()] Matrox.ActiveMIL.DigPropertyPagesConstants Pages = Matrox.ActiveMIL.DigPropertyPagesConstants.digAllPropertyPages, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Caption = "", [System.Runtime.InteropServices.In()] int hWndParent = 0, [System.Runtime.InteropServices.In()] bool Reserved = true);
+
+        [DispId(0x72)]
+        bool GrabFieldStartEvent { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x72), TypeLibFunc((short)0x440)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x72), TypeLibFunc((short)0x440)] [param: In] set; }
+
+        [DispId(0x73)]
+        bool GrabFieldStartOddEvent { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x73), TypeLibFunc((short)0x440)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x73), TypeLibFunc((short)0x440)] [param: In] set; }
+
+        [DispId(0x74)]
+        bool GrabFieldStartEvenEvent { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x74), TypeLibFunc((short)0x440)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x74), TypeLibFunc((short)0x440)] [param: In] set; }
+
+        [DispId(0x75)]
+        string OwnerSystemName { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x75), TypeLibFunc((short)4)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x75), TypeLibFunc((short)4)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(0x76)]
+        string ImageName { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x76), TypeLibFunc((short)4)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x76), TypeLibFunc((short)4)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(0x77)]
+        string CalibrationName { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x77), TypeLibFunc((short)4)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x77), TypeLibFunc((short)4)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
         
         /// <summary>
         /// ValueNames and Values are in/out VARIANTs. Whatever arrays the component places in them
@@ -97,13 +416,94 @@ namespace Matrox.ActiveMIL
         [System.Runtime.InteropServices.DispIdAttribute(120)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         int EnumeratePropertyValues([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string PropertyName, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object ValueNames, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object Values);
+
+        [DispId(0x79)]
+        bool UserBit9 { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x79), TypeLibFunc((short)0x440)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x79), TypeLibFunc((short)0x440)] [param: In] set; }
+
+        [DispId(0x7a)]
+        bool UserBit10 { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x7a), TypeLibFunc((short)0x440)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x7a), TypeLibFunc((short)0x440)] [param: In] set; }
+
+        [DispId(0x7b)]
+        DigScaleQualityConstants ScaleQuality { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x7b), TypeLibFunc((short)0x440)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x7b), TypeLibFunc((short)0x440)] [param: In] set; }
+
+        [DispId(0x7c)]
+        DigExposureClockSourceConstants Exposure1ClockSource { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x7c), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x7c), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(0x7d)]
+        DigExposureClockSourceConstants Exposure2ClockSource { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x7d), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x7d), TypeLibFunc((short)4)] [param: In] set; }
         
         [System.Runtime.InteropServices.DispIdAttribute(126)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         bool CanChangePropertyNow([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string PropertyName);
+
+        [DispId(0x7f)]
+        bool CameraLockEnabled { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x7f), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x7f), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(0x80)]
+        bool CameraColorLockEnabled { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x80), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x80), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(0x81)]
+        int CameraLockSensitivity { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x81), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x81), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(130)]
+        int CameraUnlockSensitivity { [MethodImpl(MethodImplOptions.InternalCall), DispId(130), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(130), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(0x83)]
+        bool IsCameraLocked { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x83), TypeLibFunc((short)4)] get; }
+
+        [DispId(0x84)]
+        bool IsCameraPresent { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x84), TypeLibFunc((short)4)] get; }
+
+        [DispId(0x85)]
+        bool CameraLockEvent { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x85), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x85), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(0x86)]
+        bool CameraPresentEvent { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x86), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x86), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(0x87)]
+        double Exposure1ClockFrequency { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x87), TypeLibFunc((short)4)] get; }
+
+        [DispId(0x88)]
+        double Exposure2ClockFrequency { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x88), TypeLibFunc((short)4)] get; }
+
+        [DispId(0x89)]
+        DigInterpolationModeConstants InterpolationMode { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x89), TypeLibFunc((short)0x440)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x89), TypeLibFunc((short)0x440)] [param: In] set; }
+
+        [DispId(0x8a)]
+        bool LastGrabInTrueImage { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x8a), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x8a), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(0x8b)]
+        bool GrabContinuousEndTrigger { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x8b), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x8b), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(140)]
+        MultipleBuffering MultipleBuffering { [MethodImpl(MethodImplOptions.InternalCall), DispId(140), TypeLibFunc((short)0x400)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         
         [System.Runtime.InteropServices.DispIdAttribute(141)]
         void GrabAbort();
+
+        [DispId(0x8e)]
+        object SynchronizeOnGrabStart { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x8e), TypeLibFunc((short)0x400)] [return: MarshalAs(UnmanagedType.IDispatch)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x8e), TypeLibFunc((short)0x400)] [param: In, MarshalAs(UnmanagedType.IDispatch)] set; }
+
+        [DispId(0x8f)]
+        object SynchronizeOnGrabEnd { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x8f), TypeLibFunc((short)0x400)] [return: MarshalAs(UnmanagedType.IDispatch)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x8f), TypeLibFunc((short)0x400)] [param: In, MarshalAs(UnmanagedType.IDispatch)] set; }
+
+        [DispId(0x90)]
+        DigInputFilterConstants InputFilter { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x90), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x90), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(0x91)]
+        double GrabPeriod { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x91), TypeLibFunc((short)4)] get; }
+
+        [DispId(0x92)]
+        bool UseVoltageReference { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x92), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x92), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(0x93)]
+        Bayer Bayer { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x93), TypeLibFunc((short)0x400)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(0x94)]
+        DigitizerUserBits UserBits { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x94), TypeLibFunc((short)0x400)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(0x95)]
+        bool UserBitChangedEvent { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x95), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x95), TypeLibFunc((short)4)] [param: In] set; }
         
         [System.Runtime.InteropServices.DispIdAttribute(150)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
@@ -130,6 +530,15 @@ namespace Matrox.ActiveMIL
         [System.Runtime.InteropServices.DispIdAttribute(151)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
         bool GrabLineEndEvent([System.Runtime.InteropServices.In()] int LineNumber);
+
+        [DispId(0x98)]
+        bool LiveGrab { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x98), TypeLibFunc((short)0x440)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x98), TypeLibFunc((short)0x440)] [param: In] set; }
+
+        [DispId(0x99)]
+        DigUserFormatConstants Exposure1Format { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x99), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x99), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(0x9a)]
+        DigUserFormatConstants Exposure2Format { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x9a), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x9a), TypeLibFunc((short)4)] [param: In] set; }
         
         [System.Runtime.InteropServices.DispIdAttribute(155)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
@@ -142,6 +551,21 @@ namespace Matrox.ActiveMIL
         [System.Runtime.InteropServices.DispIdAttribute(155)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
         Matrox.ActiveMIL.DigUserFormatConstants TriggerFormat([System.Runtime.InteropServices.In()] Matrox.ActiveMIL.DigSignalSourceConstants HardwarePort);
+
+        [DispId(0x9c)]
+        int AutoExposure { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x9c), TypeLibFunc((short)0x440)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x9c), TypeLibFunc((short)0x440)] [param: In] set; }
+
+        [DispId(0x9d)]
+        DigExposureTriggerModeConstants Exposure1TriggerMode { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x9d), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x9d), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(0x9e)]
+        DigExposureTriggerModeConstants Exposure2TriggerMode { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x9e), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x9e), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(0x9f)]
+        RotaryEncoder RotaryEncoder { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x9f), TypeLibFunc((short)0x400)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(160)]
+        bool RotaryEncoderPositionReachedEvent { [MethodImpl(MethodImplOptions.InternalCall), DispId(160), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(160), TypeLibFunc((short)4)] [param: In] set; }
         
         [System.Runtime.InteropServices.DispIdAttribute(161)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
@@ -181,9 +605,21 @@ namespace Matrox.ActiveMIL
         [System.Runtime.InteropServices.DispIdAttribute(164)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
         object InquireFeature([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string FeatureName, [System.Runtime.InteropServices.In()] Matrox.ActiveMIL.DigGigEVisionFeatureTypeConstants FeatureType, [System.Runtime.InteropServices.In()] int ControlFlag);
+
+        [DispId(0xa5)]
+        DigVideoOutputConstants VideoOutput { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xa5), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0xa5), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(0xa6)]
+        IDigitizerAudioAcquisition AudioAcquisition { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xa6), TypeLibFunc((short)0x400)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         
         [System.Runtime.InteropServices.DispIdAttribute(167)]
         void LoadLUT([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
+
+        [DispId(0xa8)]
+        bool GrabTriggerOverlapEnabled { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xa8), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0xa8), TypeLibFunc((short)4)] [param: In] set; }
+
+        [DispId(0xa9)]
+        bool GrabTriggerBufferingEnabled { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xa9), TypeLibFunc((short)4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0xa9), TypeLibFunc((short)4)] [param: In] set; }
         
         /// <summary>
         /// DispID -552 is the standard DISPID_ABOUTBOX that OLE containers use for an About

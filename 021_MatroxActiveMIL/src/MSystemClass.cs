@@ -153,6 +153,13 @@ namespace Matrox.ActiveMIL
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
             get;
         }
+
+        extern Matrox.ActiveMIL.SysBoardTypeConstants Matrox.ActiveMIL.ISystemControl.BoardType
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+        }
         
         extern int Matrox.ActiveMIL.ISystem.BoardRevision
         {
@@ -160,8 +167,22 @@ namespace Matrox.ActiveMIL
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
             get;
         }
+
+        extern int Matrox.ActiveMIL.ISystemControl.BoardRevision
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+        }
         
         extern int Matrox.ActiveMIL.ISystem.RGBModuleNumber
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
+            get;
+        }
+
+        extern int Matrox.ActiveMIL.ISystemControl.RGBModuleNumber
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
@@ -182,6 +203,17 @@ namespace Matrox.ActiveMIL
             [param: global::System.Runtime.InteropServices.InAttribute()]
             set;
         }
+
+        extern bool Matrox.ActiveMIL.ISystemControl.AutomaticAllocation
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
         
         extern bool Matrox.ActiveMIL.ISystem.DCFSupported
         {
@@ -189,8 +221,22 @@ namespace Matrox.ActiveMIL
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
             get;
         }
+
+        extern bool Matrox.ActiveMIL.ISystemControl.DCFSupported
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+        }
         
         extern bool Matrox.ActiveMIL.ISystem.DualScreenMode
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
+            get;
+        }
+
+        extern bool Matrox.ActiveMIL.ISystemControl.DualScreenMode
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
@@ -211,8 +257,30 @@ namespace Matrox.ActiveMIL
             [param: global::System.Runtime.InteropServices.InAttribute()]
             set;
         }
+
+        extern int Matrox.ActiveMIL.ISystemControl.DeviceNumber
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
         
         extern bool Matrox.ActiveMIL.ISystem.PropertyValidation
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+
+        extern bool Matrox.ActiveMIL.ISystemControl.PropertyValidation
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
@@ -238,12 +306,30 @@ namespace Matrox.ActiveMIL
             [param: global::System.Runtime.InteropServices.InAttribute()]
             set;
         }
+
+        extern Matrox.ActiveMIL.SysInitializationFlagConstants Matrox.ActiveMIL.ISystemControl.InitializationFlag
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
         
         /// <summary>
         /// MilID is a plain int handle read from the COM object. It carries no ownership, so
         /// holding on to it does not keep the system allocated after Free.
         /// </summary>
         extern int Matrox.ActiveMIL.ISystem.MilID
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+        }
+
+        extern int Matrox.ActiveMIL.ISystemControl.MilID
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
@@ -260,8 +346,26 @@ namespace Matrox.ActiveMIL
             [param: global::System.Runtime.InteropServices.InAttribute()]
             set;
         }
+
+        extern bool Matrox.ActiveMIL.ISystemControl.MMXEnabled
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
         
         extern int Matrox.ActiveMIL.ISystem.NumberOfDigitizers
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+        }
+
+        extern int Matrox.ActiveMIL.ISystemControl.NumberOfDigitizers
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
@@ -274,8 +378,22 @@ namespace Matrox.ActiveMIL
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
             get;
         }
+
+        extern int Matrox.ActiveMIL.ISystemControl.NumberOfDisplays
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
+            get;
+        }
         
         extern int Matrox.ActiveMIL.ISystem.NumberOfProcessors
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+        }
+
+        extern int Matrox.ActiveMIL.ISystemControl.NumberOfProcessors
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
@@ -288,8 +406,22 @@ namespace Matrox.ActiveMIL
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
             get;
         }
+
+        extern int Matrox.ActiveMIL.ISystemControl.PhysicalAddressOverlay
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
+            get;
+        }
         
         extern int Matrox.ActiveMIL.ISystem.PhysicalAddressUnderlay
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
+            get;
+        }
+
+        extern int Matrox.ActiveMIL.ISystemControl.PhysicalAddressUnderlay
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
@@ -325,8 +457,34 @@ namespace Matrox.ActiveMIL
             [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
         }
+
+        extern string Matrox.ActiveMIL.ISystemControl.SystemDescriptor
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
         
         extern string Matrox.ActiveMIL.ISystem.ProcessingSystem_Deprecated
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string Matrox.ActiveMIL.ISystemControl.ProcessingSystem_Deprecated
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
@@ -345,6 +503,13 @@ namespace Matrox.ActiveMIL
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
             get;
         }
+
+        extern Matrox.ActiveMIL.SysSystemTypeConstants Matrox.ActiveMIL.ISystemControl.ProcessingSystemType
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+        }
         
         /// <summary>
         /// Interface-typed returns like this one come back as runtime callable wrappers. Each
@@ -358,12 +523,27 @@ namespace Matrox.ActiveMIL
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
+
+        extern Matrox.ActiveMIL.GrabInDisplay Matrox.ActiveMIL.ISystemControl.GrabInDisplay
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
         
         /// <summary>
         /// IsAllocated reflects the state that Allocate and Free change. Check it before using
         /// members whose results depend on an allocated system.
         /// </summary>
         extern bool Matrox.ActiveMIL.ISystem.IsAllocated
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+        }
+
+        extern bool Matrox.ActiveMIL.ISystemControl.IsAllocated
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
@@ -400,6 +580,13 @@ namespace Matrox.ActiveMIL
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
             get;
         }
+
+        extern bool Matrox.ActiveMIL.ISystemControl.CompressionSupported
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
+            get;
+        }
         
         extern bool Matrox.ActiveMIL.ISystem.SSEEnabled
         {
@@ -411,8 +598,32 @@ namespace Matrox.ActiveMIL
             [param: global::System.Runtime.InteropServices.InAttribute()]
             set;
         }
+
+        extern bool Matrox.ActiveMIL.ISystemControl.SSEEnabled
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
         
         extern string Matrox.ActiveMIL.ISystem.ScriptText
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string Matrox.ActiveMIL.ISystemControl.ScriptText
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
@@ -436,6 +647,14 @@ namespace Matrox.ActiveMIL
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)]
             get;
         }
+
+        extern object Matrox.ActiveMIL.ISystemControl.Script
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+            get;
+        }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern void Matrox.ActiveMIL.ISystem.ShowPropertyPages([global::System.Runtime.InteropServices.InAttribute()] Matrox.ActiveMIL.SysPropertyPagesConstants Pages = Matrox.ActiveMIL.SysPropertyPagesConstants.sysAllPropertyPages, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string Caption = "", [global::System.Runtime.InteropServices.InAttribute()] int hWndParent = 0, [global::System.Runtime.InteropServices.InAttribute()] bool Reserved = true);
@@ -445,6 +664,14 @@ namespace Matrox.ActiveMIL
         /// the same underlying object.
         /// </summary>
         extern Matrox.ActiveMIL.SystemUserBits Matrox.ActiveMIL.ISystem.UserBits
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+
+        extern Matrox.ActiveMIL.SystemUserBits Matrox.ActiveMIL.ISystemControl.UserBits
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
@@ -466,12 +693,30 @@ namespace Matrox.ActiveMIL
             [param: global::System.Runtime.InteropServices.InAttribute()]
             set;
         }
+
+        extern bool Matrox.ActiveMIL.ISystemControl.UserBitChangedEvent
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
         extern bool Matrox.ActiveMIL.ISystem.CanChangePropertyNow([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string PropertyName);
         
         extern int Matrox.ActiveMIL.ISystem.NumberOfCRTControllers
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
+            get;
+        }
+
+        extern int Matrox.ActiveMIL.ISystemControl.NumberOfCRTControllers
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
@@ -492,8 +737,30 @@ namespace Matrox.ActiveMIL
             [param: global::System.Runtime.InteropServices.InAttribute()]
             set;
         }
+
+        extern int Matrox.ActiveMIL.ISystemControl.AllocationOverscanSize
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
         
         extern bool Matrox.ActiveMIL.ISystem.FastOverscanImage
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+
+        extern bool Matrox.ActiveMIL.ISystemControl.FastOverscanImage
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
@@ -510,8 +777,23 @@ namespace Matrox.ActiveMIL
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
             get;
         }
+
+        extern Matrox.ActiveMIL.SysSystemTypeConstants Matrox.ActiveMIL.ISystemControl.SystemType
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+        }
         
         extern string Matrox.ActiveMIL.ISystem.SystemName
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+        }
+
+        extern string Matrox.ActiveMIL.ISystemControl.SystemName
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
@@ -530,8 +812,23 @@ namespace Matrox.ActiveMIL
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
+
+        extern Matrox.ActiveMIL.SystemSerialPorts Matrox.ActiveMIL.ISystemControl.SerialPorts
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
         
         extern bool Matrox.ActiveMIL.ISystem.AsynchronousCallSupport
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+        }
+
+        extern bool Matrox.ActiveMIL.ISystemControl.AsynchronousCallSupport
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
@@ -544,8 +841,23 @@ namespace Matrox.ActiveMIL
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
             get;
         }
+
+        extern bool Matrox.ActiveMIL.ISystemControl.MultithreadSupport
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
+            get;
+        }
         
         extern Matrox.ActiveMIL.SystemWatchdog Matrox.ActiveMIL.ISystem.Watchdog
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+
+        extern Matrox.ActiveMIL.SystemWatchdog Matrox.ActiveMIL.ISystemControl.Watchdog
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
@@ -580,8 +892,24 @@ namespace Matrox.ActiveMIL
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
         }
+
+        extern string Matrox.ActiveMIL.ISystemControl.SerialNumber
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+        }
         
         extern Matrox.ActiveMIL.SystemInformation Matrox.ActiveMIL.ISystem.Information
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+
+        extern Matrox.ActiveMIL.SystemInformation Matrox.ActiveMIL.ISystemControl.Information
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
@@ -595,8 +923,22 @@ namespace Matrox.ActiveMIL
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
             get;
         }
+
+        extern Matrox.ActiveMIL.SysLocationConstants Matrox.ActiveMIL.ISystemControl.Location
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+        }
         
         extern int Matrox.ActiveMIL.ISystem.NativeClusterNumber
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+        }
+
+        extern int Matrox.ActiveMIL.ISystemControl.NativeClusterNumber
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
@@ -617,6 +959,17 @@ namespace Matrox.ActiveMIL
             [param: global::System.Runtime.InteropServices.InAttribute()]
             set;
         }
+
+        extern int Matrox.ActiveMIL.ISystemControl.DefaultPitchByte
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
         
         extern Matrox.ActiveMIL.SystemStreams Matrox.ActiveMIL.ISystem.Streams
         {
@@ -625,8 +978,23 @@ namespace Matrox.ActiveMIL
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
+
+        extern Matrox.ActiveMIL.SystemStreams Matrox.ActiveMIL.ISystemControl.Streams
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
         
         extern bool Matrox.ActiveMIL.ISystem.IsAcceleratorPresent
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+        }
+
+        extern bool Matrox.ActiveMIL.ISystemControl.IsAcceleratorPresent
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
@@ -643,8 +1011,27 @@ namespace Matrox.ActiveMIL
             [param: global::System.Runtime.InteropServices.InAttribute()]
             set;
         }
+
+        extern bool Matrox.ActiveMIL.ISystemControl.AllocationOverscanEnabled
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
         
         extern Matrox.ActiveMIL.SystemRemote Matrox.ActiveMIL.ISystem.Remote
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+
+        extern Matrox.ActiveMIL.SystemRemote Matrox.ActiveMIL.ISystemControl.Remote
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]

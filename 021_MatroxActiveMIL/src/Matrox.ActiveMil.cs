@@ -10,6 +10,480 @@ namespace Matrox.ActiveMIL
 	[ComImport, System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FHidden), System.Runtime.InteropServices.Guid("561B97C6-DC6B-4A12-A9F6-55CBD05EF088")]
 	public interface IDisplayControl : Matrox.ActiveMIL.IDisplay
 	{
+		[System.Runtime.InteropServices.DispId(1)]
+		string Format {
+		    [System.Runtime.InteropServices.DispId(1)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(1)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr), System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(2)]
+		bool OverlapEnabled {
+		    [System.Runtime.InteropServices.DispId(2)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(2)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    [param: System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(3)]
+		bool MoveEnabled {
+		    [System.Runtime.InteropServices.DispId(3)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(3)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    [param: System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(4)]
+		bool Display16To8_Deprecated {
+		    [System.Runtime.InteropServices.DispId(4)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(4)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    [param: System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(5)]
+		int Display16To8Shift_Deprecated {
+		    [System.Runtime.InteropServices.DispId(5)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(5)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    [param: System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(6)]
+		bool OverlayDestructive_Deprecated {
+		    [System.Runtime.InteropServices.DispId(6)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(6)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    [param: System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(7)]
+		bool OverlayFlicker_Deprecated {
+		    [System.Runtime.InteropServices.DispId(7)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(7)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    [param: System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(8)]
+		bool OverlayVisible {
+		    [System.Runtime.InteropServices.DispId(8)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(8)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    [param: System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(9)]
+		bool PaletteCollapse_Deprecated {
+		    [System.Runtime.InteropServices.DispId(9)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(9)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    [param: System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(10)]
+		int SnapX_Deprecated {
+		    [System.Runtime.InteropServices.DispId(10)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(10)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    [param: System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(11)]
+		int SnapY_Deprecated {
+		    [System.Runtime.InteropServices.DispId(11)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(11)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    [param: System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(12)]
+		int ThreadPriority_Deprecated {
+		    [System.Runtime.InteropServices.DispId(12)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(12)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    [param: System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(13)]
+		bool UpdateEnabled {
+		    [System.Runtime.InteropServices.DispId(13)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(13)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    [param: System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(14)]
+		int DesktopSizeX {
+		    [System.Runtime.InteropServices.DispId(14)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    get;
+		}
+
+		[System.Runtime.InteropServices.DispId(15)]
+		int DesktopSizeY {
+		    [System.Runtime.InteropServices.DispId(15)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    get;
+		}
+
+		[System.Runtime.InteropServices.DispId(16)]
+		int SizeX {
+		    [System.Runtime.InteropServices.DispId(16)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    get;
+		}
+
+		[System.Runtime.InteropServices.DispId(17)]
+		int SizeY {
+		    [System.Runtime.InteropServices.DispId(17)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    get;
+		}
+
+		[System.Runtime.InteropServices.DispId(18)]
+		bool ResizeEnabled {
+		    [System.Runtime.InteropServices.DispId(18)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(18)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    [param: System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(19)]
+		bool AutomaticAllocation {
+		    [System.Runtime.InteropServices.DispId(19)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(19)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    [param: System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(20)]
+		int OffsetX {
+		    [System.Runtime.InteropServices.DispId(20)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    get;
+		}
+
+		[System.Runtime.InteropServices.DispId(21)]
+		int OffsetY {
+		    [System.Runtime.InteropServices.DispId(21)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    get;
+		}
+
+		[System.Runtime.InteropServices.DispId(22)]
+		bool OverlayKeySupported_Deprecated {
+		    [System.Runtime.InteropServices.DispId(22)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    get;
+		}
+
+		[System.Runtime.InteropServices.DispId(23)]
+		double PanX {
+		    [System.Runtime.InteropServices.DispId(23)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(23)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    [param: System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(24)]
+		double PanY {
+		    [System.Runtime.InteropServices.DispId(24)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(24)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    [param: System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(25)]
+		double ZoomX {
+		    [System.Runtime.InteropServices.DispId(25)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(25)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    [param: System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(26)]
+		double ZoomY {
+		    [System.Runtime.InteropServices.DispId(26)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(26)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    [param: System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[
+		    System.Runtime.InteropServices.DispId(27),
+		    System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")
+		]
+		uint OverlayKeyColor {
+		    [System.Runtime.InteropServices.DispId(27)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    [return: System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")]
+		    get;
+		    [System.Runtime.InteropServices.DispId(27)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    [param: System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR"), System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(28)]
+		int OverlayKeyCondition_Deprecated {
+		    [System.Runtime.InteropServices.DispId(28)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(28)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    [param: System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(29)]
+		int PaletteMode_Deprecated {
+		    [System.Runtime.InteropServices.DispId(29)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(29)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    [param: System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(30)]
+		IImage OverlayBuffer {
+		    [System.Runtime.InteropServices.DispId(30)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+		    get;
+		}
+
+		[System.Runtime.InteropServices.DispId(31)]
+		bool OverlayWriting {
+		    [System.Runtime.InteropServices.DispId(31)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(31)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    [param: System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(32)]
+		bool FrameStartEvent {
+		    [System.Runtime.InteropServices.DispId(32)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(32)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    [param: System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(33)]
+		bool HardwareZoom {
+		    [System.Runtime.InteropServices.DispId(33)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(33)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    [param: System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(34)]
+		bool HardwarePan {
+		    [System.Runtime.InteropServices.DispId(34)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(34)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    [param: System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(35)]
+		int DataDepth {
+		    [System.Runtime.InteropServices.DispId(35)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    get;
+		}
+
+		[System.Runtime.InteropServices.DispId(36)]
+		DispDataTypeConstants DataType {
+		    [System.Runtime.InteropServices.DispId(36)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    get;
+		}
+
+		[System.Runtime.InteropServices.DispId(37)]
+		bool DesktopLocked_Deprecated {
+		    [System.Runtime.InteropServices.DispId(37)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(37)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    [param: System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(38)]
+		int DeviceNumber {
+		    [System.Runtime.InteropServices.DispId(38)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(38)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    [param: System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(39)]
+		bool DirectWriting_Deprecated {
+		    [System.Runtime.InteropServices.DispId(39)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(39)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    [param: System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(40)]
+		DispInitializationFlagConstants InitializationFlag {
+		    [System.Runtime.InteropServices.DispId(40)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(40)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(41)]
+		int MilID {
+		    [System.Runtime.InteropServices.DispId(41)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    get;
+		}
+
+		[System.Runtime.InteropServices.DispId(42)]
+		int NumberOfBands {
+		    [System.Runtime.InteropServices.DispId(42)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    get;
+		}
+
+		[System.Runtime.InteropServices.DispId(43)]
+		int UserWindow {
+		    [System.Runtime.InteropServices.DispId(43)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(43)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    [param: System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(44)]
+		bool ReservedColorsOptimization_Deprecated {
+		    [System.Runtime.InteropServices.DispId(44)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(44)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    [param: System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(45)]
+		bool PropertyValidation {
+		    [System.Runtime.InteropServices.DispId(45)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(45)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    [param: System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(46)]
+		DispDisplayTypeConstants DisplayType {
+		    [System.Runtime.InteropServices.DispId(46)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(46)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(47)]
+		IImage DirectBuffer_Deprecated {
+		    [System.Runtime.InteropServices.DispId(47)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+		    get;
+		}
+
 		/// <summary>
 		/// Put and get share DispId 48 because they are the two halves of one COM property exposed
 		/// as methods, so keep the IDs equal. TypeLibFunc 1088 is FHidden plus FNonBrowsable (64 +
@@ -24,6 +498,53 @@ namespace Matrox.ActiveMIL
 		[MethodImpl(MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(48), System.Runtime.InteropServices.TypeLibFunc((short)(1088))]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		string Name_Deprecated();
+
+		[System.Runtime.InteropServices.DispId(49)]
+		bool IsAllocated {
+		    [System.Runtime.InteropServices.DispId(49)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    get;
+		}
+
+		[System.Runtime.InteropServices.DispId(50)]
+		ExternalWindow ExternalWindow {
+		    [System.Runtime.InteropServices.DispId(50)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+		    get;
+		}
+
+		[System.Runtime.InteropServices.DispId(51)]
+		object OwnerSystem {
+		    [System.Runtime.InteropServices.DispId(51)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(51)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch), System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(52)]
+		object Buffer {
+		    [System.Runtime.InteropServices.DispId(52)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(52)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct), System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(53)]
+		LUT LUT {
+		    [System.Runtime.InteropServices.DispId(53)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+		    get;
+		}
 
 		[MethodImpl(MethodImplOptions.InternalCall), System.Runtime.InteropServices.TypeLibFunc((short)(1088)), System.Runtime.InteropServices.DispId(54)]
 		[return: MarshalAs(UnmanagedType.Interface)]
@@ -71,17 +592,144 @@ namespace Matrox.ActiveMIL
 		[MethodImpl(MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(62)]
 		void Zoom([In] double XFactor, [In] double YFactor, [In] bool Incremental = false);
 
+		[System.Runtime.InteropServices.DispId(63)]
+		object Image {
+		    [System.Runtime.InteropServices.DispId(63)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(63)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch), System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(64)]
+		IImage OverlayImage {
+		    [System.Runtime.InteropServices.DispId(64)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+		    get;
+		}
+
+		[System.Runtime.InteropServices.DispId(65)]
+		IImage DirectImage_Deprecated {
+		    [System.Runtime.InteropServices.DispId(65)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+		    get;
+		}
+
+		[System.Runtime.InteropServices.DispId(66)]
+		bool LUTEnabled {
+		    [System.Runtime.InteropServices.DispId(66)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(66)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    [param: System.Runtime.InteropServices.In]
+		    set;
+		}
+
 		[MethodImpl(MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(67), System.Runtime.InteropServices.TypeLibFunc((short)(1088))]
 		void OverlayLUTEnabled_Deprecated([In] bool retval);
 
 		[MethodImpl(MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(67), System.Runtime.InteropServices.TypeLibFunc((short)(1088))]
 		bool OverlayLUTEnabled_Deprecated();
 
+		[System.Runtime.InteropServices.DispId(68)]
+		DispViewModeConstants ViewMode {
+		    [System.Runtime.InteropServices.DispId(68)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(68)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    [param: System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(69)]
+		int ViewBitShift {
+		    [System.Runtime.InteropServices.DispId(69)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(69)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    [param: System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(70)]
+		string ScriptText {
+		    [System.Runtime.InteropServices.DispId(70)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(70)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr), System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(71)]
+		object Script {
+		    [System.Runtime.InteropServices.DispId(71)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+		    get;
+		}
+
 		/// <summary>
 		/// hWndParent is an int with default 0, and Caption defaults to an empty BSTR.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(72)]
 		void ShowPropertyPages([In] Matrox.ActiveMIL.DispPropertyPagesConstants Pages = Matrox.ActiveMIL.DispPropertyPagesConstants.dispAllPropertyPages, [In] [MarshalAs(UnmanagedType.BStr)] string Caption = "", [In] int hWndParent = 0, [In] bool Reserved = true);
+
+		[System.Runtime.InteropServices.DispId(-515)]
+		int hWnd {
+		    [System.Runtime.InteropServices.DispId(-515)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    get;
+		}
+
+		[
+		    System.Runtime.InteropServices.DispId(-501),
+		    System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")
+		]
+		uint BackColor {
+		    [System.Runtime.InteropServices.DispId(-501)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    [return: System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")]
+		    get;
+		    [System.Runtime.InteropServices.DispId(-501)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    [param: System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR"), System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(73)]
+		string OwnerSystemName {
+		    [System.Runtime.InteropServices.DispId(73)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(73)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr), System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(74)]
+		string ImageName {
+		    [System.Runtime.InteropServices.DispId(74)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(74)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr), System.Runtime.InteropServices.In]
+		    set;
+		}
 
 		/// <summary>
 		/// Both arrays travel in and out as VARIANTs, so the control may replace the objects passed
@@ -96,8 +744,178 @@ namespace Matrox.ActiveMIL
 		[MethodImpl(MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(76), System.Runtime.InteropServices.TypeLibFunc((short)(64))]
 		bool CanChangePropertyNow([In] [MarshalAs(UnmanagedType.BStr)] string PropertyName);
 
+		[System.Runtime.InteropServices.DispId(77)]
+		DispSyncType SyncType {
+		    [System.Runtime.InteropServices.DispId(77)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(77)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    [param: System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(78)]
+		bool NoTearing {
+		    [System.Runtime.InteropServices.DispId(78)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(78)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    [param: System.Runtime.InteropServices.In]
+		    set;
+		}
+
 		[MethodImpl(MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(79)]
 		void ClearOverlay([In] Matrox.ActiveMIL.DispClearOverlayConstants Color = Matrox.ActiveMIL.DispClearOverlayConstants.dispClearOverlayDefault);
+
+		[System.Runtime.InteropServices.DispId(80)]
+		DispOverlayKeyModeConstants OverlayKeyMode {
+		    [System.Runtime.InteropServices.DispId(80)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(80)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    [param: System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(81)]
+		bool FillDisplay {
+		    [System.Runtime.InteropServices.DispId(81)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(81)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    [param: System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(82)]
+		DispInterpolationModeConstants InterpolationMode {
+		    [System.Runtime.InteropServices.DispId(82)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(82)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    [param: System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(83)]
+		bool CenterDisplay {
+		    [System.Runtime.InteropServices.DispId(83)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(83)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    [param: System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(84)]
+		DispSelectedLUTConstants SelectedLUT {
+		    [System.Runtime.InteropServices.DispId(84)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(84)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    [param: System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(85)]
+		bool OverlayGDIEnabled {
+		    [System.Runtime.InteropServices.DispId(85)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(85)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    [param: System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(86)]
+		DispNoTearingModeConstants NoTearingMode {
+		    [System.Runtime.InteropServices.DispId(86)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(86)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    [param: System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(87)]
+		DispSynchronizationModeConstants UpdateSynchronizationMode {
+		    [System.Runtime.InteropServices.DispId(87)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(87)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    [param: System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(88)]
+		DisplayRegionOfInterest RegionOfInterest {
+		    [System.Runtime.InteropServices.DispId(88)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+		    get;
+		}
+
+		[System.Runtime.InteropServices.DispId(89)]
+		bool ROIChangeEvent {
+		    [System.Runtime.InteropServices.DispId(89)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(89)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool), System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(90)]
+		bool ROIChangeEndEvent {
+		    [System.Runtime.InteropServices.DispId(90)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(90)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool), System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(91)]
+		DisplayRemote Remote {
+		    [System.Runtime.InteropServices.DispId(91)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+		    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+		    get;
+		}
+
+		[System.Runtime.InteropServices.DispId(92)]
+		int UpdateRateDivider {
+		    [System.Runtime.InteropServices.DispId(92)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(92)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    [param: System.Runtime.InteropServices.In]
+		    set;
+		}
+
+		[System.Runtime.InteropServices.DispId(93)]
+		bool ScaleDisplay {
+		    [System.Runtime.InteropServices.DispId(93)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    get;
+		    [System.Runtime.InteropServices.DispId(93)]
+		    [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+		    [param: System.Runtime.InteropServices.In]
+		    set;
+		}
 
 		[MethodImpl(MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(94)]
 		void LoadLUT([In] [MarshalAs(UnmanagedType.BStr)] string FileName);
