@@ -147,6 +147,12 @@ namespace Matrox.ActiveMIL.CodeReader {
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
+
+        extern int ICodeReaderControl.MilID {
+            [TypeLibFunc(((short)(4)))]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
         
         /// <summary>
         /// Explicit counterpart of the hidden Name_Deprecated pair above. Keep both forms in step.
@@ -173,8 +179,28 @@ namespace Matrox.ActiveMIL.CodeReader {
             [param: In()]
             set;
         }
+
+        extern bool ICodeReaderControl.AutomaticAllocation {
+            [TypeLibFunc(((short)(4)))]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [TypeLibFunc(((short)(4)))]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In()]
+            set;
+        }
         
         extern bool ICodeReader.PropertyValidation {
+            [TypeLibFunc(((short)(4)))]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [TypeLibFunc(((short)(4)))]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In()]
+            set;
+        }
+
+        extern bool ICodeReaderControl.PropertyValidation {
             [TypeLibFunc(((short)(4)))]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
@@ -189,12 +215,30 @@ namespace Matrox.ActiveMIL.CodeReader {
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
+
+        extern bool ICodeReaderControl.IsAllocated {
+            [TypeLibFunc(((short)(4)))]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
         
         /// <summary>
         /// OwnerSystem and Image are passed as IDispatch, so any object assigned must expose
         /// IDispatch. Each has a parallel *Name string property for setting it by name.
         /// </summary>
         extern object ICodeReader.OwnerSystem {
+            [TypeLibFunc(((short)(1024)))]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [TypeLibFunc(((short)(1024)))]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In()]
+            [param: MarshalAs(UnmanagedType.IDispatch)]
+            set;
+        }
+
+        extern object ICodeReaderControl.OwnerSystem {
             [TypeLibFunc(((short)(1024)))]
             [return: MarshalAs(UnmanagedType.IDispatch)]
             [MethodImpl(MethodImplOptions.InternalCall)]
@@ -217,8 +261,32 @@ namespace Matrox.ActiveMIL.CodeReader {
             [param: MarshalAs(UnmanagedType.BStr)]
             set;
         }
+
+        extern string ICodeReaderControl.OwnerSystemName {
+            [TypeLibFunc(((short)(4)))]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [TypeLibFunc(((short)(4)))]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In()]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
         
         extern object ICodeReader.Image {
+            [TypeLibFunc(((short)(1024)))]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [TypeLibFunc(((short)(1024)))]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In()]
+            [param: MarshalAs(UnmanagedType.IDispatch)]
+            set;
+        }
+
+        extern object ICodeReaderControl.Image {
             [TypeLibFunc(((short)(1024)))]
             [return: MarshalAs(UnmanagedType.IDispatch)]
             [MethodImpl(MethodImplOptions.InternalCall)]
@@ -241,12 +309,31 @@ namespace Matrox.ActiveMIL.CodeReader {
             [param: MarshalAs(UnmanagedType.BStr)]
             set;
         }
+
+        extern string ICodeReaderControl.ImageName {
+            [TypeLibFunc(((short)(4)))]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [TypeLibFunc(((short)(4)))]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In()]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
         
         /// <summary>
         /// Results, CodeModels, SearchRegion and Aperture are get-only. Callers change them through
         /// the returned interface objects, never by assigning a new one.
         /// </summary>
         extern CodeReaderResults ICodeReader.Results {
+            [TypeLibFunc(((short)(1024)))]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        extern CodeReaderResults ICodeReaderControl.Results {
             [TypeLibFunc(((short)(1024)))]
             [return: MarshalAs(UnmanagedType.Interface)]
             [MethodImpl(MethodImplOptions.InternalCall)]
@@ -283,8 +370,27 @@ namespace Matrox.ActiveMIL.CodeReader {
             [param: MarshalAs(UnmanagedType.BStr)]
             set;
         }
+
+        extern string ICodeReaderControl.ScriptText {
+            [TypeLibFunc(((short)(1088)))]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [TypeLibFunc(((short)(1088)))]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In()]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
         
         extern object ICodeReader.Script {
+            [TypeLibFunc(((short)(1088)))]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        extern object ICodeReaderControl.Script {
             [TypeLibFunc(((short)(1088)))]
             [return: MarshalAs(UnmanagedType.IDispatch)]
             [MethodImpl(MethodImplOptions.InternalCall)]
@@ -304,8 +410,25 @@ namespace Matrox.ActiveMIL.CodeReader {
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
+
+        extern CodeReaderCodeModels ICodeReaderControl.CodeModels {
+            [TypeLibFunc(((short)(1024)))]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
         
         extern int ICodeReader.ImageThreshold {
+            [TypeLibFunc(((short)(4)))]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [TypeLibFunc(((short)(4)))]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In()]
+            set;
+        }
+
+        extern int ICodeReaderControl.ImageThreshold {
             [TypeLibFunc(((short)(4)))]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
@@ -324,8 +447,28 @@ namespace Matrox.ActiveMIL.CodeReader {
             [param: In()]
             set;
         }
+
+        extern int ICodeReaderControl.MinimumContrast {
+            [TypeLibFunc(((short)(4)))]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [TypeLibFunc(((short)(4)))]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In()]
+            set;
+        }
         
         extern int ICodeReader.ScanlineHeight {
+            [TypeLibFunc(((short)(4)))]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [TypeLibFunc(((short)(4)))]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In()]
+            set;
+        }
+
+        extern int ICodeReaderControl.ScanlineHeight {
             [TypeLibFunc(((short)(4)))]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
@@ -344,8 +487,28 @@ namespace Matrox.ActiveMIL.CodeReader {
             [param: In()]
             set;
         }
+
+        extern int ICodeReaderControl.ScanlineStep {
+            [TypeLibFunc(((short)(4)))]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [TypeLibFunc(((short)(4)))]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In()]
+            set;
+        }
         
         extern bool ICodeReader.SearchAngleModeEnabled {
+            [TypeLibFunc(((short)(4)))]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [TypeLibFunc(((short)(4)))]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In()]
+            set;
+        }
+
+        extern bool ICodeReaderControl.SearchAngleModeEnabled {
             [TypeLibFunc(((short)(4)))]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
@@ -361,8 +524,25 @@ namespace Matrox.ActiveMIL.CodeReader {
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
+
+        extern RegionOfInterest ICodeReaderControl.SearchRegion {
+            [TypeLibFunc(((short)(1024)))]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
         
         extern CodeReaderSpeedConstants ICodeReader.Speed {
+            [TypeLibFunc(((short)(4)))]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [TypeLibFunc(((short)(4)))]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In()]
+            set;
+        }
+
+        extern CodeReaderSpeedConstants ICodeReaderControl.Speed {
             [TypeLibFunc(((short)(4)))]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
@@ -389,8 +569,28 @@ namespace Matrox.ActiveMIL.CodeReader {
             [param: In()]
             set;
         }
+
+        extern double ICodeReaderControl.Timeout {
+            [TypeLibFunc(((short)(4)))]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [TypeLibFunc(((short)(4)))]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In()]
+            set;
+        }
         
         extern int ICodeReader.TotalNumberOfCodes {
+            [TypeLibFunc(((short)(4)))]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [TypeLibFunc(((short)(4)))]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In()]
+            set;
+        }
+
+        extern int ICodeReaderControl.TotalNumberOfCodes {
             [TypeLibFunc(((short)(4)))]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
@@ -427,12 +627,29 @@ namespace Matrox.ActiveMIL.CodeReader {
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
+
+        extern CodeReaderAperture ICodeReaderControl.Aperture {
+            [TypeLibFunc(((short)(1024)))]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
         
         /// <summary>
         /// The minimum and maximum reflectance values are separate int properties. The code shown
         /// does not enforce any order between them.
         /// </summary>
         extern int ICodeReader.MinimumCalibratedReflectance {
+            [TypeLibFunc(((short)(4)))]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [TypeLibFunc(((short)(4)))]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In()]
+            set;
+        }
+
+        extern int ICodeReaderControl.MinimumCalibratedReflectance {
             [TypeLibFunc(((short)(4)))]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
@@ -451,11 +668,31 @@ namespace Matrox.ActiveMIL.CodeReader {
             [param: In()]
             set;
         }
+
+        extern int ICodeReaderControl.MaximumCalibratedReflectance {
+            [TypeLibFunc(((short)(4)))]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [TypeLibFunc(((short)(4)))]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In()]
+            set;
+        }
         
         /// <summary>
         /// A double, used to relate image pixels to physical size.
         /// </summary>
         extern double ICodeReader.PixelSizeInMillimeters {
+            [TypeLibFunc(((short)(4)))]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [TypeLibFunc(((short)(4)))]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In()]
+            set;
+        }
+
+        extern double ICodeReaderControl.PixelSizeInMillimeters {
             [TypeLibFunc(((short)(4)))]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
