@@ -13,6 +13,13 @@ namespace Matrox.ActiveMIL.StringReader
 	[TypeLibType(4176)]
 	public interface IStringReaderControl : IStringReader
 	{	
+		int MilID
+		{
+		    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+		    get;
+		}
+
 		/// <summary>
 		/// Name property.
 		/// </summary>
@@ -28,6 +35,95 @@ namespace Matrox.ActiveMIL.StringReader
 		[DispId(2)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		System.String Name_Deprecated();
+
+		bool AutomaticAllocation
+		{
+		    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+		    get;
+		    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+		    [param: System.Runtime.InteropServices.InAttribute()]
+		    set;
+		}
+
+		bool PropertyValidation
+		{
+		    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+		    get;
+		    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+		    [param: System.Runtime.InteropServices.InAttribute()]
+		    set;
+		}
+
+		bool IsAllocated
+		{
+		    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+		    get;
+		}
+
+		object OwnerSystem
+		{
+		    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+		    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+		    get;
+		    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+		    [param: System.Runtime.InteropServices.InAttribute()]
+		    [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+		    set;
+		}
+
+		string OwnerSystemName
+		{
+		    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+		    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		    get;
+		    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+		    [param: System.Runtime.InteropServices.InAttribute()]
+		    [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		    set;
+		}
+
+		object Image
+		{
+		    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+		    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+		    get;
+		    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+		    [param: System.Runtime.InteropServices.InAttribute()]
+		    [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+		    set;
+		}
+
+		string ImageName
+		{
+		    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+		    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		    get;
+		    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+		    [param: System.Runtime.InteropServices.InAttribute()]
+		    [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		    set;
+		}
+
+		Matrox.ActiveMIL.StringReader.StringReaderResults Results
+		{
+		    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+		    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+		    get;
+		}
 	
 		/// <summary>
 		/// Allocate method.
@@ -59,6 +155,27 @@ namespace Matrox.ActiveMIL.StringReader
 		/// </summary>
 		[DispId(15)]
 		void Modified([In] int modificationType = 268435456);
+
+		string ScriptText
+		{
+		    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
+		    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		    get;
+		    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
+		    [param: System.Runtime.InteropServices.InAttribute()]
+		    [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		    set;
+		}
+
+		object Script
+		{
+		    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
+		    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+		    get;
+		}
 	
 		/// <summary>
 		/// ShowPropertyPages method.
@@ -72,6 +189,94 @@ namespace Matrox.ActiveMIL.StringReader
 		[TypeLibFunc(64)]
 		[DispId(19)]
 		bool CanChangePropertyNow([In, MarshalAs(UnmanagedType.BStr)] System.String propertyName);
+
+		Matrox.ActiveMIL.StringReader.StrCharacterEncodingTypeConstants CharacterEncodingType
+		{
+		    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+		    get;
+		    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+		    [param: System.Runtime.InteropServices.InAttribute()]
+		    set;
+		}
+
+		Matrox.ActiveMIL.StringReader.StringReaderFonts Fonts
+		{
+		    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+		    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+		    get;
+		}
+
+		Matrox.ActiveMIL.StringReader.StringReaderStringModels StringModels
+		{
+		    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+		    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+		    get;
+		}
+
+		Matrox.ActiveMIL.StringReader.StrStringReaderTypeConstants StringReaderType
+		{
+		    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+		    get;
+		    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+		    [param: System.Runtime.InteropServices.InAttribute()]
+		    set;
+		}
+
+		bool IsPreprocessed
+		{
+		    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+		    get;
+		}
+
+		int LastDrawSizeX
+		{
+		    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+		    get;
+		}
+
+		int LastDrawSizeY
+		{
+		    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+		    get;
+		}
+
+		int MinimumContrast
+		{
+		    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+		    get;
+		    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+		    [param: System.Runtime.InteropServices.InAttribute()]
+		    set;
+		}
+
+		int ModificationCount
+		{
+		    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+		    get;
+		}
+
+		Matrox.ActiveMIL.StringReader.StrSpeedConstants Speed
+		{
+		    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+		    get;
+		    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+		    [param: System.Runtime.InteropServices.InAttribute()]
+		    set;
+		}
 	
 		/// <summary>
 		/// StreamSize method.
@@ -79,6 +284,17 @@ namespace Matrox.ActiveMIL.StringReader
 		[TypeLibFunc(4)]
 		[DispId(30)]
 		int StreamSize([In] double version);
+
+		double Timeout
+		{
+		    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+		    get;
+		    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+		    [param: System.Runtime.InteropServices.InAttribute()]
+		    set;
+		}
 	
 		/// <summary>
 		/// Load method.
@@ -121,6 +337,69 @@ namespace Matrox.ActiveMIL.StringReader
 		/// </summary>
 		[DispId(38)]
 		void UndoPreprocessing();
+
+		int SeparatorCharacter
+		{
+		    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+		    get;
+		    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+		    [param: System.Runtime.InteropServices.InAttribute()]
+		    set;
+		}
+
+		int SpaceCharacter
+		{
+		    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+		    get;
+		    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+		    [param: System.Runtime.InteropServices.InAttribute()]
+		    set;
+		}
+
+		Matrox.ActiveMIL.StringReader.StringReaderStringExpert StringExpert
+		{
+		    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+		    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+		    get;
+		}
+
+		Matrox.ActiveMIL.StringReader.StrThresholdModeConstants ThresholdMode
+		{
+		    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+		    get;
+		    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+		    [param: System.Runtime.InteropServices.InAttribute()]
+		    set;
+		}
+
+		int Threshold
+		{
+		    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+		    get;
+		    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+		    [param: System.Runtime.InteropServices.InAttribute()]
+		    set;
+		}
+
+		int ThickeningIterations
+		{
+		    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+		    get;
+		    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+		    [param: System.Runtime.InteropServices.InAttribute()]
+		    set;
+		}
 	
 		/// <summary>
 		/// StopRead method.
@@ -133,6 +412,14 @@ namespace Matrox.ActiveMIL.StringReader
 		/// </summary>
 		[DispId(46)]
 		void StopAnalyze();
+
+		Matrox.ActiveMIL.StringReader.StringReaderFontless Fontless
+		{
+		    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		    [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+		    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+		    get;
+		}
 	
 		/// <summary>
 		/// AboutBox method.

@@ -194,6 +194,13 @@ namespace Matrox.ActiveMIL.StringReader
             get;
         }
 
+        extern int Matrox.ActiveMIL.StringReader.IStringReaderControl.MilID
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+        }
+
         /// <summary>
         /// This is the interface copy of the DispId 2 setter, hidden the same way as the public
         /// one.
@@ -222,7 +229,29 @@ namespace Matrox.ActiveMIL.StringReader
             set;
         }
 
+        extern bool Matrox.ActiveMIL.StringReader.IStringReaderControl.AutomaticAllocation
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+
         extern bool Matrox.ActiveMIL.StringReader.IStringReader.PropertyValidation
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+
+        extern bool Matrox.ActiveMIL.StringReader.IStringReaderControl.PropertyValidation
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
@@ -237,6 +266,13 @@ namespace Matrox.ActiveMIL.StringReader
         /// Read-only. Allocate and Free change this value, and callers cannot set it directly.
         /// </summary>
         extern bool Matrox.ActiveMIL.StringReader.IStringReader.IsAllocated
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+        }
+
+        extern bool Matrox.ActiveMIL.StringReader.IStringReaderControl.IsAllocated
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
@@ -261,7 +297,33 @@ namespace Matrox.ActiveMIL.StringReader
             set;
         }
 
+        extern object Matrox.ActiveMIL.StringReader.IStringReaderControl.OwnerSystem
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+            set;
+        }
+
         extern string Matrox.ActiveMIL.StringReader.IStringReader.OwnerSystemName
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string Matrox.ActiveMIL.StringReader.IStringReaderControl.OwnerSystemName
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
@@ -291,7 +353,33 @@ namespace Matrox.ActiveMIL.StringReader
             set;
         }
 
+        extern object Matrox.ActiveMIL.StringReader.IStringReaderControl.Image
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+            set;
+        }
+
         extern string Matrox.ActiveMIL.StringReader.IStringReader.ImageName
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string Matrox.ActiveMIL.StringReader.IStringReaderControl.ImageName
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
@@ -309,6 +397,14 @@ namespace Matrox.ActiveMIL.StringReader
         /// pointers. They are fetched through the getter, and none of them has a setter here.
         /// </summary>
         extern Matrox.ActiveMIL.StringReader.StringReaderResults Matrox.ActiveMIL.StringReader.IStringReader.Results
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+
+        extern Matrox.ActiveMIL.StringReader.StringReaderResults Matrox.ActiveMIL.StringReader.IStringReaderControl.Results
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
@@ -353,7 +449,28 @@ namespace Matrox.ActiveMIL.StringReader
             set;
         }
 
+        extern string Matrox.ActiveMIL.StringReader.IStringReaderControl.ScriptText
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+
         extern object Matrox.ActiveMIL.StringReader.IStringReader.Script
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern object Matrox.ActiveMIL.StringReader.IStringReaderControl.Script
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
@@ -382,7 +499,26 @@ namespace Matrox.ActiveMIL.StringReader
             set;
         }
 
+        extern Matrox.ActiveMIL.StringReader.StrCharacterEncodingTypeConstants Matrox.ActiveMIL.StringReader.IStringReaderControl.CharacterEncodingType
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+
         extern Matrox.ActiveMIL.StringReader.StringReaderFonts Matrox.ActiveMIL.StringReader.IStringReader.Fonts
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+
+        extern Matrox.ActiveMIL.StringReader.StringReaderFonts Matrox.ActiveMIL.StringReader.IStringReaderControl.Fonts
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
@@ -398,7 +534,26 @@ namespace Matrox.ActiveMIL.StringReader
             get;
         }
 
+        extern Matrox.ActiveMIL.StringReader.StringReaderStringModels Matrox.ActiveMIL.StringReader.IStringReaderControl.StringModels
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+
         extern Matrox.ActiveMIL.StringReader.StrStringReaderTypeConstants Matrox.ActiveMIL.StringReader.IStringReader.StringReaderType
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+
+        extern Matrox.ActiveMIL.StringReader.StrStringReaderTypeConstants Matrox.ActiveMIL.StringReader.IStringReaderControl.StringReaderType
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
@@ -419,11 +574,25 @@ namespace Matrox.ActiveMIL.StringReader
             get;
         }
 
+        extern bool Matrox.ActiveMIL.StringReader.IStringReaderControl.IsPreprocessed
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+        }
+
         /// <summary>
         /// LastDrawSizeX and LastDrawSizeY are read-only and are reported by the native object
         /// after drawing.
         /// </summary>
         extern int Matrox.ActiveMIL.StringReader.IStringReader.LastDrawSizeX
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+        }
+
+        extern int Matrox.ActiveMIL.StringReader.IStringReaderControl.LastDrawSizeX
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
@@ -437,7 +606,25 @@ namespace Matrox.ActiveMIL.StringReader
             get;
         }
 
+        extern int Matrox.ActiveMIL.StringReader.IStringReaderControl.LastDrawSizeY
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+        }
+
         extern int Matrox.ActiveMIL.StringReader.IStringReader.MinimumContrast
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+
+        extern int Matrox.ActiveMIL.StringReader.IStringReaderControl.MinimumContrast
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
@@ -458,7 +645,25 @@ namespace Matrox.ActiveMIL.StringReader
             get;
         }
 
+        extern int Matrox.ActiveMIL.StringReader.IStringReaderControl.ModificationCount
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+        }
+
         extern Matrox.ActiveMIL.StringReader.StrSpeedConstants Matrox.ActiveMIL.StringReader.IStringReader.Speed
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+
+        extern Matrox.ActiveMIL.StringReader.StrSpeedConstants Matrox.ActiveMIL.StringReader.IStringReaderControl.Speed
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
@@ -477,6 +682,17 @@ namespace Matrox.ActiveMIL.StringReader
         /// Timeout is a double, so fractional values cross unchanged.
         /// </summary>
         extern double Matrox.ActiveMIL.StringReader.IStringReader.Timeout
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+
+        extern double Matrox.ActiveMIL.StringReader.IStringReaderControl.Timeout
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
@@ -523,6 +739,17 @@ namespace Matrox.ActiveMIL.StringReader
             set;
         }
 
+        extern int Matrox.ActiveMIL.StringReader.IStringReaderControl.SeparatorCharacter
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+
         extern int Matrox.ActiveMIL.StringReader.IStringReader.SpaceCharacter
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -534,7 +761,26 @@ namespace Matrox.ActiveMIL.StringReader
             set;
         }
 
+        extern int Matrox.ActiveMIL.StringReader.IStringReaderControl.SpaceCharacter
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+
         extern Matrox.ActiveMIL.StringReader.StringReaderStringExpert Matrox.ActiveMIL.StringReader.IStringReader.StringExpert
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+
+        extern Matrox.ActiveMIL.StringReader.StringReaderStringExpert Matrox.ActiveMIL.StringReader.IStringReaderControl.StringExpert
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
@@ -557,7 +803,29 @@ namespace Matrox.ActiveMIL.StringReader
             set;
         }
 
+        extern Matrox.ActiveMIL.StringReader.StrThresholdModeConstants Matrox.ActiveMIL.StringReader.IStringReaderControl.ThresholdMode
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+
         extern int Matrox.ActiveMIL.StringReader.IStringReader.Threshold
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+
+        extern int Matrox.ActiveMIL.StringReader.IStringReaderControl.Threshold
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
@@ -579,6 +847,17 @@ namespace Matrox.ActiveMIL.StringReader
             set;
         }
 
+        extern int Matrox.ActiveMIL.StringReader.IStringReaderControl.ThickeningIterations
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern void Matrox.ActiveMIL.StringReader.IStringReader.StopRead();
 
@@ -586,6 +865,14 @@ namespace Matrox.ActiveMIL.StringReader
         extern void Matrox.ActiveMIL.StringReader.IStringReader.StopAnalyze();
 
         extern Matrox.ActiveMIL.StringReader.StringReaderFontless Matrox.ActiveMIL.StringReader.IStringReader.Fontless
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+
+        extern Matrox.ActiveMIL.StringReader.StringReaderFontless Matrox.ActiveMIL.StringReader.IStringReaderControl.Fontless
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
