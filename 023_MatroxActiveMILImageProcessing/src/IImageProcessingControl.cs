@@ -34,6 +34,209 @@ namespace Matrox.ActiveMIL.ImageProcessing
         [DispId(1)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string Name_Deprecated();
+
+        bool AutomaticAllocation
+        {
+        	[MethodImpl(MethodImplOptions.InternalCall)]
+        	[TypeLibFunc(4)]
+        	get;
+        	[MethodImpl(MethodImplOptions.InternalCall)]
+        	[TypeLibFunc(4)]
+        	[param: In]
+        	set;
+        }
+
+        bool PropertyValidation
+        {
+        	[MethodImpl(MethodImplOptions.InternalCall)]
+        	[TypeLibFunc(4)]
+        	get;
+        	[MethodImpl(MethodImplOptions.InternalCall)]
+        	[TypeLibFunc(4)]
+        	[param: In]
+        	set;
+        }
+
+        bool IsAllocated
+        {
+        	[MethodImpl(MethodImplOptions.InternalCall)]
+        	[TypeLibFunc(4)]
+        	get;
+        }
+
+        object OwnerSystem
+        {
+        	[MethodImpl(MethodImplOptions.InternalCall)]
+        	[TypeLibFunc(1024)]
+        	[return: MarshalAs(UnmanagedType.IDispatch)]
+        	get;
+        	[MethodImpl(MethodImplOptions.InternalCall)]
+        	[TypeLibFunc(1024)]
+        	[param: In]
+        	[param: MarshalAs(UnmanagedType.IDispatch)]
+        	set;
+        }
+
+        object Source1
+        {
+        	[MethodImpl(MethodImplOptions.InternalCall)]
+        	[TypeLibFunc(1024)]
+        	[return: MarshalAs(UnmanagedType.Struct)]
+        	get;
+        	[MethodImpl(MethodImplOptions.InternalCall)]
+        	[TypeLibFunc(1024)]
+        	[param: In]
+        	[param: MarshalAs(UnmanagedType.Struct)]
+        	set;
+        }
+
+        object Source2
+        {
+        	[MethodImpl(MethodImplOptions.InternalCall)]
+        	[TypeLibFunc(1024)]
+        	[return: MarshalAs(UnmanagedType.Struct)]
+        	get;
+        	[MethodImpl(MethodImplOptions.InternalCall)]
+        	[TypeLibFunc(1024)]
+        	[param: In]
+        	[param: MarshalAs(UnmanagedType.Struct)]
+        	set;
+        }
+
+        object Source3
+        {
+        	[MethodImpl(MethodImplOptions.InternalCall)]
+        	[TypeLibFunc(1024)]
+        	[return: MarshalAs(UnmanagedType.Struct)]
+        	get;
+        	[MethodImpl(MethodImplOptions.InternalCall)]
+        	[TypeLibFunc(1024)]
+        	[param: In]
+        	[param: MarshalAs(UnmanagedType.Struct)]
+        	set;
+        }
+
+        object Source4
+        {
+        	[MethodImpl(MethodImplOptions.InternalCall)]
+        	[TypeLibFunc(1024)]
+        	[return: MarshalAs(UnmanagedType.Struct)]
+        	get;
+        	[MethodImpl(MethodImplOptions.InternalCall)]
+        	[TypeLibFunc(1024)]
+        	[param: In]
+        	[param: MarshalAs(UnmanagedType.Struct)]
+        	set;
+        }
+
+        object Source5
+        {
+        	[MethodImpl(MethodImplOptions.InternalCall)]
+        	[TypeLibFunc(1024)]
+        	[return: MarshalAs(UnmanagedType.Struct)]
+        	get;
+        	[MethodImpl(MethodImplOptions.InternalCall)]
+        	[TypeLibFunc(1024)]
+        	[param: In]
+        	[param: MarshalAs(UnmanagedType.Struct)]
+        	set;
+        }
+
+        object Destination1
+        {
+        	[MethodImpl(MethodImplOptions.InternalCall)]
+        	[TypeLibFunc(1024)]
+        	[return: MarshalAs(UnmanagedType.Struct)]
+        	get;
+        	[MethodImpl(MethodImplOptions.InternalCall)]
+        	[TypeLibFunc(1024)]
+        	[param: In]
+        	[param: MarshalAs(UnmanagedType.Struct)]
+        	set;
+        }
+
+        object Destination2
+        {
+        	[MethodImpl(MethodImplOptions.InternalCall)]
+        	[TypeLibFunc(1024)]
+        	[return: MarshalAs(UnmanagedType.Struct)]
+        	get;
+        	[MethodImpl(MethodImplOptions.InternalCall)]
+        	[TypeLibFunc(1024)]
+        	[param: In]
+        	[param: MarshalAs(UnmanagedType.Struct)]
+        	set;
+        }
+
+        ImpResultTypeConstants ResultType
+        {
+        	[MethodImpl(MethodImplOptions.InternalCall)]
+        	[TypeLibFunc(4)]
+        	get;
+        	[MethodImpl(MethodImplOptions.InternalCall)]
+        	[TypeLibFunc(4)]
+        	[param: In]
+        	set;
+        }
+
+        int ResultSize
+        {
+        	[MethodImpl(MethodImplOptions.InternalCall)]
+        	[TypeLibFunc(4)]
+        	get;
+        	[MethodImpl(MethodImplOptions.InternalCall)]
+        	[TypeLibFunc(4)]
+        	[param: In]
+        	set;
+        }
+
+        LUTs LUTs
+        {
+        	[MethodImpl(MethodImplOptions.InternalCall)]
+        	[TypeLibFunc(1024)]
+        	[return: MarshalAs(UnmanagedType.Interface)]
+        	get;
+        }
+
+        Kernels Kernels
+        {
+        	[MethodImpl(MethodImplOptions.InternalCall)]
+        	[TypeLibFunc(1024)]
+        	[return: MarshalAs(UnmanagedType.Interface)]
+        	get;
+        }
+
+        StructuringElements StructuringElements
+        {
+        	[MethodImpl(MethodImplOptions.InternalCall)]
+        	[TypeLibFunc(1024)]
+        	[return: MarshalAs(UnmanagedType.Interface)]
+        	get;
+        }
+
+        ImageProcessingResults Results
+        {
+        	[MethodImpl(MethodImplOptions.InternalCall)]
+        	[TypeLibFunc(1024)]
+        	[return: MarshalAs(UnmanagedType.Interface)]
+        	get;
+        }
+
+        PolarParameters PolarParameters
+        {
+        	[MethodImpl(MethodImplOptions.InternalCall)]
+        	[TypeLibFunc(1024)]
+        	[return: MarshalAs(UnmanagedType.Interface)]
+        	get;
+        }
+
+        WarpParameters WarpParameters
+        {
+        	[MethodImpl(MethodImplOptions.InternalCall)]
+        	[TypeLibFunc(1024)]
+        	[return: MarshalAs(UnmanagedType.Interface)]
+        	get;
+        }
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(21)]
@@ -340,6 +543,27 @@ namespace Matrox.ActiveMIL.ImageProcessing
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(85)]
         void RectangularToPolar([In][Optional][DefaultParameterValue(ImpInterpolationModeConstants.impNearestNeighbor)] ImpInterpolationModeConstants InterpolationMode, [In][Optional][DefaultParameterValue(ImpOverscanModeConstants.impOverscanEnable)] ImpOverscanModeConstants OverscanMode);
+
+        string ScriptText
+        {
+        	[MethodImpl(MethodImplOptions.InternalCall)]
+        	[TypeLibFunc(1088)]
+        	[return: MarshalAs(UnmanagedType.BStr)]
+        	get;
+        	[MethodImpl(MethodImplOptions.InternalCall)]
+        	[TypeLibFunc(1088)]
+        	[param: In]
+        	[param: MarshalAs(UnmanagedType.BStr)]
+        	set;
+        }
+
+        object Script
+        {
+        	[MethodImpl(MethodImplOptions.InternalCall)]
+        	[TypeLibFunc(1088)]
+        	[return: MarshalAs(UnmanagedType.IDispatch)]
+        	get;
+        }
         
         /// <summary>
         /// The parent window is passed as an int, not an IntPtr. Caption is a BStr.
@@ -351,6 +575,19 @@ namespace Matrox.ActiveMIL.ImageProcessing
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(89)]
         void Xnor();
+
+        string OwnerSystemName
+        {
+        	[MethodImpl(MethodImplOptions.InternalCall)]
+        	[TypeLibFunc(4)]
+        	[return: MarshalAs(UnmanagedType.BStr)]
+        	get;
+        	[MethodImpl(MethodImplOptions.InternalCall)]
+        	[TypeLibFunc(4)]
+        	[param: In]
+        	[param: MarshalAs(UnmanagedType.BStr)]
+        	set;
+        }
         
         /// <summary>
         /// ModificationType defaults to 268435456 when left out.
@@ -366,6 +603,17 @@ namespace Matrox.ActiveMIL.ImageProcessing
         [TypeLibFunc(64)]
         [DispId(92)]
         bool CanChangePropertyNow([In][MarshalAs(UnmanagedType.BStr)] string PropertyName);
+
+        ImpResultDataTypeConstants ResultDataType
+        {
+        	[MethodImpl(MethodImplOptions.InternalCall)]
+        	[TypeLibFunc(4)]
+        	get;
+        	[MethodImpl(MethodImplOptions.InternalCall)]
+        	[TypeLibFunc(4)]
+        	[param: In]
+        	set;
+        }
         
         /// <summary>
         /// The default condition is impNoCondition, which comes with LowValue and HighValue of 0. A
@@ -382,6 +630,17 @@ namespace Matrox.ActiveMIL.ImageProcessing
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(96)]
         void Deriche([In] ImpFilterOperationConstants FilterOperation, [In] int FilterSmoothness);
+
+        ImpWatershedAlgorithmConstants WatershedAlgorithm
+        {
+        	[MethodImpl(MethodImplOptions.InternalCall)]
+        	[TypeLibFunc(4)]
+        	get;
+        	[MethodImpl(MethodImplOptions.InternalCall)]
+        	[TypeLibFunc(4)]
+        	[param: In]
+        	set;
+        }
         
         /// <summary>
         /// Both arrays are marshaled as VARIANTs, so any object the interop layer can wrap as a
@@ -390,6 +649,14 @@ namespace Matrox.ActiveMIL.ImageProcessing
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(98)]
         void Deinterlace([In][MarshalAs(UnmanagedType.Struct)] object SourceImagesArray, [In][MarshalAs(UnmanagedType.Struct)] object DestinationImagesArray);
+
+        DeinterlaceParameters DeinterlaceParameters
+        {
+        	[MethodImpl(MethodImplOptions.InternalCall)]
+        	[TypeLibFunc(1024)]
+        	[return: MarshalAs(UnmanagedType.Interface)]
+        	get;
+        }
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(100)]
@@ -414,6 +681,14 @@ namespace Matrox.ActiveMIL.ImageProcessing
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(103)]
         void Draw([In][MarshalAs(UnmanagedType.IDispatch)] object ImageOrGraphicContext, [In] ImpDrawOperationConstants Operation, [In] double SourceRow, [In] double RepresentationSize, [In] int NumberOfFractionalBits);
+
+        Matrices Matrices
+        {
+        	[MethodImpl(MethodImplOptions.InternalCall)]
+        	[TypeLibFunc(1024)]
+        	[return: MarshalAs(UnmanagedType.Interface)]
+        	get;
+        }
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(105)]

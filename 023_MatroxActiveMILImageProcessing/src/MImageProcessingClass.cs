@@ -501,7 +501,29 @@ namespace Matrox.ActiveMIL.ImageProcessing
 			set;
 		}
 
+		extern bool IImageProcessingControl.AutomaticAllocation
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[TypeLibFunc(4)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[TypeLibFunc(4)]
+			[param: In]
+			set;
+		}
+
 		extern bool IImageProcessing.PropertyValidation
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[TypeLibFunc(4)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[TypeLibFunc(4)]
+			[param: In]
+			set;
+		}
+
+		extern bool IImageProcessingControl.PropertyValidation
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[TypeLibFunc(4)]
@@ -523,10 +545,30 @@ namespace Matrox.ActiveMIL.ImageProcessing
 			get;
 		}
 
+		extern bool IImageProcessingControl.IsAllocated
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[TypeLibFunc(4)]
+			get;
+		}
+
 		/// <summary>
 		/// OwnerSystem is marshaled as IDispatch. TypeLibFunc(1024) marks it non-browsable.
 		/// </summary>
 		extern object IImageProcessing.OwnerSystem
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[TypeLibFunc(1024)]
+			[return: MarshalAs(UnmanagedType.IDispatch)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[TypeLibFunc(1024)]
+			[param: In]
+			[param: MarshalAs(UnmanagedType.IDispatch)]
+			set;
+		}
+
+		extern object IImageProcessingControl.OwnerSystem
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[TypeLibFunc(1024)]
@@ -555,7 +597,33 @@ namespace Matrox.ActiveMIL.ImageProcessing
 			set;
 		}
 
+		extern object IImageProcessingControl.Source1
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[TypeLibFunc(1024)]
+			[return: MarshalAs(UnmanagedType.Struct)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[TypeLibFunc(1024)]
+			[param: In]
+			[param: MarshalAs(UnmanagedType.Struct)]
+			set;
+		}
+
 		extern object IImageProcessing.Source2
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[TypeLibFunc(1024)]
+			[return: MarshalAs(UnmanagedType.Struct)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[TypeLibFunc(1024)]
+			[param: In]
+			[param: MarshalAs(UnmanagedType.Struct)]
+			set;
+		}
+
+		extern object IImageProcessingControl.Source2
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[TypeLibFunc(1024)]
@@ -581,7 +649,33 @@ namespace Matrox.ActiveMIL.ImageProcessing
 			set;
 		}
 
+		extern object IImageProcessingControl.Source3
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[TypeLibFunc(1024)]
+			[return: MarshalAs(UnmanagedType.Struct)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[TypeLibFunc(1024)]
+			[param: In]
+			[param: MarshalAs(UnmanagedType.Struct)]
+			set;
+		}
+
 		extern object IImageProcessing.Source4
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[TypeLibFunc(1024)]
+			[return: MarshalAs(UnmanagedType.Struct)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[TypeLibFunc(1024)]
+			[param: In]
+			[param: MarshalAs(UnmanagedType.Struct)]
+			set;
+		}
+
+		extern object IImageProcessingControl.Source4
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[TypeLibFunc(1024)]
@@ -607,6 +701,19 @@ namespace Matrox.ActiveMIL.ImageProcessing
 			set;
 		}
 
+		extern object IImageProcessingControl.Source5
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[TypeLibFunc(1024)]
+			[return: MarshalAs(UnmanagedType.Struct)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[TypeLibFunc(1024)]
+			[param: In]
+			[param: MarshalAs(UnmanagedType.Struct)]
+			set;
+		}
+
 		extern object IImageProcessing.Destination1
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
@@ -620,7 +727,33 @@ namespace Matrox.ActiveMIL.ImageProcessing
 			set;
 		}
 
+		extern object IImageProcessingControl.Destination1
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[TypeLibFunc(1024)]
+			[return: MarshalAs(UnmanagedType.Struct)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[TypeLibFunc(1024)]
+			[param: In]
+			[param: MarshalAs(UnmanagedType.Struct)]
+			set;
+		}
+
 		extern object IImageProcessing.Destination2
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[TypeLibFunc(1024)]
+			[return: MarshalAs(UnmanagedType.Struct)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[TypeLibFunc(1024)]
+			[param: In]
+			[param: MarshalAs(UnmanagedType.Struct)]
+			set;
+		}
+
+		extern object IImageProcessingControl.Destination2
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[TypeLibFunc(1024)]
@@ -648,7 +781,29 @@ namespace Matrox.ActiveMIL.ImageProcessing
 			set;
 		}
 
+		extern ImpResultTypeConstants IImageProcessingControl.ResultType
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[TypeLibFunc(4)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[TypeLibFunc(4)]
+			[param: In]
+			set;
+		}
+
 		extern int IImageProcessing.ResultSize
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[TypeLibFunc(4)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[TypeLibFunc(4)]
+			[param: In]
+			set;
+		}
+
+		extern int IImageProcessingControl.ResultSize
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[TypeLibFunc(4)]
@@ -671,7 +826,23 @@ namespace Matrox.ActiveMIL.ImageProcessing
 			get;
 		}
 
+		extern LUTs IImageProcessingControl.LUTs
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[TypeLibFunc(1024)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
 		extern Kernels IImageProcessing.Kernels
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[TypeLibFunc(1024)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
+		extern Kernels IImageProcessingControl.Kernels
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[TypeLibFunc(1024)]
@@ -687,7 +858,23 @@ namespace Matrox.ActiveMIL.ImageProcessing
 			get;
 		}
 
+		extern StructuringElements IImageProcessingControl.StructuringElements
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[TypeLibFunc(1024)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
 		extern ImageProcessingResults IImageProcessing.Results
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[TypeLibFunc(1024)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
+		extern ImageProcessingResults IImageProcessingControl.Results
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[TypeLibFunc(1024)]
@@ -703,7 +890,23 @@ namespace Matrox.ActiveMIL.ImageProcessing
 			get;
 		}
 
+		extern PolarParameters IImageProcessingControl.PolarParameters
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[TypeLibFunc(1024)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
 		extern WarpParameters IImageProcessing.WarpParameters
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[TypeLibFunc(1024)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
+		extern WarpParameters IImageProcessingControl.WarpParameters
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[TypeLibFunc(1024)]
@@ -927,7 +1130,28 @@ namespace Matrox.ActiveMIL.ImageProcessing
 			set;
 		}
 
+		extern string IImageProcessingControl.ScriptText
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[TypeLibFunc(1088)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[TypeLibFunc(1088)]
+			[param: In]
+			[param: MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
+
 		extern object IImageProcessing.Script
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[TypeLibFunc(1088)]
+			[return: MarshalAs(UnmanagedType.IDispatch)]
+			get;
+		}
+
+		extern object IImageProcessingControl.Script
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[TypeLibFunc(1088)]
@@ -945,6 +1169,19 @@ namespace Matrox.ActiveMIL.ImageProcessing
 		/// OwnerSystemName is a name-based alternative to OwnerSystem.
 		/// </summary>
 		extern string IImageProcessing.OwnerSystemName
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[TypeLibFunc(4)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[TypeLibFunc(4)]
+			[param: In]
+			[param: MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
+
+		extern string IImageProcessingControl.OwnerSystemName
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[TypeLibFunc(4)]
@@ -979,6 +1216,17 @@ namespace Matrox.ActiveMIL.ImageProcessing
 			set;
 		}
 
+		extern ImpResultDataTypeConstants IImageProcessingControl.ResultDataType
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[TypeLibFunc(4)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[TypeLibFunc(4)]
+			[param: In]
+			set;
+		}
+
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		extern void IImageProcessing.CalculateStats([In] ImpStatTypeConstants StatType, [In] ImpConditionConstants Condition = ImpConditionConstants.impNoCondition, [In] double LowValue = 0.0, [In] double HighValue = 0.0);
 
@@ -989,6 +1237,17 @@ namespace Matrox.ActiveMIL.ImageProcessing
 		extern void IImageProcessing.Deriche([In] ImpFilterOperationConstants FilterOperation, [In] int FilterSmoothness);
 
 		extern ImpWatershedAlgorithmConstants IImageProcessing.WatershedAlgorithm
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[TypeLibFunc(4)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[TypeLibFunc(4)]
+			[param: In]
+			set;
+		}
+
+		extern ImpWatershedAlgorithmConstants IImageProcessingControl.WatershedAlgorithm
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[TypeLibFunc(4)]
@@ -1010,6 +1269,14 @@ namespace Matrox.ActiveMIL.ImageProcessing
 			get;
 		}
 
+		extern DeinterlaceParameters IImageProcessingControl.DeinterlaceParameters
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[TypeLibFunc(1024)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		extern void IImageProcessing.AreaClose([In] ImpPredefinedStructuringElementConstants StructuringElement, [In] int MinimumArea, [In] ImpProcessingModeConstants ProcessingMode = ImpProcessingModeConstants.impGrayscale);
 
@@ -1023,6 +1290,14 @@ namespace Matrox.ActiveMIL.ImageProcessing
 		extern void IImageProcessing.Draw([In][MarshalAs(UnmanagedType.IDispatch)] object ImageOrGraphicContext, [In] ImpDrawOperationConstants Operation, [In] double SourceRow, [In] double RepresentationSize, [In] int NumberOfFractionalBits);
 
 		extern Matrices IImageProcessing.Matrices
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[TypeLibFunc(1024)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
+		extern Matrices IImageProcessingControl.Matrices
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[TypeLibFunc(1024)]
