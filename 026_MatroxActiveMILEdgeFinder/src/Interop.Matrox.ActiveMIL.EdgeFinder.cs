@@ -11,6 +11,9 @@ namespace Matrox.ActiveMIL.EdgeFinder
 	[TypeLibType(4176)]
 	public interface IEdgeFinderControl : Matrox.ActiveMIL.EdgeFinder.IEdgeFinder
 	{
+		[DispId(1)]
+		new int MilID { [DispId(1), TypeLibFunc(TypeLibFuncFlags.FBindable), MethodImpl(MethodImplOptions.InternalCall)] get; }
+
 		/// <summary>
 		/// The setter and the getter share DispId 2, so COM treats them as the put and get halves
 		/// of one property; both need the same id to stay one property.
@@ -26,6 +29,40 @@ namespace Matrox.ActiveMIL.EdgeFinder
 		[DispId(2)]
 		[TypeLibFunc(1088)]
 		new string Name_Deprecated();
+
+		[DispId(3)]
+		new bool AutomaticAllocation { [DispId(3), TypeLibFunc(TypeLibFuncFlags.FBindable), MethodImpl(MethodImplOptions.InternalCall)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable), DispId(3), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(4)]
+		new bool PropertyValidation { [DispId(4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FBindable)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable), DispId(4), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(5)]
+		new bool IsAllocated { [TypeLibFunc(TypeLibFuncFlags.FBindable), DispId(5), MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+		[DispId(6)]
+		new object OwnerSystem { [DispId(6), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		get; [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), DispId(6), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.IDispatch)] set; }
+
+		[DispId(7)]
+		new string OwnerSystemName { [DispId(7), TypeLibFunc(TypeLibFuncFlags.FBindable), MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		get; [DispId(7), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FBindable)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(8)]
+		new object Image { [DispId(8), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		get; [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), DispId(8), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.IDispatch)] set; }
+
+		[DispId(9)]
+		new string ImageName { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FBindable), DispId(9)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		get; [TypeLibFunc(TypeLibFuncFlags.FBindable), MethodImpl(MethodImplOptions.InternalCall), DispId(9)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(10)]
+		new EdgeResults Results { [DispId(10), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		get; }
 
 		[DispId(11)]
 		new void  Allocate();
@@ -46,6 +83,16 @@ namespace Matrox.ActiveMIL.EdgeFinder
 		[DispId(15)]
 		new void  Modified(int ModificationType = 268435456);
 
+		[DispId(16)]
+		new string ScriptText { [DispId(16), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		get; [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall), DispId(16)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(17)]
+		new object Script { [DispId(17), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		get; }
+
 		/// <summary>
 		/// Every argument has a default, so a bare call asks for all property pages with an empty
 		/// caption and a zero parent window handle.
@@ -57,14 +104,89 @@ namespace Matrox.ActiveMIL.EdgeFinder
 		[TypeLibFunc(64)]
 		new bool CanChangePropertyNow(string PropertyName);
 
+		[DispId(20)]
+		new EdgeTypeConstants EdgeType { [TypeLibFunc(TypeLibFuncFlags.FBindable), MethodImpl(MethodImplOptions.InternalCall), DispId(20)] get; [DispId(20), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FBindable)] [param: In, Optional] set; }
+
+		[DispId(0x15)]
+		new EdgeMagnitudeTypeConstants MagnitudeType { [TypeLibFunc(TypeLibFuncFlags.FBindable), DispId(0x15), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x15), TypeLibFunc(TypeLibFuncFlags.FBindable), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(0x16)]
+		new bool ChainAllNeighbors { [DispId(0x16), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FBindable)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable), DispId(0x16), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(0x17)]
+		new EdgeAccuracyConstants Accuracy { [TypeLibFunc(TypeLibFuncFlags.FBindable), MethodImpl(MethodImplOptions.InternalCall), DispId(0x17)] get; [DispId(0x17), TypeLibFunc(TypeLibFuncFlags.FBindable), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(0x18)]
+		new EdgeForegroundValueConstants ForegroundValue { [DispId(0x18), TypeLibFunc(TypeLibFuncFlags.FBindable), MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FBindable), DispId(0x18)] [param: In] set; }
+
+		[DispId(0x19)]
+		new bool FloatMode { [TypeLibFunc(TypeLibFuncFlags.FBindable), MethodImpl(MethodImplOptions.InternalCall), DispId(0x19)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x19), TypeLibFunc(TypeLibFuncFlags.FBindable)] [param: In] set; }
+
+		[DispId(0x1a)]
+		new EdgeThreshold Threshold { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), DispId(0x1a)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		get; }
+
+		[DispId(0x1b)]
+		new EdgeExtractionFilter ExtractionFilter { [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall), DispId(0x1b)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		get; }
+
+		[DispId(0x1c)]
+		new EdgeFeatureList FeatureList { [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), DispId(0x1c), MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		get; }
+
+		[DispId(0x1d)]
+		new EdgeDerivativeImage SourceDerivativeImages { [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), DispId(0x1d), MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		get; }
+
 		[DispId(30)]
 		new void  Calculate();
+
+		[DispId(0x1f)]
+		new EdgeFillGapParameters FillGapParameters { [DispId(0x1f), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		get; }
+
+		[DispId(0x20)]
+		new EdgeDrawingParameters DrawingParameters { [DispId(0x20), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		get; }
 
 		[DispId(33)]
 		new void  ApplyFilter(int Index = 1, bool Cumulative = true);
 
+		[DispId(0x22)]
+		new EdgeFilters Filters { [DispId(0x22), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		get; }
+
+		[DispId(0x23)]
+		new EdgeChainApproximationConstants ChainApproximation { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x23), TypeLibFunc(TypeLibFuncFlags.FBindable)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x23), TypeLibFunc(TypeLibFuncFlags.FBindable)] [param: In] set; }
+
+		[DispId(0x24)]
+		new EdgeImageFeature ImageFeature { [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), DispId(0x24), MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		get; }
+
+		[DispId(0x25)]
+		new EdgeSortingKeys SortingKeys { [DispId(0x25), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		get; }
+
 		[DispId(38)]
 		new void  Mask([MarshalAs(UnmanagedType.IDispatch)] object  MaskImage);
+
+		[DispId(0x27)]
+		new int MaskSizeX { [DispId(0x27), TypeLibFunc(TypeLibFuncFlags.FBindable), MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+		[DispId(40)]
+		new int MaskSizeY { [TypeLibFunc(TypeLibFuncFlags.FBindable), MethodImpl(MethodImplOptions.InternalCall), DispId(40)] get; }
+
+		[DispId(0x29)]
+		new int NumberOfFeretAngles { [DispId(0x29), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FBindable)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x29), TypeLibFunc(TypeLibFuncFlags.FBindable)] [param: In] set; }
 
 		[DispId(42)]
 		new void  CalculateFromResult();
@@ -75,8 +197,25 @@ namespace Matrox.ActiveMIL.EdgeFinder
 		[DispId(44)]
 		new void  Save(string FileName);
 
+		[DispId(0x2d)]
+		new double ApproximationTolerance { [DispId(0x2d), TypeLibFunc(TypeLibFuncFlags.FBindable), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x2d), TypeLibFunc(TypeLibFuncFlags.FBindable), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
 		[DispId(46)]
 		new void  Draw([MarshalAs(UnmanagedType.IDispatch)] object  ImageOrGraphicContext, Matrox.ActiveMIL.EdgeFinder.EdgeGeneralDrawOperationConstants Operation);
+
+		[DispId(0x2f)]
+		new bool ModelFinderCompatible { [DispId(0x2f), TypeLibFunc(TypeLibFuncFlags.FBindable), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x2f), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FBindable)] [param: In] set; }
+
+		[DispId(0x30)]
+		new EdgeDetailLevelConstants DetailLevel { [DispId(0x30), TypeLibFunc(TypeLibFuncFlags.FBindable), MethodImpl(MethodImplOptions.InternalCall)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable), DispId(0x30), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(0x31)]
+		new double TimeOut { [DispId(0x31), TypeLibFunc(TypeLibFuncFlags.FBindable), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x31), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FBindable)] [param: In] set; }
+
+		[DispId(50)]
+		new EdgeNearestNeighbors NearestNeighbors { [DispId(50), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		get; }
 
 		/// <summary>
 		/// The first argument is passed by reference so the component can read a byte array or a
@@ -99,6 +238,12 @@ namespace Matrox.ActiveMIL.EdgeFinder
 		/// </summary>
 		[DispId(53)]
 		new void  SaveStream(ref object  ArrayOfBytesOrFileName, Matrox.ActiveMIL.EdgeFinder.EdgeStreamTypeConstants StreamType, double Version = 268435456);
+
+		[DispId(0x36)]
+		new int ModificationCount { [DispId(0x36), TypeLibFunc(TypeLibFuncFlags.FBindable), MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+		[DispId(0x37)]
+		new double ExtractionScale { [DispId(0x37), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FBindable)] get; [DispId(0x37), TypeLibFunc(TypeLibFuncFlags.FBindable), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
 		/// <summary>
 		/// The five arrays are passed as variants and paired up by position, so each one has to
