@@ -33,6 +33,215 @@ namespace Matrox.ActiveMIL.BlobAnalysis
         [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
         [return: MarshalAs(UnmanagedType.BStr)]
         string Name_Deprecated();
+
+        [System.Runtime.InteropServices.DispId(2)]
+        bool AutomaticAllocation
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(4)))]
+            [System.Runtime.InteropServices.DispId(2)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(4)))]
+            [System.Runtime.InteropServices.DispId(2)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispId(3)]
+        bool PropertyValidation
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(4)))]
+            [System.Runtime.InteropServices.DispId(3)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(4)))]
+            [System.Runtime.InteropServices.DispId(3)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispId(4)]
+        bool IsAllocated
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(4)))]
+            [System.Runtime.InteropServices.DispId(4)]
+            get;
+        }
+
+        [System.Runtime.InteropServices.DispId(5)]
+        System.Object OwnerSystem
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(1024)))]
+            [System.Runtime.InteropServices.DispId(5)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(1024)))]
+            [System.Runtime.InteropServices.DispId(5)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispId(6)]
+        System.Object Image
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(1024)))]
+            [System.Runtime.InteropServices.DispId(6)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(1024)))]
+            [System.Runtime.InteropServices.DispId(6)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispId(7)]
+        BlobForegroundPixelValueConstants ForegroundPixelValue
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(4)))]
+            [System.Runtime.InteropServices.DispId(7)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(4)))]
+            [System.Runtime.InteropServices.DispId(7)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispId(8)]
+        BlobPixelTypeConstants IdentifierPixelType
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(4)))]
+            [System.Runtime.InteropServices.DispId(8)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(4)))]
+            [System.Runtime.InteropServices.DispId(8)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispId(9)]
+        double PixelAspectRatio
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(4)))]
+            [System.Runtime.InteropServices.DispId(9)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(4)))]
+            [System.Runtime.InteropServices.DispId(9)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispId(10)]
+        BlobLatticeConstants Lattice
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(4)))]
+            [System.Runtime.InteropServices.DispId(10)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(4)))]
+            [System.Runtime.InteropServices.DispId(10)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispId(11)]
+        int NumberOfFeretAngles
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(4)))]
+            [System.Runtime.InteropServices.DispId(11)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(4)))]
+            [System.Runtime.InteropServices.DispId(11)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispId(12)]
+        BlobIdentifierBlobTypeConstants IdentifierBlobType
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(4)))]
+            [System.Runtime.InteropServices.DispId(12)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(4)))]
+            [System.Runtime.InteropServices.DispId(12)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispId(13)]
+        BlobFeatureList FeatureList
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(1024)))]
+            [System.Runtime.InteropServices.DispId(13)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+
+        [System.Runtime.InteropServices.DispId(14)]
+        BlobResults Results
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(1024)))]
+            [System.Runtime.InteropServices.DispId(14)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+
+        [System.Runtime.InteropServices.DispId(15)]
+        System.Object GrayscaleImage
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(1024)))]
+            [System.Runtime.InteropServices.DispId(15)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(1024)))]
+            [System.Runtime.InteropServices.DispId(15)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispId(16)]
+        BlobFilters Filters
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(1024)))]
+            [System.Runtime.InteropServices.DispId(16)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+
+        [System.Runtime.InteropServices.DispId(17)]
+        BlobSortingKeys SortingKeys
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(1024)))]
+            [System.Runtime.InteropServices.DispId(17)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
         
         [System.Runtime.InteropServices.DispIdAttribute(18)]
         void Allocate();
@@ -74,19 +283,132 @@ namespace Matrox.ActiveMIL.BlobAnalysis
         [System.Runtime.InteropServices.DispIdAttribute(30)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
         void DrawBlobs([In(), MarshalAs(UnmanagedType.IDispatch)] object DestinationImage, [In()] Matrox.ActiveMIL.BlobAnalysis.BlobCriterionConstants Criterion, [In()] int Value, [In()] bool FillBlobs = true);
+
+        [System.Runtime.InteropServices.DispId(31)]
+        string ScriptText
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(1088)))]
+            [System.Runtime.InteropServices.DispId(31)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(1088)))]
+            [System.Runtime.InteropServices.DispId(31)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispId(32)]
+        System.Object Script
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(1088)))]
+            [System.Runtime.InteropServices.DispId(32)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+            get;
+        }
         
         [System.Runtime.InteropServices.DispIdAttribute(33)]
         void ShowPropertyPages([In()] Matrox.ActiveMIL.BlobAnalysis.BlobPropertyPagesConstants Pages = Matrox.ActiveMIL.BlobAnalysis.BlobPropertyPagesConstants.blobAllPropertyPages, [In(), MarshalAs(UnmanagedType.BStr)] string Caption = "", [In()] int hWndParent = 0, [In()] bool Reserved = true);
+
+        [System.Runtime.InteropServices.DispId(34)]
+        string OwnerSystemName
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(4)))]
+            [System.Runtime.InteropServices.DispId(34)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(4)))]
+            [System.Runtime.InteropServices.DispId(34)]
+            [param: System.Runtime.InteropServices.InAttribute()] [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispId(35)]
+        string ImageName
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(4)))]
+            [System.Runtime.InteropServices.DispId(35)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(4)))]
+            [System.Runtime.InteropServices.DispId(35)]
+            [param: System.Runtime.InteropServices.InAttribute()] [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispId(36)]
+        string GrayscaleImageName
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(4)))]
+            [System.Runtime.InteropServices.DispId(36)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(4)))]
+            [System.Runtime.InteropServices.DispId(36)]
+            [param: System.Runtime.InteropServices.InAttribute()] [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
         
         [System.Runtime.InteropServices.DispIdAttribute(37)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
         bool CanChangePropertyNow([In(), MarshalAs(UnmanagedType.BStr)] string PropertyName);
+
+        [System.Runtime.InteropServices.DispId(38)]
+        bool SaveRunInformationEnabled
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(4)))]
+            [System.Runtime.InteropServices.DispId(38)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(4)))]
+            [System.Runtime.InteropServices.DispId(38)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispId(39)]
+        double Timeout
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(4)))]
+            [System.Runtime.InteropServices.DispId(39)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(4)))]
+            [System.Runtime.InteropServices.DispId(39)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
         
         [System.Runtime.InteropServices.DispIdAttribute(40)]
         void StopCalculate();
         
         [System.Runtime.InteropServices.DispIdAttribute(41)]
         void MergeResults([In(), MarshalAs(UnmanagedType.IDispatch)] object BlobAnalysisSource1, [In(), MarshalAs(UnmanagedType.IDispatch)] object BlobAnalysisSource2, [In()] Matrox.ActiveMIL.BlobAnalysis.BlobMergeOptionConstants MergeOptions);
+
+        [System.Runtime.InteropServices.DispId(42)]
+        bool ResultsModifiedEvent
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(4)))]
+            [System.Runtime.InteropServices.DispId(42)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(4)))]
+            [System.Runtime.InteropServices.DispId(42)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
         
         [System.Runtime.InteropServices.DispIdAttribute(-552)]
         void AboutBox();

@@ -220,6 +220,18 @@ namespace Matrox.ActiveMIL.BlobAnalysis
 			set;
 		}
 
+		extern bool IBlobAnalysisControl.AutomaticAllocation
+		{
+			[TypeLibFunc(4)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+
+			[TypeLibFunc(4)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param:In]
+			set;
+		}
+
 		extern bool IBlobAnalysis.PropertyValidation
 		{
 			[TypeLibFunc(4)]
@@ -232,7 +244,26 @@ namespace Matrox.ActiveMIL.BlobAnalysis
 			set;
 		}
 
+		extern bool IBlobAnalysisControl.PropertyValidation
+		{
+			[TypeLibFunc(4)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+
+			[TypeLibFunc(4)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param:In]
+			set;
+		}
+
 		extern bool IBlobAnalysis.IsAllocated
+		{
+			[TypeLibFunc(4)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		extern bool IBlobAnalysisControl.IsAllocated
 		{
 			[TypeLibFunc(4)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
@@ -250,6 +281,20 @@ namespace Matrox.ActiveMIL.BlobAnalysis
 			[return:MarshalAs(UnmanagedType.IDispatch)]
 			get;
 	
+			[TypeLibFunc(1024)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param:In]
+			[param:MarshalAs(UnmanagedType.IDispatch)]
+			set;
+		}
+
+		extern object IBlobAnalysisControl.OwnerSystem
+		{
+			[TypeLibFunc(1024)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return:MarshalAs(UnmanagedType.IDispatch)]
+			get;
+
 			[TypeLibFunc(1024)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[param:In]
@@ -275,12 +320,38 @@ namespace Matrox.ActiveMIL.BlobAnalysis
 			set;
 		}
 
+		extern object IBlobAnalysisControl.Image
+		{
+			[TypeLibFunc(1024)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return:MarshalAs(UnmanagedType.IDispatch)]
+			get;
+
+			[TypeLibFunc(1024)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param:In]
+			[param:MarshalAs(UnmanagedType.IDispatch)]
+			set;
+		}
+
 		extern BlobForegroundPixelValueConstants IBlobAnalysis.ForegroundPixelValue
 		{
 			[TypeLibFunc(4)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;
 	
+			[TypeLibFunc(4)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param:In]
+			set;
+		}
+
+		extern BlobForegroundPixelValueConstants IBlobAnalysisControl.ForegroundPixelValue
+		{
+			[TypeLibFunc(4)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+
 			[TypeLibFunc(4)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[param:In]
@@ -299,12 +370,36 @@ namespace Matrox.ActiveMIL.BlobAnalysis
 			set;
 		}
 
+		extern BlobPixelTypeConstants IBlobAnalysisControl.IdentifierPixelType
+		{
+			[TypeLibFunc(4)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+
+			[TypeLibFunc(4)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param:In]
+			set;
+		}
+
 		extern double IBlobAnalysis.PixelAspectRatio
 		{
 			[TypeLibFunc(4)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;
 	
+			[TypeLibFunc(4)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param:In]
+			set;
+		}
+
+		extern double IBlobAnalysisControl.PixelAspectRatio
+		{
+			[TypeLibFunc(4)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+
 			[TypeLibFunc(4)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[param:In]
@@ -323,12 +418,36 @@ namespace Matrox.ActiveMIL.BlobAnalysis
 			set;
 		}
 
+		extern BlobLatticeConstants IBlobAnalysisControl.Lattice
+		{
+			[TypeLibFunc(4)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+
+			[TypeLibFunc(4)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param:In]
+			set;
+		}
+
 		extern int IBlobAnalysis.NumberOfFeretAngles
 		{
 			[TypeLibFunc(4)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;
 	
+			[TypeLibFunc(4)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param:In]
+			set;
+		}
+
+		extern int IBlobAnalysisControl.NumberOfFeretAngles
+		{
+			[TypeLibFunc(4)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+
 			[TypeLibFunc(4)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[param:In]
@@ -347,11 +466,31 @@ namespace Matrox.ActiveMIL.BlobAnalysis
 			set;
 		}
 
+		extern BlobIdentifierBlobTypeConstants IBlobAnalysisControl.IdentifierBlobType
+		{
+			[TypeLibFunc(4)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+
+			[TypeLibFunc(4)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param:In]
+			set;
+		}
+
 		/// <summary>
 		/// Get-only. The returned interface is owned by the native object, so it is reached through
 		/// this property and cannot be replaced.
 		/// </summary>
 		extern BlobFeatureList IBlobAnalysis.FeatureList
+		{
+			[TypeLibFunc(1024)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
+		extern BlobFeatureList IBlobAnalysisControl.FeatureList
 		{
 			[TypeLibFunc(1024)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
@@ -370,7 +509,28 @@ namespace Matrox.ActiveMIL.BlobAnalysis
 			get;
 		}
 
+		extern BlobResults IBlobAnalysisControl.Results
+		{
+			[TypeLibFunc(1024)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
 		extern object IBlobAnalysis.GrayscaleImage
+		{
+			[TypeLibFunc(1024)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.IDispatch)]
+			get;
+			[TypeLibFunc(1024)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param:In]
+			[param: MarshalAs(UnmanagedType.IDispatch)]
+			set;
+		}
+
+		extern object IBlobAnalysisControl.GrayscaleImage
 		{
 			[TypeLibFunc(1024)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
@@ -395,10 +555,26 @@ namespace Matrox.ActiveMIL.BlobAnalysis
 			get;
 		}
 
+		extern BlobFilters IBlobAnalysisControl.Filters
+		{
+			[TypeLibFunc(1024)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
 		/// <summary>
 		/// Get-only; the native object supplies the sorting keys.
 		/// </summary>
 		extern BlobSortingKeys IBlobAnalysis.SortingKeys
+		{
+			[TypeLibFunc(1024)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
+		extern BlobSortingKeys IBlobAnalysisControl.SortingKeys
 		{
 			[TypeLibFunc(1024)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
@@ -496,10 +672,31 @@ namespace Matrox.ActiveMIL.BlobAnalysis
 			set;
 		}
 
+		extern string IBlobAnalysisControl.ScriptText
+		{
+			[TypeLibFunc(1088)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return:MarshalAs(UnmanagedType.BStr)]
+			get;
+
+			[TypeLibFunc(1088)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param:MarshalAs(UnmanagedType.BStr), In]
+			set;
+		}
+
 		/// <summary>
 		/// Get-only, hidden, and returned as a late-bound IDispatch object.
 		/// </summary>
 		extern object IBlobAnalysis.Script
+		{
+			[TypeLibFunc(1088)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return:MarshalAs(UnmanagedType.IDispatch)]
+			get;
+		}
+
+		extern object IBlobAnalysisControl.Script
 		{
 			[TypeLibFunc(1088)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
@@ -527,6 +724,19 @@ namespace Matrox.ActiveMIL.BlobAnalysis
 			set;
 		}
 
+		extern string IBlobAnalysisControl.OwnerSystemName
+		{
+			[TypeLibFunc(4)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return:MarshalAs(UnmanagedType.BStr)]
+			get;
+
+			[TypeLibFunc(4)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param:MarshalAs(UnmanagedType.BStr), In]
+			set;
+		}
+
 		extern string IBlobAnalysis.ImageName
 		{
 			[TypeLibFunc(4)]
@@ -540,6 +750,19 @@ namespace Matrox.ActiveMIL.BlobAnalysis
 			set;
 		}
 
+		extern string IBlobAnalysisControl.ImageName
+		{
+			[TypeLibFunc(4)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return:MarshalAs(UnmanagedType.BStr)]
+			get;
+
+			[TypeLibFunc(4)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param:MarshalAs(UnmanagedType.BStr), In]
+			set;
+		}
+
 		extern string IBlobAnalysis.GrayscaleImageName
 		{
 			[TypeLibFunc(4)]
@@ -547,6 +770,19 @@ namespace Matrox.ActiveMIL.BlobAnalysis
 			[return:MarshalAs(UnmanagedType.BStr)]
 			get;
 	
+			[TypeLibFunc(4)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param:MarshalAs(UnmanagedType.BStr), In]
+			set;
+		}
+
+		extern string IBlobAnalysisControl.GrayscaleImageName
+		{
+			[TypeLibFunc(4)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return:MarshalAs(UnmanagedType.BStr)]
+			get;
+
 			[TypeLibFunc(4)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[param:MarshalAs(UnmanagedType.BStr), In]
@@ -569,6 +805,18 @@ namespace Matrox.ActiveMIL.BlobAnalysis
 			set;
 		}
 
+		extern bool IBlobAnalysisControl.SaveRunInformationEnabled
+		{
+			[TypeLibFunc(4)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+
+			[TypeLibFunc(4)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param:In]
+			set;
+		}
+
 		/// <summary>
 		/// A double; the unit is set by the engine, not by this wrapper.
 		/// </summary>
@@ -578,6 +826,18 @@ namespace Matrox.ActiveMIL.BlobAnalysis
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;
 	
+			[TypeLibFunc(4)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param:In]
+			set;
+		}
+
+		extern double IBlobAnalysisControl.Timeout
+		{
+			[TypeLibFunc(4)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+
 			[TypeLibFunc(4)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[param:In]
@@ -601,6 +861,17 @@ namespace Matrox.ActiveMIL.BlobAnalysis
 		/// Bindable boolean setting in the IBlobAnalysis interface.
 		/// </summary>
 		extern bool IBlobAnalysis.ResultsModifiedEvent
+		{
+			[TypeLibFunc(4)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[TypeLibFunc(4)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param:In]
+			set;
+		}
+
+		extern bool IBlobAnalysisControl.ResultsModifiedEvent
 		{
 			[TypeLibFunc(4)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
