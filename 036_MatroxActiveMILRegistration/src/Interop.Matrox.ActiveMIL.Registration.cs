@@ -11,6 +11,13 @@ namespace Matrox.ActiveMIL.Registration
     [ComImport, TypeLibType((short) 0x1050), Guid("5FC4313D-560E-11DA-9BC5-00123F70602D")]
     public interface IRegistrationControl : IRegistration
     {
+        [System.Runtime.InteropServices.DispId(1)]
+        int MilID {
+            [System.Runtime.InteropServices.DispId(1)]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
         /// <summary>
         /// Member order in a ComImport interface must match the component's vtable, so members must
         /// not be reordered, inserted or removed. This setter and the getter below share DispId 2,
@@ -24,6 +31,51 @@ namespace Matrox.ActiveMIL.Registration
         [TypeLibFunc((short) 0x440), DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string Name_Deprecated();
+        [System.Runtime.InteropServices.DispId(3)]
+        bool AutomaticAllocation { [System.Runtime.InteropServices.DispId(3)] [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.InteropServices.DispId(3)] [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: In()] set; }
+        [System.Runtime.InteropServices.DispId(4)]
+        bool PropertyValidation { [System.Runtime.InteropServices.DispId(4)] [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.InteropServices.DispId(4)] [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: In()] set; }
+        [System.Runtime.InteropServices.DispId(5)]
+        bool IsAllocated {
+            [System.Runtime.InteropServices.DispId(5)]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        [System.Runtime.InteropServices.DispId(6)]
+        System.Object OwnerSystem {
+            [System.Runtime.InteropServices.DispId(6)]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+            [System.Runtime.InteropServices.DispId(6)]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: In(), MarshalAs(UnmanagedType.IDispatch)]
+            set;
+        }
+        [System.Runtime.InteropServices.DispId(7)]
+        string OwnerSystemName {
+            [System.Runtime.InteropServices.DispId(7)]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.DispId(7)]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: In(), MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [System.Runtime.InteropServices.DispId(8)]
+        RegistrationResults Results {
+            [System.Runtime.InteropServices.DispId(8)]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
         [MethodImpl(MethodImplOptions.InternalCall), DispId(9)]
         void Allocate();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(10)]
@@ -35,12 +87,51 @@ namespace Matrox.ActiveMIL.Registration
         void Control([In] RegInquireAndControlConstants ControlType, [In, MarshalAs(UnmanagedType.Struct)] object ControlValue);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(13)]
         void Modified([In] int ModificationType = 268435456);
+        [System.Runtime.InteropServices.DispId(14)]
+        string ScriptText {
+            [System.Runtime.InteropServices.DispId(14)]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.DispId(14)]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: In(), MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [System.Runtime.InteropServices.DispId(15)]
+        System.Object Script {
+            [System.Runtime.InteropServices.DispId(15)]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
         [DispId(0x10), MethodImpl(MethodImplOptions.InternalCall)]
         void ShowPropertyPages([In] RegPropertyPagesConstants Pages = RegPropertyPagesConstants.regAllPropertyPages, [In, MarshalAs(UnmanagedType.BStr)] string Caption = "", [In] int hWndParent = 0, [In] bool Reserved = true);
         [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x11)]
         bool CanChangePropertyNow([In, MarshalAs(UnmanagedType.BStr)] string PropertyName);
+        [System.Runtime.InteropServices.DispId(0x12)]
+        RegAccuracyConstants Accuracy { [System.Runtime.InteropServices.DispId(0x12)] [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.InteropServices.DispId(0x12)] [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: In()] set; }
+        [System.Runtime.InteropServices.DispId(0x13)]
+        double LocationDelta { [System.Runtime.InteropServices.DispId(0x13)] [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.InteropServices.DispId(0x13)] [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: In()] set; }
+        [System.Runtime.InteropServices.DispId(20)]
+        double MinimumOverlap { [System.Runtime.InteropServices.DispId(20)] [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.InteropServices.DispId(20)] [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: In()] set; }
+        [System.Runtime.InteropServices.DispId(0x15)]
+        RegistrationElements RegistrationElements {
+            [System.Runtime.InteropServices.DispId(0x15)]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        [System.Runtime.InteropServices.DispId(0x16)]
+        RegRegistrationTypeConstants RegistrationType { [System.Runtime.InteropServices.DispId(0x16)] [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.InteropServices.DispId(0x16)] [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: In()] set; }
         [DispId(0x17), TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)]
         int StreamSize([In] double Version);
+        [System.Runtime.InteropServices.DispId(0x18)]
+        RegTransformationTypeConstants TransformationType { [System.Runtime.InteropServices.DispId(0x18)] [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.InteropServices.DispId(0x18)] [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: In()] set; }
         [DispId(0x19), MethodImpl(MethodImplOptions.InternalCall)]
         void Calculate([In, MarshalAs(UnmanagedType.Struct)] object SourceObjectsArray);
         [DispId(0x1a), MethodImpl(MethodImplOptions.InternalCall)]
@@ -57,6 +148,8 @@ namespace Matrox.ActiveMIL.Registration
         void ConvertCoordinateList([In] int SourceCoordinateSystem, [In] int DestinationCoordinateSystem, [MarshalAs(UnmanagedType.Struct), In] object SourceArrayX, [MarshalAs(UnmanagedType.Struct), In] object SourceArrayY, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object ResultArrayX, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object ResultArrayY);
         [DispId(0x20), MethodImpl(MethodImplOptions.InternalCall)]
         void ComposeMosaic([In, MarshalAs(UnmanagedType.Struct)] object SourceImagesArray, [In, MarshalAs(UnmanagedType.IDispatch)] object DestinationImage);
+        [System.Runtime.InteropServices.DispId(0x21)]
+        RegScoreTypeConstants ScoreType { [System.Runtime.InteropServices.DispId(0x21)] [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.InteropServices.DispId(0x21)] [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: In()] set; }
         /// <summary>
         /// DispId -552 is the standard dispatch ID for an About box.
         /// </summary>
