@@ -93,24 +93,36 @@ namespace Matrox.ActiveMIL.ModelFinder
         /// class's public surface shows just the methods declared above.
         /// </summary>
         extern bool IModelFinder.AutomaticAllocation { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)] get; [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        extern bool IModelFinderControl.AutomaticAllocation { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)] get; [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
         extern bool IModelFinder.PropertyValidation { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)] [param: In] set; }
+        extern bool IModelFinderControl.PropertyValidation { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)] [param: In] set; }
         extern bool IModelFinder.IsAllocated { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)] get; }
+        extern bool IModelFinderControl.IsAllocated { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)] get; }
         /// <summary>
         /// Owner system and image are passed as IDispatch objects; the matching Name properties
         /// take the same targets as strings.
         /// </summary>
         extern object IModelFinder.OwnerSystem { [TypeLibFunc((short) 0x400), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] get; [TypeLibFunc((short) 0x400), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.IDispatch)] set; }
+        extern object IModelFinderControl.OwnerSystem { [TypeLibFunc((short) 0x400), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] get; [TypeLibFunc((short) 0x400), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.IDispatch)] set; }
         extern string IModelFinder.OwnerSystemName { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        extern string IModelFinderControl.OwnerSystemName { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
         extern object IModelFinder.Image { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x400)] [return: MarshalAs(UnmanagedType.IDispatch)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x400)] [param: In, MarshalAs(UnmanagedType.IDispatch)] set; }
+        extern object IModelFinderControl.Image { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x400)] [return: MarshalAs(UnmanagedType.IDispatch)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x400)] [param: In, MarshalAs(UnmanagedType.IDispatch)] set; }
         extern string IModelFinder.ImageName { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        extern string IModelFinderControl.ImageName { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
         extern ModelFinderModels IModelFinder.Models { [TypeLibFunc((short) 0x400), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        extern ModelFinderModels IModelFinderControl.Models { [TypeLibFunc((short) 0x400), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         extern ModelFinderResults IModelFinder.Results { [TypeLibFunc((short) 0x400), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        extern ModelFinderResults IModelFinderControl.Results { [TypeLibFunc((short) 0x400), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         extern bool IModelFinder.IsPreprocessed { [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern bool IModelFinderControl.IsPreprocessed { [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)] get; }
         extern ModModelFinderTypeConstants IModelFinder.ModelFinderType { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)] [param: In] set; }
+        extern ModModelFinderTypeConstants IModelFinderControl.ModelFinderType { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)] [param: In] set; }
         /// <summary>
         /// Read-only identifier of the allocated native object.
         /// </summary>
         extern int IModelFinder.MilID { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)] get; }
+        extern int IModelFinderControl.MilID { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)] get; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IModelFinder.Allocate();
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -133,12 +145,17 @@ namespace Matrox.ActiveMIL.ModelFinder
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IModelFinder.Control([In] ModInquireAndControlConstants ControlType, [In, MarshalAs(UnmanagedType.Struct)] object ControlValue);
         extern string IModelFinder.ScriptText { [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        extern string IModelFinderControl.ScriptText { [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
         extern object IModelFinder.Script { [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
+        extern object IModelFinderControl.Script { [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
         [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
         extern bool IModelFinder.CanChangePropertyNow([MarshalAs(UnmanagedType.BStr), In] string PropertyName);
         extern bool IModelFinder.TargetEdgesResultEnabled { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)] [param: In] set; }
+        extern bool IModelFinderControl.TargetEdgesResultEnabled { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)] [param: In] set; }
         extern bool IModelFinder.TargetCaching { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)] [param: In] set; }
+        extern bool IModelFinderControl.TargetCaching { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)] [param: In] set; }
         extern double IModelFinder.AspectRatio { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)] get; [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        extern double IModelFinderControl.AspectRatio { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)] get; [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IModelFinder.FindInEdgeFinderResults([MarshalAs(UnmanagedType.IDispatch), In] object EdgeFinderControl);
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -146,12 +163,15 @@ namespace Matrox.ActiveMIL.ModelFinder
         [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)]
         extern int IModelFinder.StreamSize([In] double Version);
         extern ModFilterModeConstants IModelFinder.FilterMode { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)] [param: In] set; }
+        extern ModFilterModeConstants IModelFinderControl.FilterMode { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)] [param: In] set; }
         extern int IModelFinder.KernelWidth { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)] [param: In] set; }
+        extern int IModelFinderControl.KernelWidth { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)] [param: In] set; }
         /// <summary>
         /// Accessor order does not matter here; the setter listed first still binds to the same
         /// property.
         /// </summary>
         extern int IModelFinder.KernelDepth { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)] [param: In] set; [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern int IModelFinderControl.KernelDepth { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 4)] [param: In] set; [TypeLibFunc((short) 4), MethodImpl(MethodImplOptions.InternalCall)] get; }
         /// <summary>
         /// Same default version as the public SaveStream, so both call paths give the same stream
         /// format.

@@ -31,6 +31,159 @@ namespace Matrox.ActiveMIL.ModelFinder {
 		[DispId(1)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		string Name_Deprecated();
+
+		[DispId(2)]
+		bool AutomaticAllocation
+		{
+		    [MethodImpl(MethodImplOptions.InternalCall)]
+		    [DispId(2)]
+		    [TypeLibFunc(4)]
+		    get;
+		    [MethodImpl(MethodImplOptions.InternalCall)]
+		    [DispId(2)]
+		    [TypeLibFunc(4)]
+		    [param: In]
+		    set;
+		}
+
+		[DispId(3)]
+		bool PropertyValidation
+		{
+		    [MethodImpl(MethodImplOptions.InternalCall)]
+		    [TypeLibFunc(4)]
+		    [DispId(3)]
+		    get;
+		    [MethodImpl(MethodImplOptions.InternalCall)]
+		    [TypeLibFunc(4)]
+		    [DispId(3)]
+		    [param: In]
+		    set;
+		}
+
+		[DispId(4)]
+		bool IsAllocated
+		{
+		    [MethodImpl(MethodImplOptions.InternalCall)]
+		    [DispId(4)]
+		    [TypeLibFunc(4)]
+		    get;
+		}
+
+		[DispId(5)]
+		object OwnerSystem
+		{
+		    [MethodImpl(MethodImplOptions.InternalCall)]
+		    [TypeLibFunc(1024)]
+		    [DispId(5)]
+		    [return: MarshalAs(UnmanagedType.IDispatch)]
+		    get;
+		    [MethodImpl(MethodImplOptions.InternalCall)]
+		    [DispId(5)]
+		    [TypeLibFunc(1024)]
+		    [param: In]
+		    [param: MarshalAs(UnmanagedType.IDispatch)]
+		    set;
+		}
+
+		[DispId(6)]
+		string OwnerSystemName
+		{
+		    [MethodImpl(MethodImplOptions.InternalCall)]
+		    [TypeLibFunc(4)]
+		    [DispId(6)]
+		    [return: MarshalAs(UnmanagedType.BStr)]
+		    get;
+		    [MethodImpl(MethodImplOptions.InternalCall)]
+		    [TypeLibFunc(4)]
+		    [DispId(6)]
+		    [param: In]
+		    [param: MarshalAs(UnmanagedType.BStr)]
+		    set;
+		}
+
+		[DispId(7)]
+		object Image
+		{
+		    [MethodImpl(MethodImplOptions.InternalCall)]
+		    [DispId(7)]
+		    [TypeLibFunc(1024)]
+		    [return: MarshalAs(UnmanagedType.IDispatch)]
+		    get;
+		    [MethodImpl(MethodImplOptions.InternalCall)]
+		    [DispId(7)]
+		    [TypeLibFunc(1024)]
+		    [param: In]
+		    [param: MarshalAs(UnmanagedType.IDispatch)]
+		    set;
+		}
+
+		[DispId(8)]
+		string ImageName
+		{
+		    [MethodImpl(MethodImplOptions.InternalCall)]
+		    [DispId(8)]
+		    [TypeLibFunc(4)]
+		    [return: MarshalAs(UnmanagedType.BStr)]
+		    get;
+		    [MethodImpl(MethodImplOptions.InternalCall)]
+		    [TypeLibFunc(4)]
+		    [DispId(8)]
+		    [param: In]
+		    [param: MarshalAs(UnmanagedType.BStr)]
+		    set;
+		}
+
+		[DispId(9)]
+		ModelFinderModels Models
+		{
+		    [MethodImpl(MethodImplOptions.InternalCall)]
+		    [TypeLibFunc(1024)]
+		    [DispId(9)]
+		    [return: MarshalAs(UnmanagedType.Interface)]
+		    get;
+		}
+
+		[DispId(10)]
+		ModelFinderResults Results
+		{
+		    [MethodImpl(MethodImplOptions.InternalCall)]
+		    [TypeLibFunc(1024)]
+		    [DispId(10)]
+		    [return: MarshalAs(UnmanagedType.Interface)]
+		    get;
+		}
+
+		[DispId(11)]
+		bool IsPreprocessed
+		{
+		    [MethodImpl(MethodImplOptions.InternalCall)]
+		    [TypeLibFunc(4)]
+		    [DispId(11)]
+		    get;
+		}
+
+		[DispId(12)]
+		ModModelFinderTypeConstants ModelFinderType
+		{
+		    [MethodImpl(MethodImplOptions.InternalCall)]
+		    [DispId(12)]
+		    [TypeLibFunc(4)]
+		    get;
+		    [MethodImpl(MethodImplOptions.InternalCall)]
+		    [DispId(12)]
+		    [TypeLibFunc(4)]
+		    [param: In]
+		    set;
+		}
+
+		[DispId(13)]
+		int MilID
+		{
+		    [MethodImpl(MethodImplOptions.InternalCall)]
+		    [DispId(13)]
+		    [TypeLibFunc(4)]
+		    get;
+		}
 		
 		/// <summary>
 		/// DISPID: 14
@@ -102,6 +255,32 @@ namespace Matrox.ActiveMIL.ModelFinder {
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(23)]
 		void Control([In()] ModInquireAndControlConstants ControlType, [In()] [MarshalAs(UnmanagedType.Struct)] object ControlValue);
+
+		[DispId(24)]
+		string ScriptText
+		{
+		    [MethodImpl(MethodImplOptions.InternalCall)]
+		    [DispId(24)]
+		    [TypeLibFunc(1088)]
+		    [return: MarshalAs(UnmanagedType.BStr)]
+		    get;
+		    [MethodImpl(MethodImplOptions.InternalCall)]
+		    [TypeLibFunc(1088)]
+		    [DispId(24)]
+		    [param: In]
+		    [param: MarshalAs(UnmanagedType.BStr)]
+		    set;
+		}
+
+		[DispId(25)]
+		object Script
+		{
+		    [MethodImpl(MethodImplOptions.InternalCall)]
+		    [TypeLibFunc(1088)]
+		    [DispId(25)]
+		    [return: MarshalAs(UnmanagedType.IDispatch)]
+		    get;
+		}
 		
 		/// <summary>
 		/// DISPID: 26
@@ -110,6 +289,48 @@ namespace Matrox.ActiveMIL.ModelFinder {
 		[TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
 		[DispId(26)]
 		bool CanChangePropertyNow([In()] [MarshalAs(UnmanagedType.BStr)] string PropertyName);
+
+		[DispId(27)]
+		bool TargetEdgesResultEnabled
+		{
+		    [MethodImpl(MethodImplOptions.InternalCall)]
+		    [DispId(27)]
+		    [TypeLibFunc(4)]
+		    get;
+		    [MethodImpl(MethodImplOptions.InternalCall)]
+		    [DispId(27)]
+		    [TypeLibFunc(4)]
+		    [param: In]
+		    set;
+		}
+
+		[DispId(28)]
+		bool TargetCaching
+		{
+		    [MethodImpl(MethodImplOptions.InternalCall)]
+		    [DispId(28)]
+		    [TypeLibFunc(4)]
+		    get;
+		    [MethodImpl(MethodImplOptions.InternalCall)]
+		    [DispId(28)]
+		    [TypeLibFunc(4)]
+		    [param: In]
+		    set;
+		}
+
+		[DispId(29)]
+		double AspectRatio
+		{
+		    [MethodImpl(MethodImplOptions.InternalCall)]
+		    [DispId(29)]
+		    [TypeLibFunc(4)]
+		    get;
+		    [MethodImpl(MethodImplOptions.InternalCall)]
+		    [DispId(29)]
+		    [TypeLibFunc(4)]
+		    [param: In]
+		    set;
+		}
 		
 		/// <summary>
 		/// DISPID: 30
@@ -132,6 +353,48 @@ namespace Matrox.ActiveMIL.ModelFinder {
 		[DispId(32)]
 		[TypeLibFuncAttribute(TypeLibFuncFlags.FBindable)]
 		int StreamSize([In()] double Version);
+
+		[DispId(33)]
+		ModFilterModeConstants FilterMode
+		{
+		    [MethodImpl(MethodImplOptions.InternalCall)]
+		    [DispId(33)]
+		    [TypeLibFunc(4)]
+		    get;
+		    [MethodImpl(MethodImplOptions.InternalCall)]
+		    [DispId(33)]
+		    [TypeLibFunc(4)]
+		    [param: In]
+		    set;
+		}
+
+		[DispId(34)]
+		int KernelWidth
+		{
+		    [MethodImpl(MethodImplOptions.InternalCall)]
+		    [DispId(34)]
+		    [TypeLibFunc(4)]
+		    get;
+		    [MethodImpl(MethodImplOptions.InternalCall)]
+		    [DispId(34)]
+		    [TypeLibFunc(4)]
+		    [param: In]
+		    set;
+		}
+
+		[DispId(35)]
+		int KernelDepth
+		{
+		    [MethodImpl(MethodImplOptions.InternalCall)]
+		    [DispId(35)]
+		    [TypeLibFunc(4)]
+		    get;
+		    [MethodImpl(MethodImplOptions.InternalCall)]
+		    [DispId(35)]
+		    [TypeLibFunc(4)]
+		    [param: In]
+		    set;
+		}
 		
 		/// <summary>
 		/// DISPID: 36
