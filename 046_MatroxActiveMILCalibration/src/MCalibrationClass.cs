@@ -260,6 +260,12 @@ namespace Matrox.ActiveMIL.Calibration
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
             get;
         }
+
+        extern int Matrox.ActiveMIL.Calibration.ICalibrationControl.MilID {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+        }
         
         /// <summary>
         /// This is the hidden setter of the Name_Deprecated pair, reached only through an
@@ -289,6 +295,17 @@ namespace Matrox.ActiveMIL.Calibration
             [param: System.Runtime.InteropServices.InAttribute()]
             set;
         }
+
+        extern bool Matrox.ActiveMIL.Calibration.ICalibrationControl.AutomaticAllocation {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
         
         /// <summary>
         /// A get/set pair. Both accessors carry the same TypeLibFunc flags, and those flags should
@@ -304,6 +321,17 @@ namespace Matrox.ActiveMIL.Calibration
             [param: System.Runtime.InteropServices.InAttribute()]
             set;
         }
+
+        extern bool Matrox.ActiveMIL.Calibration.ICalibrationControl.PropertyValidation {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
         
         /// <summary>
         /// Read-only. It reflects whether Allocate, or automatic allocation, has taken effect and
@@ -314,12 +342,24 @@ namespace Matrox.ActiveMIL.Calibration
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
             get;
         }
+
+        extern bool Matrox.ActiveMIL.Calibration.ICalibrationControl.IsAllocated {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+        }
         
         /// <summary>
         /// Read-only. The hidden and non-browsable flags (1088) keep it out of member listings, and
         /// CalibrationStatus below is also read-only.
         /// </summary>
         extern bool Matrox.ActiveMIL.Calibration.ICalibration.IsCalibrated {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
+            get;
+        }
+
+        extern bool Matrox.ActiveMIL.Calibration.ICalibrationControl.IsCalibrated {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
             get;
@@ -340,7 +380,28 @@ namespace Matrox.ActiveMIL.Calibration
             set;
         }
 
+        extern Matrox.ActiveMIL.Calibration.CalCalibrationModeConstants Matrox.ActiveMIL.Calibration.ICalibrationControl.CalibrationMode {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+
         extern bool Matrox.ActiveMIL.Calibration.ICalibration.TransformCacheEnabled {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+
+        extern bool Matrox.ActiveMIL.Calibration.ICalibrationControl.TransformCacheEnabled {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
             get;
@@ -363,12 +424,29 @@ namespace Matrox.ActiveMIL.Calibration
             [param: System.Runtime.InteropServices.InAttribute()]
             set;
         }
+
+        extern Matrox.ActiveMIL.Calibration.CalOldConstants Matrox.ActiveMIL.Calibration.ICalibrationControl.OutputCoordinateSystem {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
         
         /// <summary>
         /// Returns a child COM interface, marshaled as Interface. TypeLibFunc 1024 marks it
         /// non-browsable. Each call hands back a runtime-callable wrapper for the child object.
         /// </summary>
         extern Matrox.ActiveMIL.Calibration.ICalibrationResults Matrox.ActiveMIL.Calibration.ICalibration.Results {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+
+        extern Matrox.ActiveMIL.Calibration.ICalibrationResults Matrox.ActiveMIL.Calibration.ICalibrationControl.Results {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -381,8 +459,22 @@ namespace Matrox.ActiveMIL.Calibration
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
+
+        extern Matrox.ActiveMIL.Calibration.ICalibrationGrid Matrox.ActiveMIL.Calibration.ICalibrationControl.Grid {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
         
         extern Matrox.ActiveMIL.Calibration.ICalibrationRelativeOrigin Matrox.ActiveMIL.Calibration.ICalibration.RelativeOrigin {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+
+        extern Matrox.ActiveMIL.Calibration.ICalibrationRelativeOrigin Matrox.ActiveMIL.Calibration.ICalibrationControl.RelativeOrigin {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -395,11 +487,25 @@ namespace Matrox.ActiveMIL.Calibration
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
+
+        extern Matrox.ActiveMIL.Calibration.ICalibrationToolPosition Matrox.ActiveMIL.Calibration.ICalibrationControl.ToolPosition {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
         
         /// <summary>
         /// Holds the points that CalibratePoints uses, so fill it before calling CalibratePoints.
         /// </summary>
         extern Matrox.ActiveMIL.Calibration.ICalibrationPoints Matrox.ActiveMIL.Calibration.ICalibration.CalibrationPoints {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+
+        extern Matrox.ActiveMIL.Calibration.ICalibrationPoints Matrox.ActiveMIL.Calibration.ICalibrationControl.CalibrationPoints {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -498,12 +604,32 @@ namespace Matrox.ActiveMIL.Calibration
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
         }
+
+        extern string Matrox.ActiveMIL.Calibration.ICalibrationControl.ScriptText {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
         
         /// <summary>
         /// Read-only, and marshaled as IDispatch. Callers receive a late-bound object whose members
         /// are resolved at run time.
         /// </summary>
         extern object Matrox.ActiveMIL.Calibration.ICalibration.Script {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern object Matrox.ActiveMIL.Calibration.ICalibrationControl.Script {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
@@ -552,11 +678,37 @@ namespace Matrox.ActiveMIL.Calibration
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
             set;
         }
+
+        extern object Matrox.ActiveMIL.Calibration.ICalibrationControl.OwnerSystem {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+            get;
+
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+            set;
+        }
         
         /// <summary>
         /// A name-based counterpart to OwnerSystem. Both accessors marshal the value as a BSTR.
         /// </summary>
         extern string Matrox.ActiveMIL.Calibration.ICalibration.OwnerSystemName {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string Matrox.ActiveMIL.Calibration.ICalibrationControl.OwnerSystemName {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
@@ -603,6 +755,17 @@ namespace Matrox.ActiveMIL.Calibration
             [param: System.Runtime.InteropServices.InAttribute()]
             set;
         }
+
+        extern Matrox.ActiveMIL.Calibration.CalCalibrationAlgorithmConstants Matrox.ActiveMIL.Calibration.ICalibrationControl.CalibrationAlgorithm {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
         
         extern Matrox.ActiveMIL.Calibration.CalOutputUnitConstants Matrox.ActiveMIL.Calibration.ICalibration.OutputUnits {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -614,8 +777,26 @@ namespace Matrox.ActiveMIL.Calibration
             [param: System.Runtime.InteropServices.InAttribute()]
             set;
         }
+
+        extern Matrox.ActiveMIL.Calibration.CalOutputUnitConstants Matrox.ActiveMIL.Calibration.ICalibrationControl.OutputUnits {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
         
         extern Matrox.ActiveMIL.Calibration.ICalibrationCoordinateSystem Matrox.ActiveMIL.Calibration.ICalibration.CoordinateSystem {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+
+        extern Matrox.ActiveMIL.Calibration.ICalibrationCoordinateSystem Matrox.ActiveMIL.Calibration.ICalibrationControl.CoordinateSystem {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -636,8 +817,30 @@ namespace Matrox.ActiveMIL.Calibration
             [param: System.Runtime.InteropServices.InAttribute()]
             set;
         }
+
+        extern double Matrox.ActiveMIL.Calibration.ICalibrationControl.CCDAspectRatio {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
         
         extern Matrox.ActiveMIL.Calibration.CalCalibrationPlaneConstants Matrox.ActiveMIL.Calibration.ICalibration.CalibrationPlane {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+
+        extern Matrox.ActiveMIL.Calibration.CalCalibrationPlaneConstants Matrox.ActiveMIL.Calibration.ICalibrationControl.CalibrationPlane {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
             get;
@@ -658,8 +861,30 @@ namespace Matrox.ActiveMIL.Calibration
             [param: System.Runtime.InteropServices.InAttribute()]
             set;
         }
+
+        extern bool Matrox.ActiveMIL.Calibration.ICalibrationControl.LinkToolAndCameraEnabled {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
         
         extern double Matrox.ActiveMIL.Calibration.ICalibration.DistortionRadial1 {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+
+        extern double Matrox.ActiveMIL.Calibration.ICalibrationControl.DistortionRadial1 {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
             get;
@@ -680,8 +905,30 @@ namespace Matrox.ActiveMIL.Calibration
             [param: System.Runtime.InteropServices.InAttribute()]
             set;
         }
+
+        extern double Matrox.ActiveMIL.Calibration.ICalibrationControl.FocalLength {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
         
         extern double Matrox.ActiveMIL.Calibration.ICalibration.PrincipalPointX {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+
+        extern double Matrox.ActiveMIL.Calibration.ICalibrationControl.PrincipalPointX {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
             get;
@@ -702,12 +949,29 @@ namespace Matrox.ActiveMIL.Calibration
             [param: System.Runtime.InteropServices.InAttribute()]
             set;
         }
+
+        extern double Matrox.ActiveMIL.Calibration.ICalibrationControl.PrincipalPointY {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
         
         /// <summary>
         /// Read-only. It reports the outcome of the last calibration as a
         /// CalCalibrationStatusConstants value.
         /// </summary>
         extern Matrox.ActiveMIL.Calibration.CalCalibrationStatusConstants Matrox.ActiveMIL.Calibration.ICalibration.CalibrationStatus {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+        }
+
+        extern Matrox.ActiveMIL.Calibration.CalCalibrationStatusConstants Matrox.ActiveMIL.Calibration.ICalibrationControl.CalibrationStatus {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
             get;
@@ -731,6 +995,17 @@ namespace Matrox.ActiveMIL.Calibration
         /// CalForegroundPixelValueConstants.
         /// </summary>
         extern Matrox.ActiveMIL.Calibration.CalForegroundPixelValueConstants Matrox.ActiveMIL.Calibration.ICalibration.ForegroundPixelValue {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            get;
+
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+
+        extern Matrox.ActiveMIL.Calibration.CalForegroundPixelValueConstants Matrox.ActiveMIL.Calibration.ICalibrationControl.ForegroundPixelValue {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
             get;
