@@ -25,6 +25,106 @@ namespace Matrox.ActiveMIL.PatternMatching
 		[ return: MarshalAs (UnmanagedType.BStr)]
 		new string Name_Deprecated ();
 
+		[DispId(2)]
+		new bool AutomaticAllocation {
+			[MethodImpl (MethodImplOptions.InternalCall)]
+			[DispId(2)]
+			[TypeLibFunc ((short)4)]
+			get;
+
+			[MethodImpl (MethodImplOptions.InternalCall)]
+			[DispId(2)]
+			[TypeLibFunc ((short)4)]
+			[param:In]
+			set;
+			}
+
+		[DispId(3)]
+		new bool PropertyValidation {
+			[MethodImpl (MethodImplOptions.InternalCall)]
+			[DispId(3)]
+			[TypeLibFunc ((short)4)]
+			get;
+
+			[MethodImpl (MethodImplOptions.InternalCall)]
+			[DispId(3)]
+			[TypeLibFunc ((short)4)]
+			[param:In]
+			set;
+			}
+
+		[DispId(4)]
+		new bool IsAllocated {
+			[MethodImpl (MethodImplOptions.InternalCall)]
+			[DispId(4)]
+			[TypeLibFunc ((short)4)]
+			get;
+			}
+
+		[DispId(5)]
+		new object OwnerSystem {
+			[MethodImpl (MethodImplOptions.InternalCall)]
+			[DispId(5)]
+			[TypeLibFunc ((short)1024)]
+			[ return: MarshalAs (UnmanagedType.IDispatch)]
+			get;
+
+			[MethodImpl (MethodImplOptions.InternalCall)]
+			[DispId(5)]
+			[TypeLibFunc ((short)1024)]
+			[param:In]
+			[param:MarshalAs (UnmanagedType.IDispatch)]
+			set;
+			}
+
+		[DispId(6)]
+		new object Image {
+			[MethodImpl (MethodImplOptions.InternalCall)]
+			[DispId(6)]
+			[TypeLibFunc ((short)1024)]
+			[ return: MarshalAs (UnmanagedType.IDispatch)]
+			get;
+
+			[MethodImpl (MethodImplOptions.InternalCall)]
+			[DispId(6)]
+			[TypeLibFunc ((short)1024)]
+			[param:In]
+			[param:MarshalAs (UnmanagedType.IDispatch)]
+			set;
+			}
+
+		[DispId(7)]
+		new PatternMatchingModels Models {
+			[MethodImpl (MethodImplOptions.InternalCall)]
+			[DispId(7)]
+			[TypeLibFunc ((short)1024)]
+			[ return: MarshalAs (UnmanagedType.Interface)]
+			get;
+			}
+
+		[DispId(8)]
+		new PatternMatchingResults Results {
+			[MethodImpl (MethodImplOptions.InternalCall)]
+			[DispId(8)]
+			[TypeLibFunc ((short)1024)]
+			[ return: MarshalAs (UnmanagedType.Interface)]
+			get;
+			}
+
+		[DispId(9)]
+		new bool MultipleModelMode {
+			[MethodImpl (MethodImplOptions.InternalCall)]
+			[DispId(9)]
+			[TypeLibFunc ((short)4)]
+			get;
+
+			[MethodImpl (MethodImplOptions.InternalCall)]
+			[DispId(9)]
+			[TypeLibFunc ((short)4)]
+			[param:In]
+			set;
+			}
+
 		/// <summary>
 		/// Dispatch ids must equal those in IPatternMatching or late-bound calls reach the wrong
 		/// member.
@@ -49,6 +149,31 @@ namespace Matrox.ActiveMIL.PatternMatching
 		[DispId(14)] 
 		[ TypeLibFunc ((short)64)] 
 		new void FindOrientation_Deprecated ([In, Optional, DefaultParameterValue (1)]int IndexOrRange);
+
+		[DispId(15)]
+		new string ScriptText {
+			[MethodImpl (MethodImplOptions.InternalCall)]
+			[DispId(15)]
+			[TypeLibFunc ((short)1088)]
+			[ return: MarshalAs (UnmanagedType.BStr)]
+			get;
+
+			[MethodImpl (MethodImplOptions.InternalCall)]
+			[DispId(15)]
+			[TypeLibFunc ((short)1088)]
+			[param:In]
+			[param:MarshalAs (UnmanagedType.BStr)]
+			set;
+			}
+
+		[DispId(16)]
+		new object Script {
+			[MethodImpl (MethodImplOptions.InternalCall)]
+			[DispId(16)]
+			[TypeLibFunc ((short)1088)]
+			[ return: MarshalAs (UnmanagedType.IDispatch)]
+			get;
+			}
 		
 		/// <summary>
 		/// Same defaults as the base declaration; keep both in step.
@@ -64,9 +189,85 @@ namespace Matrox.ActiveMIL.PatternMatching
 		[DispId(-552)] 
 		new void AboutBox ();
 
+		[DispId(18)]
+		new string OwnerSystemName {
+			[MethodImpl (MethodImplOptions.InternalCall)]
+			[DispId(18)]
+			[TypeLibFunc ((short)4)]
+			[ return: MarshalAs (UnmanagedType.BStr)]
+			get;
+
+			[MethodImpl (MethodImplOptions.InternalCall)]
+			[DispId(18)]
+			[TypeLibFunc ((short)4)]
+			[param:In]
+			[param:MarshalAs (UnmanagedType.BStr)]
+			set;
+			}
+
+		[DispId(19)]
+		new string ImageName {
+			[MethodImpl (MethodImplOptions.InternalCall)]
+			[DispId(19)]
+			[TypeLibFunc ((short)4)]
+			[ return: MarshalAs (UnmanagedType.BStr)]
+			get;
+
+			[MethodImpl (MethodImplOptions.InternalCall)]
+			[DispId(19)]
+			[TypeLibFunc ((short)4)]
+			[param:In]
+			[param:MarshalAs (UnmanagedType.BStr)]
+			set;
+			}
+
+		[DispId(20)]
+		new bool TargetCaching {
+			[MethodImpl (MethodImplOptions.InternalCall)]
+			[DispId(20)]
+			[TypeLibFunc ((short)4)]
+			get;
+
+			[MethodImpl (MethodImplOptions.InternalCall)]
+			[DispId(20)]
+			[TypeLibFunc ((short)4)]
+			[param:In]
+			set;
+			}
+
 		[MethodImpl (MethodImplOptions.InternalCall)] 
 		[DispId(21)] 
 		[ TypeLibFunc ((short)64)] 
 		new bool CanChangePropertyNow ([In, MarshalAs (UnmanagedType.BStr)]string PropertyName);
+
+		[DispId(22)]
+		new PatSearchModeConstants SearchMode {
+			[MethodImpl (MethodImplOptions.InternalCall)]
+			[DispId(22)]
+			[TypeLibFunc ((short)4)]
+			get;
+
+			[MethodImpl (MethodImplOptions.InternalCall)]
+			[DispId(22)]
+			[TypeLibFunc ((short)4)]
+			[param:In]
+			[param:Optional]
+			set;
+			}
+
+		[DispId(23)]
+		new bool SaveSumsEnabled {
+			[MethodImpl (MethodImplOptions.InternalCall)]
+			[DispId(23)]
+			[TypeLibFunc ((short)4)]
+			get;
+
+			[MethodImpl (MethodImplOptions.InternalCall)]
+			[DispId(23)]
+			[TypeLibFunc ((short)4)]
+			[param:In]
+			[param:Optional]
+			set;
+			}
 		} 
     } 

@@ -361,13 +361,22 @@ namespace Matrox.ActiveMIL.PatternMatching
 
         // definition of referenced properties
         extern bool IPatternMatching.AutomaticAllocation { [TypeLibFunc(4), MethodImpl(MethodImplOptions.InternalCall)] get; [TypeLibFunc(4), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        extern bool IPatternMatchingControl.AutomaticAllocation { [TypeLibFunc(4), MethodImpl(MethodImplOptions.InternalCall)] get; [TypeLibFunc(4), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
         extern bool IPatternMatching.PropertyValidation { [TypeLibFunc(4), MethodImpl(MethodImplOptions.InternalCall)] get; [TypeLibFunc(4), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        extern bool IPatternMatchingControl.PropertyValidation { [TypeLibFunc(4), MethodImpl(MethodImplOptions.InternalCall)] get; [TypeLibFunc(4), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
         extern bool IPatternMatching.IsAllocated { [TypeLibFunc(4), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern bool IPatternMatchingControl.IsAllocated { [TypeLibFunc(4), MethodImpl(MethodImplOptions.InternalCall)] get; }
         extern object IPatternMatching.OwnerSystem { [TypeLibFunc(0x400), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] get; [TypeLibFunc(0x400), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.IDispatch)] set; }
+        extern object IPatternMatchingControl.OwnerSystem { [TypeLibFunc(0x400), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] get; [TypeLibFunc(0x400), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.IDispatch)] set; }
         extern object IPatternMatching.Image { [TypeLibFunc(0x400), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] get; [TypeLibFunc(0x400), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.IDispatch)] set; }
+        extern object IPatternMatchingControl.Image { [TypeLibFunc(0x400), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] get; [TypeLibFunc(0x400), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.IDispatch)] set; }
         extern PatternMatchingModels IPatternMatching.Models { [TypeLibFunc(0x400), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        extern PatternMatchingModels IPatternMatchingControl.Models { [TypeLibFunc(0x400), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         extern PatternMatchingResults IPatternMatching.Results { [TypeLibFunc(0x400), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        extern PatternMatchingResults IPatternMatchingControl.Results { [TypeLibFunc(0x400), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         extern bool IPatternMatching.MultipleModelMode { [TypeLibFunc(4), MethodImpl(MethodImplOptions.InternalCall)] get; [TypeLibFunc(4), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        extern bool IPatternMatchingControl.MultipleModelMode { [TypeLibFunc(4), MethodImpl(MethodImplOptions.InternalCall)] get; [TypeLibFunc(4), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         // definition of referenced methods
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -383,7 +392,10 @@ namespace Matrox.ActiveMIL.PatternMatching
 
         // definition of referenced properties
         extern string IPatternMatching.ScriptText { [TypeLibFunc(0x440), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(0x440), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        extern string IPatternMatchingControl.ScriptText { [TypeLibFunc(0x440), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(0x440), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
         extern object IPatternMatching.Script { [TypeLibFunc(0x440), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
+        extern object IPatternMatchingControl.Script { [TypeLibFunc(0x440), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
 
         // definition of referenced methods
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -392,8 +404,11 @@ namespace Matrox.ActiveMIL.PatternMatching
         extern void IPatternMatching.AboutBox();
         // definition of referenced properties
         extern string IPatternMatching.OwnerSystemName { [TypeLibFunc(4), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(4), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        extern string IPatternMatchingControl.OwnerSystemName { [TypeLibFunc(4), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(4), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
         extern string IPatternMatching.ImageName { [TypeLibFunc(4), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(4), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        extern string IPatternMatchingControl.ImageName { [TypeLibFunc(4), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(4), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
         extern bool IPatternMatching.TargetCaching { [TypeLibFunc(4), MethodImpl(MethodImplOptions.InternalCall)] get; [TypeLibFunc(4), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        extern bool IPatternMatchingControl.TargetCaching { [TypeLibFunc(4), MethodImpl(MethodImplOptions.InternalCall)] get; [TypeLibFunc(4), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
         [TypeLibFunc(64), MethodImpl(MethodImplOptions.InternalCall)]
         extern bool IPatternMatching.CanChangePropertyNow([In, MarshalAs(UnmanagedType.BStr)] string PropertyName);
         /// <summary>
@@ -401,7 +416,9 @@ namespace Matrox.ActiveMIL.PatternMatching
         /// is needed for the signature to match.
         /// </summary>
         extern PatSearchModeConstants IPatternMatching.SearchMode { [TypeLibFunc(4), MethodImpl(MethodImplOptions.InternalCall)] get; [TypeLibFunc(4), MethodImpl(MethodImplOptions.InternalCall)] [param: In, Optional] set; }
+        extern PatSearchModeConstants IPatternMatchingControl.SearchMode { [TypeLibFunc(4), MethodImpl(MethodImplOptions.InternalCall)] get; [TypeLibFunc(4), MethodImpl(MethodImplOptions.InternalCall)] [param: In, Optional] set; }
         extern bool IPatternMatching.SaveSumsEnabled { [TypeLibFunc(4), MethodImpl(MethodImplOptions.InternalCall)] get; [TypeLibFunc(4), MethodImpl(MethodImplOptions.InternalCall)] [param: In, Optional] set; }
+        extern bool IPatternMatchingControl.SaveSumsEnabled { [TypeLibFunc(4), MethodImpl(MethodImplOptions.InternalCall)] get; [TypeLibFunc(4), MethodImpl(MethodImplOptions.InternalCall)] [param: In, Optional] set; }
 
 
         #endregion
