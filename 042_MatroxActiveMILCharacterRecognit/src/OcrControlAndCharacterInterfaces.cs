@@ -51,6 +51,219 @@ namespace Matrox.ActiveMIL.CharacterRecognition
         [return: MarshalAs(UnmanagedType.BStr)]
         [DispId(1), TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
         string Name_Deprecated();
+        [DispId(2)]
+        new bool AutomaticAllocation
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)4)]
+            [DispId(2)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)4)]
+            [DispId(2)]
+            [param: In]
+            set;
+        }
+        [DispId(3)]
+        new bool PropertyValidation
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(3)]
+            [TypeLibFunc((short)4)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(3)]
+            [TypeLibFunc((short)4)]
+            [param: In]
+            set;
+        }
+        [DispId(4)]
+        new bool IsAllocated
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(4)]
+            [TypeLibFunc((short)4)]
+            get;
+        }
+        [DispId(5)]
+        new object OwnerSystem
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)1024)]
+            [DispId(5)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)1024)]
+            [DispId(5)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.IDispatch)]
+            set;
+        }
+        [DispId(6)]
+        new object Image
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)1024)]
+            [DispId(6)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)1024)]
+            [DispId(6)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.IDispatch)]
+            set;
+        }
+        [DispId(7)]
+        new OCRStringTypeConstants StringType
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)4)]
+            [DispId(7)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(7)]
+            [TypeLibFunc((short)4)]
+            [param: In]
+            set;
+        }
+        [DispId(8)]
+        new int MaximumStringLength
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(8)]
+            [TypeLibFunc((short)4)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)4)]
+            [DispId(8)]
+            [param: In]
+            set;
+        }
+        [DispId(9)]
+        new OCRForegroundPixelValueConstants ForegroundPixelValue
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(9)]
+            [TypeLibFunc((short)4)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(9)]
+            [TypeLibFunc((short)4)]
+            [param: In]
+            set;
+        }
+        [DispId(10)]
+        new double AcceptanceThreshold
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)4)]
+            [DispId(10)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)4)]
+            [DispId(10)]
+            [param: In]
+            set;
+        }
+        [DispId(11)]
+        new IOCRConstraints Constraints
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(11)]
+            [TypeLibFunc((short)1024)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        [DispId(12)]
+        new OCRHighLowConstants Speed
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(12)]
+            [TypeLibFunc((short)4)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)4)]
+            [DispId(12)]
+            [param: In]
+            set;
+        }
+        [DispId(13)]
+        new bool ContrastEnhancement
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(13)]
+            [TypeLibFunc((short)1088)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(13)]
+            [TypeLibFunc((short)1088)]
+            [param: In]
+            set;
+        }
+        [DispId(14)]
+        new bool StringLocation
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(14)]
+            [TypeLibFunc((short)4)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)4)]
+            [DispId(14)]
+            [param: In]
+            set;
+        }
+        [DispId(15)]
+        new IOCRTargetCharacter TargetCharacter
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)1024)]
+            [DispId(15)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        [DispId(16)]
+        new IOCRFont Font
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)1024)]
+            [DispId(16)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        [DispId(17)]
+        new IOCRResults Results
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(17)]
+            [TypeLibFunc((short)1024)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        [DispId(18)]
+        new bool ValidateStringEvent
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)4)]
+            [DispId(18)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(18)]
+            [TypeLibFunc((short)4)]
+            [param: In]
+            set;
+        }
+        [DispId(19)]
+        new RegionOfInterest SearchRegion
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(19)]
+            [TypeLibFunc((short)1024)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
         [DispId(20), MethodImpl(MethodImplOptions.InternalCall)]
         new void Allocate();
         [DispId(0x15), MethodImpl(MethodImplOptions.InternalCall)]
@@ -79,14 +292,217 @@ namespace Matrox.ActiveMIL.CharacterRecognition
         new void Load([In, MarshalAs(UnmanagedType.BStr)] string FileName);
         [DispId(0x1d), MethodImpl(MethodImplOptions.InternalCall)]
         new void Save([In, MarshalAs(UnmanagedType.BStr)] string FileName);
+        [DispId(30)]
+        new string ScriptText
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(30)]
+            [TypeLibFunc((short)1088)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)1088)]
+            [DispId(30)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(31)]
+        new object Script
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)1088)]
+            [DispId(31)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
         /// <summary>
         /// These optional defaults only apply to callers compiled against this signature.
         /// Late-bound callers must supply their own values.
         /// </summary>
         [DispId(0x20), MethodImpl(MethodImplOptions.InternalCall)]
         new void ShowPropertyPages([In] OCRPropertyPagesConstants Pages = OCRPropertyPagesConstants.ocrAllPropertyPages, [In, MarshalAs(UnmanagedType.BStr)] string Caption = "", [In] int hWndParent = 0, [In] bool Reserved = true);
+        [DispId(33)]
+        new string OwnerSystemName
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)4)]
+            [DispId(33)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)4)]
+            [DispId(33)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(34)]
+        new string ImageName
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(34)]
+            [TypeLibFunc((short)4)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)4)]
+            [DispId(34)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
         [TypeLibFunc((short) 0x40), DispId(0x23), MethodImpl(MethodImplOptions.InternalCall)]
         new bool CanChangePropertyNow([In, MarshalAs(UnmanagedType.BStr)] string PropertyName);
+        [DispId(36)]
+        new bool EnableBlankCharacters
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(36)]
+            [TypeLibFunc((short)4)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)4)]
+            [DispId(36)]
+            [param: In]
+            set;
+        }
+        [DispId(37)]
+        new int NumberOfStrings
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(37)]
+            [TypeLibFunc((short)4)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)4)]
+            [DispId(37)]
+            [param: In]
+            set;
+        }
+        [DispId(38)]
+        new string StringsSeparatorCharacter
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(38)]
+            [TypeLibFunc((short)4)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)4)]
+            [DispId(38)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(39)]
+        new OCRInterpolationModeConstants AngleInterpolationMode
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(39)]
+            [TypeLibFunc((short)4)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(39)]
+            [TypeLibFunc((short)4)]
+            [param: In]
+            set;
+        }
+        [DispId(40)]
+        new bool EnableBrokenCharacters
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(40)]
+            [TypeLibFunc((short)4)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(40)]
+            [TypeLibFunc((short)4)]
+            [param: In]
+            set;
+        }
+        [DispId(41)]
+        new bool EnableTouchingCharacters
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)4)]
+            [DispId(41)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)4)]
+            [DispId(41)]
+            [param: In]
+            set;
+        }
+        [DispId(42)]
+        new int MorphologicFilteringIterations
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)4)]
+            [DispId(42)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(42)]
+            [TypeLibFunc((short)4)]
+            [param: In]
+            set;
+        }
+        [DispId(43)]
+        new int ThickeningIterations
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(43)]
+            [TypeLibFunc((short)4)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(43)]
+            [TypeLibFunc((short)4)]
+            [param: In]
+            set;
+        }
+        [DispId(44)]
+        new OCRTypeConstants OCRType
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(44)]
+            [TypeLibFunc((short)4)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(44)]
+            [TypeLibFunc((short)4)]
+            [param: In]
+            set;
+        }
+        [DispId(45)]
+        new double Threshold
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(45)]
+            [TypeLibFunc((short)4)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)4)]
+            [DispId(45)]
+            [param: In]
+            set;
+        }
+        [DispId(46)]
+        new IOCRSearchAngle SearchAngle
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(46)]
+            [TypeLibFunc((short)1024)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        [DispId(47)]
+        new bool IsPreprocessed
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc((short)4)]
+            [DispId(47)]
+            get;
+        }
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x30)]
         new void Preprocess();
         [DispId(0x31), MethodImpl(MethodImplOptions.InternalCall)]
