@@ -199,9 +199,16 @@ namespace Matrox.DesignAssistant.CustomSteps.FTPFileTransferPackage
                             // File transfer is activated
                             try
                             {
-                                // A single receive is taken as the whole file, and the bytes are
-                                // decoded as ASCII, so the file is treated as text.
-                                reply = Platform.Instance.NetworkSockets.ReceiveTCP(secondConnection, true, -1, out tcpReceiverStatus, out errorMessage);
+                                // The file is received until the server closes the data
+                                // connection (an empty receive), and the bytes are decoded as
+                                // ASCII, so the file is treated as text.
+                                MemoryStream received = new MemoryStream();
+                                do
+                                {
+                                    reply = Platform.Instance.NetworkSockets.ReceiveTCP(secondConnection, true, -1, out tcpReceiverStatus, out errorMessage);
+                                    received.Write(reply, 0, reply.Length);
+                                } while (reply.Length > 0);
+                                reply = received.ToArray();
                             }
                             catch (StepExecutionException e)
                             {

@@ -75,6 +75,15 @@ namespace Tests.DASteps
         }
 
         [Fact]
+        public void RunFetchesAFileLargerThanOneReceive()
+        {
+            string text = new string('x', 300000) + "\r\n";
+            File.WriteAllText(Path.Combine(_ftp.Root, "served", "large.txt"), text);
+            Fetch("large.txt");
+            Assert.Equal(text, File.ReadAllText(Path.Combine(_ftp.Root, "dest", "large.txt")));
+        }
+
+        [Fact]
         public void ReplyOtherThan125ToRetrFailsTheStep()
         {
             // The server answers 550 (no such file) instead of 125.
