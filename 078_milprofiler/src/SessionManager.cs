@@ -1,7 +1,9 @@
 using System;
 using System.IO;
 using System.Collections.Generic;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
+using System.Text.RegularExpressions;
 
 namespace milprofiler
 {
@@ -39,6 +41,38 @@ namespace milprofiler
             public double WantedHeight;
         }
         public ProfilerSession CurrentSession;
+
+        /// <summary>
+        /// Binds only the types that SaveSession writes (assembly versions aside); any other type
+        /// in a session file stops the load before an object of it is made.
+        /// </summary>
+        private sealed class SessionBinder : SerializationBinder
+        {
+            private static readonly Type[] SessionTypes =
+            {
+                typeof(ProfilerSessionHeader), typeof(ProfilerSession), typeof(ThreadDetail), typeof(ThreadDetail[]),
+                typeof(MarkerCollection), typeof(RulerMarker), typeof(RulerMarker[]),
+                typeof(List<SearchInformation>), typeof(SearchInformation), typeof(SearchInformation[]),
+                typeof(List<SearchQuery>), typeof(SearchQuery), typeof(SearchQuery[]), typeof(TraceElement.TraceTypes),
+                typeof(Dictionary<uint, bool>), typeof(KeyValuePair<uint, bool>), typeof(KeyValuePair<uint, bool>[]),
+                EqualityComparer<uint>.Default.GetType(), typeof(FilterInformation), typeof(FilterType)
+            };
+
+            private static string WithoutVersions(string typeName)
+            {
+                return Regex.Replace(typeName, @", (Version|Culture|PublicKeyToken)=[^,\]]*", "");
+            }
+
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                foreach (Type type in SessionTypes)
+                {
+                    if (WithoutVersions(type.FullName) == WithoutVersions(typeName))
+                        return type;
+                }
+                throw new SerializationException("A profiler session does not hold the type " + typeName);
+            }
+        }
 
         private const int SessionVersionMajor = 4096;
         private const int SessionVersionMinor = 0;
@@ -125,6 +159,7 @@ namespace milprofiler
             try
             {
                 BinaryFormatter biFormatter = new BinaryFormatter();
+                biFormatter.Binder = new SessionBinder();
                 ProfilerSessionHeader sessionHeader = (ProfilerSessionHeader)biFormatter.Deserialize(inStream);
                 if (sessionHeader.MajorVersion != SessionVersionMajor && SessionVersionMajor != sessionHeader.MajorVersion)
                 {

@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Text;
 using milprofiler;
 using Xunit;
@@ -292,6 +295,37 @@ namespace Tests.Profiler
             Assert.True(element.IsAStop);
             Assert.Equal("M_TRACE_MIL_OBJECT_FUNCTION", element.Title);
             Assert.Equal("M_TRACE_MIL_OBJECT_FUNCTION", element.StatsTitle);
+        }
+
+        [Serializable]
+        private class NotASession
+        {
+            public static int Made;
+
+            [OnDeserialized]
+            private void Loaded(StreamingContext context) { Made++; }
+        }
+
+        /// <summary>
+        /// A session file holds the header and the session; one whose second object is of another
+        /// type is refused before an object of that type is made.
+        /// </summary>
+        [Fact]
+        public void ASessionFileOfAnotherTypeIsRefusedBeforeItIsMade()
+        {
+            Assembly profiler = typeof(TraceElement).Assembly;
+            object header = Activator.CreateInstance(profiler.GetType("milprofiler.SessionManager+ProfilerSessionHeader"));
+            header.GetType().GetField("MajorVersion").SetValue(header, 4096);
+            var file = new MemoryStream();
+            new BinaryFormatter().Serialize(file, header);
+            new BinaryFormatter().Serialize(file, new NotASession());
+            file.Position = 0;
+
+            Type managerType = profiler.GetType("milprofiler.SessionManager");
+            object manager = Activator.CreateInstance(managerType, true);
+            NotASession.Made = 0;
+            Assert.False((bool)managerType.GetMethod("LoadSession", new[] { typeof(Stream) }).Invoke(manager, new object[] { file }));
+            Assert.Equal(0, NotASession.Made);
         }
     }
 }
