@@ -167,5 +167,37 @@ namespace Tests.Basic
             Assert.Contains("--query=Reference\\buf\\MbufAlloc2d.htm" + Environment.NewLine, text);
             Assert.Contains("{\"message\":\"topic\",\"data\":\"Readme\\\\notes.htm\",\"version\":1.0}", text);
         }
+
+        private class RecordingContext : SynchronizationContext
+        {
+            public Exception Raised;
+
+            public override void Post(SendOrPostCallback d, object state)
+            {
+                try { d(state); } catch (Exception e) { Raised = e; }
+            }
+        }
+
+        [Fact]
+        public void AMissingViewerIsNotRaisedOnTheCallersContext()
+        {
+            // Made without its constructor, which reads the registry: the viewer is missing.
+            var help = (Matrox.AccessMILHelpLibrary.AccessMILHelp)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(Matrox.AccessMILHelpLibrary.AccessMILHelp));
+            Action<string, object> set = (field, value) => help.GetType().GetField(field, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(help, value);
+            set("helpViewerExe", Path.Combine(Path.GetTempPath(), "help-" + Guid.NewGuid().ToString("N"), "HelpViewer.exe"));
+            set("_ipAddress", "127.0.0.1");
+            var context = new RecordingContext();
+            SynchronizationContext previous = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(context);
+            try
+            {
+                help.openHelpFunction("MbufAlloc2d");
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(previous);
+            }
+            Assert.Null(context.Raised);
+        }
     }
 }

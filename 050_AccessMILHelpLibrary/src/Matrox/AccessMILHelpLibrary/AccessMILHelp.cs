@@ -157,10 +157,10 @@ namespace Matrox.AccessMILHelpLibrary
         public bool IsHelpAvailable { get; private set; }
 
         /// <summary>
-        /// Being async void, exceptions from DisplayHelp cannot be awaited by callers and are
-        /// raised on the synchronization context.
+        /// A failure of DisplayHelp (for example a missing viewer) ends the returned task; it is
+        /// not raised on the caller's synchronization context.
         /// </summary>
-        public async void openHelp()
+        public async Task openHelp()
         {
             if (USING_OLD_DOC)
             {
@@ -172,7 +172,7 @@ namespace Matrox.AccessMILHelpLibrary
             }
         }
 
-        public async void openHelpFunction(string functionName)
+        public async Task openHelpFunction(string functionName)
         {
             string moduleName = getModuleName(functionName);
 
@@ -198,7 +198,7 @@ namespace Matrox.AccessMILHelpLibrary
             }
         }
 
-        public async void openHelpUserGuide(string chapter, string section)
+        public async Task openHelpUserGuide(string chapter, string section)
         {
             if (USING_OLD_DOC)
             {
@@ -257,7 +257,7 @@ namespace Matrox.AccessMILHelpLibrary
             }
         }
 
-        public async void openHelpReleaseNote(string releaseNote)
+        public async Task openHelpReleaseNote(string releaseNote)
         {
             if (USING_OLD_DOC)
             {
@@ -279,7 +279,7 @@ namespace Matrox.AccessMILHelpLibrary
             }
         }
 
-        public async void openIndexAtConstant(string constant)
+        public async Task openIndexAtConstant(string constant)
         {
             if(USING_OLD_DOC)
             {
@@ -291,7 +291,7 @@ namespace Matrox.AccessMILHelpLibrary
             }
         }
 
-        public async void openHelpAtConstant(string functionName, string link)
+        public async Task openHelpAtConstant(string functionName, string link)
         {
             string moduleName = getModuleName(functionName);
 
