@@ -143,6 +143,7 @@ namespace milprofiler
         /// Type of a trace element: category (module and flag bit) plus action (start, stop, or
         /// none for an instant). Bit 62 marks a hidden element and is not part of the type.
         /// </summary>
+        [Serializable]
         public class TraceTypes
         {
             public const ulong TRACE_HIDDEN = 0x4000000000000000UL;
